@@ -1,0 +1,66 @@
+using Draviniacs;
+
+namespace DaldeTec.Controls.iOS
+{
+    /// <summary>
+    /// Copies the period from the cross-platform indicator onto the native indicator.
+    /// </summary>
+    public class CommodityChannelIndexIndicatorMediator : StrategyBasedIndicatorMediator
+    {
+        #region Properties
+        protected IGCommodityChannelIndexIndicator ConcreteCommodityChannelIndexIndicator
+        {
+            get; set;
+        }
+        #endregion // Properties
+        
+
+        #region Methods
+        #region Public Methods
+
+        public override void OnConcreteInstanceProvided(object instance)
+        {
+            base.OnConcreteInstanceProvided(instance);
+            // Throws InvalidCastException if the native instance is some other indicator type.
+            this.ConcreteCommodityChannelIndexIndicator = (IGCommodityChannelIndexIndicator)instance;
+        }
+
+        public override void ProcessElementChanged()
+        {
+            base.ProcessElementChanged();
+            
+            var element = (CommodityChannelIndexIndicator)Element;
+
+            // Only copied when the element has set it, so an unset period keeps the native
+            // default.
+            if (element.HasValue("Period"))
+            {
+                this.ConcreteCommodityChannelIndexIndicator.Period = element.Period;
+            }
+        }
+
+        public override void ProcessElementPropertyChanged(string propertyName)
+        {
+            base.ProcessElementPropertyChanged(propertyName);
+
+            var element = (CommodityChannelIndexIndicator)Element;
+
+            // The case label must match the element's property name exactly or the change is
+            // ignored.
+            switch (propertyName)
+            {
+                case "Period":
+                {
+                    this.ConcreteCommodityChannelIndexIndicator.Period = element.Period;
+                    break;
+                }
+                default:
+                {
+                    break;
+                }
+            }
+        }
+        #endregion // Public Methods
+        #endregion // Methods
+    }
+}

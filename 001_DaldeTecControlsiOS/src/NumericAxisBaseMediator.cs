@@ -1,0 +1,114 @@
+using System;
+using System.ComponentModel;
+
+namespace DaldeTec.Controls.iOS
+{
+    /// <summary>
+    /// Pushes numeric range, interval, reference and log settings to the native numeric axis.
+    /// </summary>
+    public class NumericAxisBaseMediator : AxisMediator
+    {
+        protected override void OnElementChanged()
+        {
+            base.OnElementChanged();
+
+            NumericAxisBase element = (NumericAxisBase)Element;
+
+            // Minimum is pushed only when it differs from the default, which is read from
+            // CategoryDateTimeXAxis rather than NumericAxisBase; Object.Equals also compares the
+            // boxed types, not only the values.
+            if ( !System.Object.Equals( element.MinimumValue, CategoryDateTimeXAxis.MinimumValueProperty.DefaultValue ) )
+            {
+                // Values narrow to float, so very large or very precise limits lose precision.
+                ConcreteNumericAxisBase.Minimum = ( float ) element.MinimumValue;
+            }
+
+            if ( !System.Object.Equals( element.MaximumValue, CategoryDateTimeXAxis.MaximumValueProperty.DefaultValue ) )
+            {
+                ConcreteNumericAxisBase.Maximum = ( float ) element.MaximumValue;
+            }
+        }
+
+        protected override void OnElementPropertyChanged( PropertyChangedEventArgs e )
+        {
+            base.OnElementPropertyChanged( e );
+
+            NumericAxisBase element = (NumericAxisBase)Element;
+            switch ( e.PropertyName )
+            {
+                // Later changes are always pushed, including a return to the default value.
+                case "MinimumValue":
+                    ConcreteNumericAxisBase.Minimum = ( float ) element.MinimumValue;
+                    break;
+                case "MaximumValue":
+                    ConcreteNumericAxisBase.Maximum = ( float ) element.MaximumValue;
+                    break;
+                default:
+                    break;
+            }
+        }
+
+        protected Draviniacs.IGNumericAxisBase ConcreteNumericAxisBase { get; set; }
+
+        public override void OnConcreteInstanceProvided( object instance )
+        {
+            base.OnConcreteInstanceProvided( instance );
+
+            ConcreteNumericAxisBase = ( Draviniacs.IGNumericAxisBase ) instance;
+        }
+
+        public override void ProcessElementChanged()
+        {
+            base.ProcessElementChanged();
+
+            NumericAxisBase element = (NumericAxisBase)Element;
+
+            // At attach time only explicitly set values are copied, keeping native defaults
+            // otherwise.
+            if ( element.HasValue( "Interval" ) )
+            {
+                ConcreteNumericAxisBase.Interval = ( float ) element.Interval;
+            }
+
+            if ( element.HasValue( "ReferenceValue" ) )
+            {
+                ConcreteNumericAxisBase.ReferenceValue = ( float ) element.ReferenceValue;
+            }
+
+            if ( element.HasValue( "IsLogarithmic" ) )
+            {
+                ConcreteNumericAxisBase.IsLogarithmic = element.IsLogarithmic;
+            }
+
+            // LogarithmBase is passed through without conversion; it takes effect with
+            // IsLogarithmic.
+            if ( element.HasValue( "LogarithmBase" ) )
+            {
+                ConcreteNumericAxisBase.LogarithmBase = element.LogarithmBase;
+            }
+        }
+
+        public override void ProcessElementPropertyChanged( string propertyName )
+        {
+            base.ProcessElementPropertyChanged( propertyName );
+
+            NumericAxisBase element = (NumericAxisBase)Element;
+            switch ( propertyName )
+            {
+                // Unlisted properties need nothing here; the base chain has already handled them.
+                case "Interval":
+                    ConcreteNumericAxisBase.Interval = ( float ) element.Interval;
+                    break;
+                case "ReferenceValue":
+                    ConcreteNumericAxisBase.ReferenceValue = ( float ) element.ReferenceValue;
+                    break;
+                case "IsLogarithmic":
+                    ConcreteNumericAxisBase.IsLogarithmic = element.IsLogarithmic;
+                    break;
+                case "LogarithmBase":
+                    ConcreteNumericAxisBase.LogarithmBase = element.LogarithmBase;
+                    break;
+            }
+        }
+    }
+}

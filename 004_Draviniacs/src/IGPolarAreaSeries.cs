@@ -1,0 +1,26 @@
+using CoreFoundation;
+using CoreGraphics;
+using Foundation;
+using ObjCRuntime;
+using System;
+
+
+namespace Draviniacs
+{
+	// @interface IGPolarAreaSeries : IGPolarBase
+	[BaseType(typeof(IGPolarBase))]
+	public partial interface IGPolarAreaSeries
+	{
+		// -(id _Nonnull)init;
+		[Export("init")]
+		IntPtr Constructor();
+
+		// -(instancetype _Nonnull)initWithKey:(NSString * _Nonnull)key;
+		[Export("initWithKey:")]
+		IntPtr Constructor(string key);
+
+		// @property (nonatomic) enum IGUnknownValuePlotting unknownValuePlotting;
+		[Export("unknownValuePlotting", ArgumentSemantic.Assign)]
+		IGUnknownValuePlotting UnknownValuePlotting { get; set; }
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+
+using Foundation;
+using ObjCRuntime;
+
+namespace Draviniacs
+{
+	// @interface IGStacked100ColumnSeries : IGHorizontalStackedSeriesBase
+	[BaseType (typeof(IGHorizontalStackedSeriesBase))]
+	interface IGStacked100ColumnSeries
+	{
+		// -(instancetype)initWithKey:(NSString * _Nonnull)key;
+		[Export ("initWithKey:")]
+		IntPtr Constructor (string key);
+
+		// -(CGFloat)radiusX;
+		// -(void)setRadiusX:(CGFloat)value;
+		[Export ("radiusX")]
+		nfloat RadiusX { get; set; }
+
+		// -(CGFloat)radiusY;
+		// -(void)setRadiusY:(CGFloat)value;
+		[Export ("radiusY")]
+		nfloat RadiusY { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+using MonoTouch.ObjCRuntime;
+using MonoTouch.Foundation;
+namespace Draviniacs
+{
+	partial interface IGFinancialPriceSeries {
+	}
+}

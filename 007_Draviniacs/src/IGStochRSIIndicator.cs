@@ -1,0 +1,107 @@
+using System;
+using System.ComponentModel;
+using MonoTouch;
+using MonoTouch.Foundation;
+using MonoTouch.UIKit;
+using MonoTouch.ObjCRuntime;
+using ApiDefinition;
+
+namespace Draviniacs
+{
+	/// <summary>
+	/// Binds this managed type to the native class of the same name; the string must match exactly.
+	/// </summary>
+	[Register ("IGStochRSIIndicator", true)]
+	public class IGStochRSIIndicator : IGStrategyBasedIndicator
+	{
+		static readonly IntPtr selInitWithKey_Handle = Selector.GetHandle ("initWithKey:");
+		const String selInitWithKey_ = "initWithKey:";
+		static readonly IntPtr selPeriodHandle = Selector.GetHandle ("period");
+		const String selPeriod = "period";
+		static readonly IntPtr selSetPeriod_Handle = Selector.GetHandle ("setPeriod:");
+		const String selSetPeriod_ = "setPeriod:";
+
+		static readonly IntPtr class_ptr = Class.GetHandle ("IGStochRSIIndicator");
+
+		[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+		[Export ("init")]
+		public IGStochRSIIndicator () : base (NSObjectFlag.Empty)
+		{
+			// Subclasses defined outside this assembly message super so their own overrides are
+			// not skipped.
+			IsDirectBinding = this.GetType ().Assembly == Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+			}
+		}
+
+		[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+		[Export ("initWithCoder:")]
+		public IGStochRSIIndicator (NSCoder coder) : base (NSObjectFlag.Empty)
+		{
+			// Archiving is unsupported, so this constructor always throws.
+			throw new InvalidOperationException ("Type does not conform to NSCoding");
+		}
+
+		[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+		public IGStochRSIIndicator (NSObjectFlag t) : base (t)
+		{
+			// For derived constructors that create the native object themselves; no init is sent.
+			IsDirectBinding = this.GetType ().Assembly == Messaging.this_assembly;
+		}
+
+		[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+		public IGStochRSIIndicator (IntPtr handle) : base (handle)
+		{
+			// Wraps an existing native object; only the dispatch mode is set.
+			IsDirectBinding = this.GetType ().Assembly == Messaging.this_assembly;
+		}
+
+		[Export ("initWithKey:")]
+		public IGStochRSIIndicator (String key) : base (NSObjectFlag.Empty)
+		{
+			// Checked before allocating the native string so a null key leaks nothing.
+			if (key == null)
+				throw new ArgumentNullException ("key");
+			// Released right after init returns; the native object must retain it to keep the key.
+			IntPtr arg1 = NSString.CreateNative (key);
+			IsDirectBinding = this.GetType ().Assembly == Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selInitWithKey_Handle, arg1), selInitWithKey_);
+			} else {
+				InitializeHandle (Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selInitWithKey_Handle, arg1), selInitWithKey_);
+			}
+			NSString.ReleaseNative (arg1);
+		}
+
+		public virtual int Period {
+			[Export ("period")]
+			get {
+				// Always read from the native object; there is no managed cache to keep in sync.
+				if (IsDirectBinding) {
+					return Messaging.int_objc_msgSend (this.Handle, selPeriodHandle);
+				} else {
+					return Messaging.int_objc_msgSendSuper (this.SuperHandle, selPeriodHandle);
+				}
+			}
+			[Export ("setPeriod:")]
+			set {
+				if (IsDirectBinding) {
+					// Passed through without validation; limits are enforced natively if at all.
+					Messaging.void_objc_msgSend_int (this.Handle, selSetPeriod_Handle, value);
+				} else {
+					Messaging.void_objc_msgSendSuper_int (this.SuperHandle, selSetPeriod_Handle, value);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Tells the runtime which native class backs this type.
+		/// </summary>
+		public override IntPtr ClassHandle {
+			get { return class_ptr; }
+		}
+	}
+}

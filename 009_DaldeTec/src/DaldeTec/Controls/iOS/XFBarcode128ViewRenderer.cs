@@ -1,0 +1,45 @@
+using Draviniacs;
+using System.ComponentModel;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.iOS;
+
+namespace DaldeTec.Controls.iOS
+{
+	// Barcodes provided by the IGBarcodeView native component
+	public sealed class XFBarcode128ViewRenderer: ViewRenderer<XFBarcode128, Draviniacs.IGBarcodeView>
+	{
+		private Draviniacs.IGBarcodeView ConcreteBarcode128 {get ;
+			set;
+		}
+		public XFBarcode128ViewRenderer()
+		{
+			ConcreteBarcode128 = new Draviniacs.IGBarcodeView(IGBarcodeType.Barcode128);
+		}
+		
+		protected override void OnElementChanged(ElementChangedEventArgs<XFBarcode128> e)
+        {
+            base.OnElementChanged(e);
+            
+            if (e.NewElement != null)
+            {
+            	// Pass data to the native view only when it differs from the property default, so
+            	// an unset element leaves the view empty.
+            	if(!object.Equals(Element.Data,Barcode.DataProperty.DefaultValue))
+            		ConcreteBarcode128.SetValue(Element.Data);
+               // The native view is attached after its value is set, so it first appears with the
+               // data.
+               SetNativeControl (ConcreteBarcode128);
+            }
+        }
+        protected override void OnElementPropertyChanged (object sender, PropertyChangedEventArgs e) {
+			base.OnElementPropertyChanged (sender, e);
+			switch(e.PropertyName) {
+			// Only a change named "Value" refreshes the barcode; other property changes are
+			// ignored.
+			case "Value":
+				 ConcreteBarcode128.SetValue(Element.Data);
+			break;
+			}
+		}
+	}
+}

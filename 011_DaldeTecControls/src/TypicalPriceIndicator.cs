@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace DaldeTec.Controls
+{
+	/// <summary>
+	/// Adds no settings beyond those of its base indicator.
+	/// </summary>
+	public class TypicalPriceIndicator : StrategyBasedIndicator
+	{
+	}
+}

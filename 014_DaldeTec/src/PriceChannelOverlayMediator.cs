@@ -1,0 +1,74 @@
+	using System.Runtime.Versioning;using System.ComponentModel;using DaldeTec;using System.Windows.Input;using System.Windows;using Xamarin.Forms;using Xamarin.Forms.Platform.iOS;using System.Threading.Tasks;using System.ComponentModel.Design;using System.Collections;using System.Reflection;using System.Collections.Specialized;using System.Threading;using System.Linq.Expressions;using DaldeTec.iOS;using System.Globalization;  namespace DaldeTec.Controls.iOS
+{
+		/// <summary>
+	/// Provides a platform-specific implementation for rendering a <see cref="DaldeTec.Controls.PriceChannelOverlay"/> object in a <see cref="DaldeTec.Controls.XamDataChart"/> control.
+	/// </summary>
+	/// <remarks>
+	/// This object wraps the underlying platform-specific implementations for rendering data.
+	/// </remarks>
+		public class PriceChannelOverlayMediator : FinancialOverlayMediator
+	{
+
+
+		#region Properties
+
+		// IGPriceChannelOverlay
+		protected global::Draviniacs.IGPriceChannelOverlay ConcretePriceChannelOverlay
+		{
+			get;
+			set;
+		}
+
+		#endregion
+
+
+		/// <summary>
+		/// The base is bound first. The cast throws if the instance is not an
+		/// IGPriceChannelOverlay.
+		/// </summary>
+		public override void OnConcreteInstanceProvided(object instance)
+		{
+			base.OnConcreteInstanceProvided(instance);
+			this.ConcretePriceChannelOverlay = (global::Draviniacs.IGPriceChannelOverlay)instance;
+		}
+
+		
+		#region ElementChanges
+
+		/// <summary>
+		/// Called when a new/different instance of the managed <see cref="DaldeTec.ElementBase"/> object is set.
+		/// </summary>
+		public override void ProcessElementChanged()
+		{
+			// The overlay base pushes the shared settings before the period below.
+			base.ProcessElementChanged();
+			var element = (PriceChannelOverlay)this.Element;
+			// Period is copied only when explicitly set. Otherwise the native channel period stays
+			// in place.
+			if (element.HasValue("Period"))
+			{
+				this.ConcretePriceChannelOverlay.Period = element.Period;
+			}
+		}
+
+		/// <summary>
+		/// Invoked whenever the underlying <see cref="DaldeTec.ElementBase"/> object's properties have been updated.
+		/// </summary>
+		/// <param name="propertyName">The name of the property that changed.</param>
+		public override void ProcessElementPropertyChanged(string propertyName)
+		{
+			base.ProcessElementPropertyChanged(propertyName);
+			var element = (PriceChannelOverlay)this.Element;
+			// Only Period is handled here. Other names go to the base.
+			switch (propertyName)
+			{
+				case "Period":
+					this.ConcretePriceChannelOverlay.Period = element.Period;
+					break;
+			}
+		}
+
+		#endregion
+
+	}
+}

@@ -1,0 +1,27 @@
+using DaldeTec;
+namespace DaldeTec.Controls
+{
+    /// <summary>
+    /// Represents a stacked area series.
+    /// </summary>
+    /// <remarks>
+    /// <p class="body">
+    /// The <b>XamStackedAreaSeries</b> uses stacked category axis, for example a <b>CategoryXAxis</b> for horizontal stacked series, and continuous value axis, for example a <b>NumericYAxis</b> for horizontal stacked series.
+    /// </p>
+    /// </remarks>
+    /// <seealso cref="StackedLineSeries"/>
+    public class StackedAreaSeries : HorizontalStackedSeriesBase
+    {
+        #region Constructors
+        /// <summary>
+        /// Declares no settings of its own; everything comes from HorizontalStackedSeriesBase.
+        /// </summary>
+        public StackedAreaSeries()
+        {
+        }
+        #endregion
+
+        #region Properties
+        #endregion
+    }
+}

@@ -1,0 +1,27 @@
+using DaldeTec;
+namespace DaldeTec.Controls
+{
+    /// <summary>
+    /// Represents a step line series.
+    /// </summary>
+    /// <remarks>
+    /// <p class="body">
+    /// The <b>StepLineSeries</b> uses stacked category axis, for example a <b>CategoryXAxis</b> for horizontal series, and continuous value axis, for example a <b>NumericYAxis</b> for horizontal series.
+    /// </p>
+    /// </remarks>
+    /// <seealso cref="StepAreaSeries"/>
+    public class StepLineSeries : HorizontalAnchoredCategorySeries
+    {
+        #region Constructors
+        /// <summary>
+        /// Declares no settings of its own; everything comes from HorizontalAnchoredCategorySeries.
+        /// </summary>
+        public StepLineSeries()
+        {
+        }
+        #endregion
+
+        #region Properties
+        #endregion
+    }
+}

@@ -1,0 +1,127 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Draviniacs.Controls
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.draviniacs.controls']/class[@name='ChaikinVolatilityIndicator']"
+	[global::Android.Runtime.Register ("com/draviniacs/controls/ChaikinVolatilityIndicator", DoNotGenerateAcw=true)]
+	public class ChaikinVolatilityIndicator : global::Com.Draviniacs.Controls.StrategyBasedIndicator {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/draviniacs/controls/ChaikinVolatilityIndicator", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ChaikinVolatilityIndicator); }
+		}
+
+		/// <summary>
+		/// The runtime uses this constructor to wrap an existing Java ChaikinVolatilityIndicator
+		/// handle without creating a new instance.
+		/// </summary>
+		protected ChaikinVolatilityIndicator (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		static IntPtr id_ctor;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.draviniacs.controls']/class[@name='ChaikinVolatilityIndicator']/constructor[@name='ChaikinVolatilityIndicator' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public ChaikinVolatilityIndicator () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			// Subclasses are constructed through their own generated Java class so that Java
+			// callbacks reach their overrides. Only the exact type uses the cached id_ctor for
+			// this class.
+			if (GetType () != typeof (ChaikinVolatilityIndicator)) {
+				SetHandle (
+						JNIEnv.StartCreateInstance (GetType (), "()V"),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "()V");
+				return;
+			}
+
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			SetHandle (
+					JNIEnv.StartCreateInstance (class_ref, id_ctor),
+					JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+		}
+
+		static Delegate cb_getPeriod;
+#pragma warning disable 0169
+		/// <summary>
+		/// The delegate is cached statically so the native callback registered for getPeriod stays
+		/// alive for as long as Java may call it.
+		/// </summary>
+		static Delegate GetGetPeriodHandler ()
+		{
+			if (cb_getPeriod == null)
+				cb_getPeriod = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetPeriod);
+			return cb_getPeriod;
+		}
+
+		static int n_GetPeriod (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Draviniacs.Controls.ChaikinVolatilityIndicator __this = global::Java.Lang.Object.GetObject<global::Com.Draviniacs.Controls.ChaikinVolatilityIndicator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.Period;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setPeriod_I;
+#pragma warning disable 0169
+		static Delegate GetSetPeriod_IHandler ()
+		{
+			if (cb_setPeriod_I == null)
+				cb_setPeriod_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetPeriod_I);
+			return cb_setPeriod_I;
+		}
+
+		static void n_SetPeriod_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			global::Com.Draviniacs.Controls.ChaikinVolatilityIndicator __this = global::Java.Lang.Object.GetObject<global::Com.Draviniacs.Controls.ChaikinVolatilityIndicator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Period = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getPeriod;
+		static IntPtr id_setPeriod_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.draviniacs.controls']/class[@name='ChaikinVolatilityIndicator']/method[@name='getPeriod' and count(parameter)=0]"
+		[Register ("getPeriod", "()I", "GetGetPeriodHandler")]
+		public virtual unsafe int Period {
+			get {
+				if (id_getPeriod == IntPtr.Zero)
+					id_getPeriod = JNIEnv.GetMethodID (class_ref, "getPeriod", "()I");
+				// A nonvirtual call is used for subclasses so that a managed override of Period
+				// calling base does not bounce back into itself through Java.
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getPeriod);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPeriod", "()I"));
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.draviniacs.controls']/class[@name='ChaikinVolatilityIndicator']/method[@name='setPeriod' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setPeriod", "(I)V", "GetSetPeriod_IHandler")]
+			set {
+				if (id_setPeriod_I == IntPtr.Zero)
+					id_setPeriod_I = JNIEnv.GetMethodID (class_ref, "setPeriod", "(I)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				// The period value is passed to Java unchanged. Any check on zero or negative
+				// values is made on the Java side, if at all.
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setPeriod_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPeriod", "(I)V"), __args);
+			}
+		}
+
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using Garrezo.Safety.Droid.PlatformSpecific;
+using Garrezo.Safety.Logic.Interfaces;
+using Xamarin.Forms;
+
+namespace Garrezo.Safety.Droid.PlatformSpecific
+{
+	public class SQLite_Droid : ISQLite
+	{
+		public SQLite_Droid ()
+		{ }
+
+		/// <summary>
+		/// Returns the app's private Personal folder; callers join the database file name to it.
+		/// </summary>
+		public string GetDatabasePath()
+		{
+			return Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+		}
+	}
+}
