@@ -1,0 +1,7 @@
+// Stand-in for Mono.Android's Android.Manifest; 020's renderers only import the Android namespace.
+namespace Android
+{
+    public sealed partial class Manifest : Java.Lang.Object
+    {
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for Mono.Android's Java.Lang.Enum: base of the bound Java enum classes.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+    [Register("java/lang/Enum", DoNotGenerateAcw = true)]
+    public abstract partial class Enum : Object
+    {
+        protected Enum(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+    }
+}
