@@ -986,8 +986,8 @@ namespace DaldeTec
                         }
                         break;
                     case NotifyCollectionChangedAction.Replace:
-                        // Replace builds its arrays only from OldItems and passes them with
-                        // OldStartingIndex to the remove calls.
+                        // Replace removes the old items (values from OldItems, at OldStartingIndex),
+                        // then adds the new ones through the Add case.
                         resetValueArrays = this.PopulateSeriesListProxyIList(chartSeriesManager, e.OldItems, listProxy);
                         switch (chartSeriesManager.DataType)
                         {
@@ -1016,7 +1016,7 @@ namespace DaldeTec
                                 listProxy.RemoveVerticalAnchoredCategoryItems(chartSeriesManager.Series, e.OldStartingIndex, (double[])resetValueArrays[0], (string[])resetValueArrays[1]);
                                 break;
                         }
-                        break;
+                        goto case NotifyCollectionChangedAction.Add;
                     case NotifyCollectionChangedAction.Move:
                         break;
                     case NotifyCollectionChangedAction.Reset:
@@ -1072,7 +1072,7 @@ namespace DaldeTec
                                 listProxy.RemoveCategoryDateAxisItems(chartAxisManager.Axis, e.OldStartingIndex, (string[])resetValueArrays[0], (long[])resetValueArrays[1]);
                                 break;
                         }
-                        break;
+                        goto case NotifyCollectionChangedAction.Add;
                     case NotifyCollectionChangedAction.Move:
                         break;
                     case NotifyCollectionChangedAction.Reset:

@@ -14,23 +14,23 @@ namespace DaldeTec.Controls
 			// Each validateValue callback marks the property as having a value and always returns
 			// true, so validation never rejects a value; it serves only as a hook that runs
 			// whenever a value is assigned.
-			NameProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, string> ((p) => { return p.Name; }, defaultValue : (string)null, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("Name"); return true; });
-			BrushProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, DaldeTec.Brush> ((p) => { return p.Brush; }, defaultValue : (DaldeTec.Brush)null, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("Brush"); return true; });
-			OutlineProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, DaldeTec.Brush> ((p) => { return p.Outline; }, defaultValue : (DaldeTec.Brush)null, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("Outline"); return true; });
+			NameProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, string> ((p) => p.Name, defaultValue : (string)null, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("Name"); return true; });
+			BrushProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, DaldeTec.Brush> ((p) => p.Brush, defaultValue : (DaldeTec.Brush)null, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("Brush"); return true; });
+			OutlineProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, DaldeTec.Brush> ((p) => p.Outline, defaultValue : (DaldeTec.Brush)null, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("Outline"); return true; });
 			// NaN is the default for the start and end values and the four extents, so a reader of
 			// these properties can find an unset number with double.IsNaN rather than mistaking it
 			// for zero.
-			StartValueProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, double> ((p) => { return p.StartValue; }, defaultValue : Double.NaN, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("StartValue"); return true; });
-			EndValueProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, double> ((p) => { return p.EndValue; }, defaultValue : Double.NaN, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("EndValue"); return true; });
+			StartValueProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, double> ((p) => p.StartValue, defaultValue : Double.NaN, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("StartValue"); return true; });
+			EndValueProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, double> ((p) => p.EndValue, defaultValue : Double.NaN, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("EndValue"); return true; });
 			// Inner and outer extents are kept separately for the start and end, so a band can be
 			// wider at one end than the other, on either side.
-			InnerStartExtentProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, double> ((p) => { return p.InnerStartExtent; }, defaultValue : Double.NaN, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("InnerStartExtent"); return true; });
-			InnerEndExtentProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, double> ((p) => { return p.InnerEndExtent; }, defaultValue : Double.NaN, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("InnerEndExtent"); return true; });
-			OuterStartExtentProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, double> ((p) => { return p.OuterStartExtent; }, defaultValue : Double.NaN, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("OuterStartExtent"); return true; });
-			OuterEndExtentProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, double> ((p) => { return p.OuterEndExtent; }, defaultValue : Double.NaN, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("OuterEndExtent"); return true; });
+			InnerStartExtentProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, double> ((p) => p.InnerStartExtent, defaultValue : Double.NaN, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("InnerStartExtent"); return true; });
+			InnerEndExtentProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, double> ((p) => p.InnerEndExtent, defaultValue : Double.NaN, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("InnerEndExtent"); return true; });
+			OuterStartExtentProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, double> ((p) => p.OuterStartExtent, defaultValue : Double.NaN, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("OuterStartExtent"); return true; });
+			OuterEndExtentProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, double> ((p) => p.OuterEndExtent, defaultValue : Double.NaN, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("OuterEndExtent"); return true; });
 			// Unlike the other numeric properties, StrokeThickness defaults to 1 rather than NaN,
 			// so an outline is drawn one unit thick unless set otherwise.
-			StrokeThicknessProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, double> ((p) => { return p.StrokeThickness; }, defaultValue : 1d, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("StrokeThickness"); return true; });
+			StrokeThicknessProperty = Xamarin.Forms.BindableProperty.Create<LinearGraphRange, double> ((p) => p.StrokeThickness, defaultValue : 1d, defaultBindingMode : BindingMode.OneWay, validateValue : (o, v) => { ((LinearGraphRange)o).MarkHasValue ("StrokeThickness"); return true; });
 		}
 		public string Name
 		{

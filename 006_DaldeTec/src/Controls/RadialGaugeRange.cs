@@ -8,6 +8,7 @@ namespace DaldeTec.Controls
     
     
     using Xamarin.Forms;
+    using Brush = DaldeTec.Brush;
     /// <summary>
     /// Represents a range on a radial gauge.
     /// </summary>

@@ -143,6 +143,8 @@ namespace DaldeTec.Controls
             set 
             { 
                 _formatLabelHandled = value; 
+                // Recorded, so a renderer attached after the first subscription hooks the native event.
+                this.MarkHasValue("FormatLabelHandled");
                 // PropertyChanged is raised on every assignment, even when the value does not
                 // change. Each add or remove on FormatLabel therefore notifies listeners of
                 // "FormatLabelHandled", as long as the flag is written.

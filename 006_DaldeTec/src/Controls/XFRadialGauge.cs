@@ -1183,6 +1183,8 @@ namespace DaldeTec.Controls {
             set
             {
                 _formatLabelHandled = value;
+                // Recorded, so a renderer attached after the first subscription hooks the native event.
+                this.MarkHasValue("FormatLabelHandled");
                 // Raised on every write without comparing against the old value, so listeners must
                 // tolerate repeated notifications that carry the same value.
                 this.OnPropertyChanged("FormatLabelHandled");

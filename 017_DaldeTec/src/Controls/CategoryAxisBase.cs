@@ -1,7 +1,6 @@
 using DaldeTec.Controls;
 using Xamarin.Forms;
 using System.Collections;
-using Draviniacs.Platform;
 
 namespace DaldeTec.Controls
 {

@@ -1,6 +1,5 @@
 using System;
 using Xamarin.Forms;
-using Draviniacs.Platform;
 
 namespace DaldeTec.Controls
 {

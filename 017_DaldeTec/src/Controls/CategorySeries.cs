@@ -244,7 +244,7 @@ namespace DaldeTec.Controls
         {
             // MethodResponder is read once into a local, so the null check and the call use the
             // same instance.
-            IMethodResponder mr = MethodResponder;
+            ISeriesMethodResponder mr = MethodResponder;
             if (mr == null)
                 return 0;
 
@@ -257,7 +257,7 @@ namespace DaldeTec.Controls
         public double GetOffsetValue()
         {
             // The result is 0 when there is no responder, the same fallback as GetCategoryWidth.
-            IMethodResponder mr = MethodResponder;
+            ISeriesMethodResponder mr = MethodResponder;
 
             if (mr == null)
                 return 0;

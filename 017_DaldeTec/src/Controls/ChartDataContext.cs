@@ -1,6 +1,5 @@
 using DaldeTec.Controls;
 using Xamarin.Forms;
-using Draviniacs.Platform;
 
 namespace DaldeTec.Controls
 {

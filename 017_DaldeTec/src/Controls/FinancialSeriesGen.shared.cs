@@ -1,5 +1,4 @@
 using System.Collections.Specialized;using System.Collections.ObjectModel;
-using Draviniacs;
 namespace DaldeTec.Controls
 {
 	public abstract partial class FinancialSeries

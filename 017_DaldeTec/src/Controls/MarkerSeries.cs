@@ -1,4 +1,3 @@
-using Draviniacs;
 using Xamarin.Forms;
 
 namespace DaldeTec.Controls

@@ -1,4 +1,3 @@
-using Draviniacs.Platform;
 using System;
 using Xamarin.Forms;
 

@@ -1,5 +1,3 @@
-using Draviniacs.Calculations.Patterns;
-using Draviniacs.Calculations;
 using Xamarin.Forms;
 
 namespace DaldeTec.Controls

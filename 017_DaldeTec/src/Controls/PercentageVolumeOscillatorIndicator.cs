@@ -1,6 +1,4 @@
 using Xamarin.Forms;
-using Draviniacs.Calculations.Patterns;
-using Draviniacs.Calculations;
 
 namespace DaldeTec.Controls
 {

@@ -3,6 +3,7 @@ namespace DaldeTec.Controls
 	using System.Linq;
 	using Xamarin.Forms;
     using DaldeTec;
+    using Brush = DaldeTec.Brush;
 
     /// <summary>
     /// An abstract type that defines the properties for a polar category series.

@@ -1,4 +1,3 @@
-using Draviniacs.Platform;
 using Xamarin.Forms;
 
 namespace DaldeTec.Controls

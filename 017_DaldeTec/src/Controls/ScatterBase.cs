@@ -162,7 +162,7 @@ namespace DaldeTec.Controls
             {
                 // Read once into a local so the null test and the access see the same responder.
                 // The result is null when none is attached.
-                IMethodResponder mr = MethodResponder;
+                ISeriesMethodResponder mr = MethodResponder;
                 return mr != null ? mr.ActualTrendLineBrush : null;
             }
         }

@@ -1,4 +1,3 @@
-using Draviniacs;
 using System;
 using System.Collections;
 using System.Collections.Generic;
