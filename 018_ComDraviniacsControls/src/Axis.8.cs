@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Draviniacs.Controls {
-	[global::Android.Runtime.Register ("com/draviniacs/controls/Axis", DoNotGenerateAcw=true)]
 	public abstract partial class Axis : global::Java.Lang.Object {
 		static Delegate cb_getTitleHorizontalAlignment;
 #pragma warning disable 0169

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Draviniacs.Controls
 {
- [global::Android.Runtime.Register ("com/draviniacs/controls/BulletGraphView", DoNotGenerateAcw=true)]
 
 public partial class BulletGraphView : global::Android.Views.View {
 	/// <summary>
@@ -513,44 +512,26 @@ public partial class BulletGraphView : global::Android.Views.View {
 	static IntPtr id_getMinorTickEndExtent;
 	static IntPtr id_setMinorTickEndExtent_D;
 	static Delegate cb_getMinorTickStartExtent;
-	static Delegate cb_setMinorTickStartExtent_D;
 	static IntPtr id_getMinorTickStartExtent;
 	static IntPtr id_setMinorTickStartExtent_D;
-	static Delegate cb_getMinorTickStrokeThickness;
-	static Delegate cb_setMinorTickStrokeThickness_D;
 	static IntPtr id_getMinorTickStrokeThickness;
 	static IntPtr id_setMinorTickStrokeThickness_D;
-	static Delegate cb_getOrientation;
-	static Delegate cb_setOrientation_Lcom_draviniacs_controls_LinearScaleOrientation_;
 	static IntPtr id_getOrientation;
 	static IntPtr id_setOrientation_Lcom_draviniacs_controls_LinearScaleOrientation_;
-	static Delegate cb_getRangeBrushes;
-	static Delegate cb_setRangeBrushes_Lcom_draviniacs_graphics_BrushPalette_;
 	static IntPtr id_getRangeBrushes;
 	static IntPtr id_setRangeBrushes_Lcom_draviniacs_graphics_BrushPalette_;
 	/// <summary>
 	/// Only a getter is declared for the range count, so no setter delegate or ID exists for it.
 	/// </summary>
-	static Delegate cb_getRangeCount;
 	static IntPtr id_getRangeCount;
-	static Delegate cb_getRangeInnerExtent;
-	static Delegate cb_setRangeInnerExtent_D;
 	static IntPtr id_getRangeInnerExtent;
 	static IntPtr id_setRangeInnerExtent_D;
-	static Delegate cb_getRangeOuterExtent;
-	static Delegate cb_setRangeOuterExtent_D;
 	static IntPtr id_getRangeOuterExtent;
 	static IntPtr id_setRangeOuterExtent_D;
-	static Delegate cb_getRangeOutlines;
-	static Delegate cb_setRangeOutlines_Lcom_draviniacs_graphics_BrushPalette_;
 	static IntPtr id_getRangeOutlines;
 	static IntPtr id_setRangeOutlines_Lcom_draviniacs_graphics_BrushPalette_;
-	static Delegate cb_getScaleEndExtent;
-	static Delegate cb_setScaleEndExtent_D;
 	static IntPtr id_getScaleEndExtent;
 	static IntPtr id_setScaleEndExtent_D;
-	static Delegate cb_getScaleStartExtent;
-	static Delegate cb_setScaleStartExtent_D;
 	static IntPtr id_getScaleStartExtent;
 	static IntPtr id_setScaleStartExtent_D;
 	static Delegate cb_getShowToolTipTimeout;

@@ -6,7 +6,6 @@ namespace Com.Draviniacs.Controls {
 	/// <java-name>
 	/// com/draviniacs/controls/FilterExpression
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/draviniacs/controls/FilterExpression", DoNotGenerateAcw=true)]
 	public abstract partial class FilterExpression : global::Java.Lang.Object {
 
 		/// <summary>

@@ -5,7 +5,6 @@ using Android.Runtime;
 
 namespace Com.Draviniacs.Controls
 {
-	[global::Android.Runtime.RegisterAttribute("com/draviniacs/controls/FilterExpression", DoNotGenerateAcw=true)]
 	public abstract partial class FilterExpression : global::Java.Lang.Object
 	{
 		/// <summary>

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Draviniacs.Controls
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.draviniacs.controls']/class[@name='FilterFactory']"
-	[global::Android.Runtime.Register ("com/draviniacs/controls/FilterFactory", DoNotGenerateAcw=true)]
 	public partial class FilterFactory : global::Java.Lang.Object {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draviniacs.controls']/class[@name='FilterFactory']/method[@name='concat' and count(parameter)=2 and parameter[1][@type='com.draviniacs.controls.FilterExpression'] and parameter[2][@type='com.draviniacs.controls.FilterExpression']]"
 		[Register ("concat", "(Lcom/draviniacs/controls/FilterExpression;Lcom/draviniacs/controls/FilterExpression;)Lcom/draviniacs/controls/FilterExpression;", "GetConcat_Lcom_draviniacs_controls_FilterExpression_Lcom_draviniacs_controls_FilterExpression_Handler")]

@@ -373,7 +373,7 @@ namespace Com.Draviniacs.Controls {
 	/// plain providers, expose GetItemAtIndex.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/draviniacs/controls/DataSourceLocalDataProvider", "", "Com.Draviniacs.Controls.IDataSourceLocalDataProviderInvoker")]
-	public interface IDataSourceLocalDataProvider : IJavaObject, IDataSourceDataProvider, ISupportsDataChangeNotifications, IDataSourceSupportsIndexedAccess {
+	public partial interface IDataSourceLocalDataProvider : IJavaObject, IDataSourceDataProvider, ISupportsDataChangeNotifications, IDataSourceSupportsIndexedAccess {
 
 		/// <summary>
 		/// The value is typed as java.lang.Object in both the getter and SetDataSource. Any Java

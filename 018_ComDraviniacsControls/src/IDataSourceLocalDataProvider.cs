@@ -3,15 +3,8 @@ using Android.Runtime;
 
 namespace Com.Draviniacs.Controls {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.draviniacs.controls']/interface[@name='DataSourceLocalDataProvider']"
-	[global::Android.Runtime.Register ("com/draviniacs/controls/DataSourceLocalDataProvider", "", "Com.Draviniacs.Controls.IDataSourceLocalDataProviderInvoker")]
-	internal partial interface IDataSourceLocalDataProvider : global::Com.Draviniacs.Controls.IDataSourceDataProvider, global::Com.Draviniacs.Controls.ISupportsDataChangeNotifications, global::Com.Draviniacs.Controls.IDataSourceSupportsIndexedAccess, global::Com.Draviniacs.Controls.IDataSourceSupportsCount, global::Android.Runtime.IJavaObject, global::System.IDisposable
+	public partial interface IDataSourceLocalDataProvider : global::Com.Draviniacs.Controls.IDataSourceDataProvider, global::Com.Draviniacs.Controls.ISupportsDataChangeNotifications, global::Com.Draviniacs.Controls.IDataSourceSupportsIndexedAccess, global::Com.Draviniacs.Controls.IDataSourceSupportsCount, global::Android.Runtime.IJavaObject, global::System.IDisposable
 	{
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.draviniacs.controls']/interface[@name='DataSourceLocalDataProvider']/method[@name='getDataSource' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getDataSource", "()Ljava/lang/Object;", "GetGetDataSourceHandler:Com.Draviniacs.Controls.IDataSourceLocalDataProviderInvoker, SelriBex")]
-		new Java.Lang.Object DataSource { get; }
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.draviniacs.controls']/interface[@name='DataSourceLocalDataProvider']/method[@name='setDataSource' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[global::Android.Runtime.Register ("setDataSource", "(Ljava/lang/Object;)Ljava/lang/Object;", "GetSetDataSource_Ljava_lang_Object_Handler:Com.Draviniacs.Controls.IDataSourceLocalDataProviderInvoker, SelriBex")]
-		new global::Java.Lang.Object SetDataSource (global::Java.Lang.Object p0);
 	}
 
 	/// <summary>

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Draviniacs.Controls
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.draviniacs.controls']/class[@name='LinearGaugeView']"
-	[global::Android.Runtime.Register ("com/draviniacs/controls/LinearGaugeView", DoNotGenerateAcw=true)]
 	public partial class LinearGaugeView : global::Android.Views.View {
 		static Delegate GetSetOrientation_Lcom_draviniacs_controls_LinearScaleOrientation_Handler ()
 		{

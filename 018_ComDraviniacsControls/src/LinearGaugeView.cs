@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Java.IO;
 using Java.Lang;
 using Java.Util;
 using Android.Content;
@@ -10,7 +9,6 @@ using Android.Graphics;
 
 namespace Com.Draviniacs.Controls
 {
-	[Register ("com/draviniacs/controls/LinearGaugeView", DoNotGenerateAcw=true)]
 	public partial class LinearGaugeView : Android.Views.View
 	{
 		/// <summary>

@@ -6,7 +6,6 @@ namespace Com.Draviniacs.Controls
 	/// <summary>
 	///  RadialGaugeView should be used to show a graphical tool which looks like a dial, presenting a single value in the context of a defined range.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/draviniacs/controls/RadialGaugeView", DoNotGenerateAcw=true)]
 	public partial class RadialGaugeView : global::Android.Views.View {
 	
 		/// <summary>

@@ -5,7 +5,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Draviniacs.Controls {
-	[global::Android.Runtime.RegisterAttribute ("com/draviniacs/controls/RadialGaugeView", DoNotGenerateAcw=true)]
 	public partial class RadialGaugeView : global::Android.Views.View {
 
 		/// <summary>
@@ -335,76 +334,40 @@ namespace Com.Draviniacs.Controls {
 		/// resolved. The suffix records the Java argument types, so overloads such as
 		/// setTickStrokeThickness with (D) and (ID) keep separate slots.
 		/// </summary>
-		static Delegate cb_getBackingInnerExtent;
-		static Delegate cb_setBackingInnerExtent_D;
 		static IntPtr id_getBackingInnerExtent;
 		static IntPtr id_setBackingInnerExtent_D;
-		static Delegate cb_getBackingOuterExtent;
-		static Delegate cb_setBackingOuterExtent_D;
 		static IntPtr id_getBackingOuterExtent;
 		static IntPtr id_setBackingOuterExtent_D;
-		static Delegate cb_getBackingOutline;
-		static Delegate cb_setBackingOutline_Lcom_draviniacs_graphics_Brush_;
 		static IntPtr id_getBackingOutline;
 		static IntPtr id_setBackingOutline_Lcom_draviniacs_graphics_Brush_;
-		static Delegate cb_getBackingOversweep;
-		static Delegate cb_setBackingOversweep_D;
 		static IntPtr id_getBackingOversweep;
 		static IntPtr id_setBackingOversweep_D;
-		static Delegate cb_getBackingShape;
-		static Delegate cb_setBackingShape_Lcom_draviniacs_controls_RadialGaugeBackingShape_;
 		static IntPtr id_getBackingShape;
 		static IntPtr id_setBackingShape_Lcom_draviniacs_controls_RadialGaugeBackingShape_;
-		static Delegate cb_getBackingStrokeThickness;
-		static Delegate cb_setBackingStrokeThickness_D;
 		static IntPtr id_getBackingStrokeThickness;
 		static IntPtr id_setBackingStrokeThickness_D;
-		static Delegate cb_getCenterX;
-		static Delegate cb_setCenterX_D;
 		static IntPtr id_getCenterX;
 		static IntPtr id_setCenterX_D;
-		static Delegate cb_getCenterY;
-		static Delegate cb_setCenterY_D;
 		static IntPtr id_getCenterY;
 		static IntPtr id_setCenterY_D;
-		static Delegate cb_getDuplicateLabelOmissionStrategy;
-		static Delegate cb_setDuplicateLabelOmissionStrategy_Lcom_draviniacs_controls_RadialGaugeDuplicateLabelOmissionStrategy_;
 		static IntPtr id_getDuplicateLabelOmissionStrategy;
 		static IntPtr id_setDuplicateLabelOmissionStrategy_Lcom_draviniacs_controls_RadialGaugeDuplicateLabelOmissionStrategy_;
-		static Delegate cb_getFontBrush;
-		static Delegate cb_setFontBrush_Lcom_draviniacs_graphics_Brush_;
 		static IntPtr id_getFontBrush;
 		static IntPtr id_setFontBrush_Lcom_draviniacs_graphics_Brush_;
-		static Delegate cb_getInterval;
-		static Delegate cb_setInterval_D;
 		static IntPtr id_getInterval;
 		static IntPtr id_setInterval_D;
-		static Delegate cb_getIsNeedleDraggingConstrained;
-		static Delegate cb_setIsNeedleDraggingConstrained_Z;
 		static IntPtr id_getIsNeedleDraggingConstrained;
 		static IntPtr id_setIsNeedleDraggingConstrained_Z;
-		static Delegate cb_getIsNeedleDraggingEnabled;
-		static Delegate cb_setIsNeedleDraggingEnabled_Z;
 		static IntPtr id_getIsNeedleDraggingEnabled;
 		static IntPtr id_setIsNeedleDraggingEnabled_Z;
-		static Delegate cb_getLabelExtent;
-		static Delegate cb_setLabelExtent_D;
 		static IntPtr id_getLabelExtent;
 		static IntPtr id_setLabelExtent_D;
-		static Delegate cb_getLabelFontFamily;
-		static Delegate cb_setLabelFontFamily_Ljava_lang_String_;
 		static IntPtr id_getLabelFontFamily;
 		static IntPtr id_setLabelFontFamily_Ljava_lang_String_;
-		static Delegate cb_getLabelFontStyle;
-		static Delegate cb_setLabelFontStyle_I;
 		static IntPtr id_getLabelFontStyle;
 		static IntPtr id_setLabelFontStyle_I;
-		static Delegate cb_getLabelInterval;
-		static Delegate cb_setLabelInterval_D;
 		static IntPtr id_getLabelInterval;
 		static IntPtr id_setLabelInterval_D;
-		static Delegate cb_getLabelTextSize;
-		static Delegate cb_setLabelTextSize_D;
 		static IntPtr id_getLabelTextSize;
 		static IntPtr id_setLabelTextSize_D;
 		static Delegate cb_getLabelTypeface;

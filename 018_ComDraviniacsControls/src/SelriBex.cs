@@ -7,7 +7,6 @@ namespace Com.Draviniacs.Controls {
 	/// <summary>
 	/// A base class for all objects that implement an axis.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/draviniacs/controls/Axis", DoNotGenerateAcw=true)]
 	public abstract partial class Axis : global::Java.Lang.Object {
 		/// <summary>
 		/// This caches the global class reference that JNIEnv.FindClass fills on first use. Later
@@ -181,45 +180,6 @@ namespace Com.Draviniacs.Controls {
 		/// These fields are caches for members whose accessors live elsewhere in this partial
 		/// class. Each starts as zero or null and is filled on first use.
 		/// </summary>
-		static IntPtr id_getActualMinorStroke;
-		static IntPtr id_setActualMinorStroke_Lcom_draviniacs_graphics_Brush_;
-		static Delegate cb_getActualSmartAxisAngle;
-		static IntPtr id_getActualSmartAxisAngle;
-		static Delegate cb_getActualSmartAxisExtent;
-		static IntPtr id_getActualSmartAxisExtent;
-		static Delegate cb_getActualSmartAxisFontSize;
-		static IntPtr id_getActualSmartAxisFontSize;
-		static Delegate cb_getActualSmartAxisNumberOfStaggerLevels;
-		static IntPtr id_getActualSmartAxisNumberOfStaggerLevels;
-		static Delegate cb_getActualStroke;
-		static IntPtr id_getActualStroke;
-		static Delegate cb_getCrossingAxis;
-		static Delegate cb_setCrossingAxis_Lcom_draviniacs_controls_Axis_;
-		static IntPtr id_getCrossingAxis;
-		static IntPtr id_setCrossingAxis_Lcom_draviniacs_controls_Axis_;
-		static Delegate cb_getCrossingValue;
-		static Delegate cb_setCrossingValue_Ljava_lang_Object_;
-		static IntPtr id_getCrossingValue;
-		static IntPtr id_setCrossingValue_Ljava_lang_Object_;
-		static Delegate cb_getIsAngular;
-		static IntPtr id_getIsAngular;
-		static Delegate cb_getIsCategory;
-		static IntPtr id_getIsCategory;
-		static Delegate cb_getIsDateTime;
-		static IntPtr id_getIsDateTime;
-		static Delegate cb_getIsDisabled;
-		static Delegate cb_setIsDisabled_Z;
-		static IntPtr id_getIsDisabled;
-		static IntPtr id_setIsDisabled_Z;
-		static Delegate cb_getIsInverted;
-		static Delegate cb_setIsInverted_Z;
-		static IntPtr id_getIsInverted;
-		static IntPtr id_setIsInverted_Z;
-		static Delegate cb_getIsNumeric;
-		static IntPtr id_getIsNumeric;
-		static Delegate cb_getIsRadial;
-		static IntPtr id_getIsRadial;
-		static Delegate cb_getIsSorting;
 		static IntPtr id_getIsSorting;
 		static Delegate cb_getIsVertical;
 		static IntPtr id_getIsVertical;
@@ -433,40 +393,6 @@ namespace Com.Draviniacs.Controls {
 		static Delegate cb_setTitleFontStyle_I;
 		static IntPtr id_getTitleFontStyle;
 		static IntPtr id_setTitleFontStyle_I;
-		static Delegate cb_getTitleHorizontalAlignment;
-		static Delegate cb_setTitleHorizontalAlignment_Lcom_draviniacs_controls_HorizontalAlignment_;
-		static IntPtr id_getTitleHorizontalAlignment;
-		static IntPtr id_setTitleHorizontalAlignment_Lcom_draviniacs_controls_HorizontalAlignment_;
-		static Delegate cb_getTitleLeftMargin;
-		static Delegate cb_setTitleLeftMargin_D;
-		static IntPtr id_getTitleLeftMargin;
-		static IntPtr id_setTitleLeftMargin_D;
-		static Delegate cb_getTitlePosition;
-		static Delegate cb_setTitlePosition_Lcom_draviniacs_controls_AxisTitlePosition_;
-		static IntPtr id_getTitlePosition;
-		static IntPtr id_setTitlePosition_Lcom_draviniacs_controls_AxisTitlePosition_;
-		static Delegate cb_getTitleRightMargin;
-		static Delegate cb_setTitleRightMargin_D;
-		static IntPtr id_getTitleRightMargin;
-		static IntPtr id_setTitleRightMargin_D;
-		static Delegate cb_getTitleTextColor;
-		static Delegate cb_setTitleTextColor_Lcom_draviniacs_graphics_Brush_;
-		static IntPtr id_getTitleTextColor;
-		static IntPtr id_setTitleTextColor_Lcom_draviniacs_graphics_Brush_;
-		static Delegate cb_getTitleTextSize;
-		static Delegate cb_setTitleTextSize_D;
-		static IntPtr id_getTitleTextSize;
-		static IntPtr id_setTitleTextSize_D;
-		static Delegate cb_getTitleTopMargin;
-		static Delegate cb_setTitleTopMargin_D;
-		static IntPtr id_getTitleTopMargin;
-		static IntPtr id_setTitleTopMargin_D;
-		static Delegate cb_getTitleTypeface;
-		static Delegate cb_setTitleTypeface_Landroid_graphics_Typeface_;
-		static IntPtr id_getTitleTypeface;
-		static IntPtr id_setTitleTypeface_Landroid_graphics_Typeface_;
-		static Delegate cb_getTitleVerticalAlignment;
-		static Delegate cb_setTitleVerticalAlignment_Lcom_draviniacs_controls_VerticalAlignment_;
 		static IntPtr id_getTitleVerticalAlignment;
 		static IntPtr id_setTitleVerticalAlignment_Lcom_draviniacs_controls_VerticalAlignment_;
 		static Delegate cb_getTitleVisible;

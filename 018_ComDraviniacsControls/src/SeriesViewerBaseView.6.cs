@@ -5,7 +5,6 @@ namespace Com.Draviniacs.Controls {
 	/// <summary>
 	/// View for SeriesViewerBase
 	/// </summary>
-	[global::Android.Runtime.Register ("com/draviniacs/controls/SeriesViewerBaseView", DoNotGenerateAcw=true)]
 	public abstract partial class SeriesViewerBaseView : global::Android.Views.View {
 		/// <summary>
 		/// Holds the delegate once it has been built. Keeping it in a static field keeps it

@@ -3,7 +3,6 @@ using System.Text;
 using Android.Runtime;
 namespace Com.Draviniacs.Controls {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.draviniacs.controls']/class[@name='SeriesViewerBaseView']"
-	[global::Android.Runtime.RegisterAttribute ("com/draviniacs/controls/SeriesViewerBaseView", DoNotGenerateAcw=true)]
 	public abstract partial class SeriesViewerBaseView : global::Android.Views.View
 	{
 		/// <summary>

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Draviniacs.Controls
 {
-	[Register ("com/draviniacs/controls/SeriesViewerBaseView", DoNotGenerateAcw = true)]
 	public abstract partial class SeriesViewerBaseView : Android.Views.View
 	{
 		/// <summary>
@@ -147,39 +146,6 @@ namespace Com.Draviniacs.Controls
 		static IntPtr id_getSubtitleFontStyle;
 		static IntPtr id_setSubtitleFontStyle_I;
 		static Delegate cb_getSubtitleHorizontalAlignment;
-		static Delegate cb_setSubtitleHorizontalAlignment_Lcom_draviniacs_controls_HorizontalAlignment_;
-		static IntPtr id_getSubtitleHorizontalAlignment;
-		static IntPtr id_setSubtitleHorizontalAlignment_Lcom_draviniacs_controls_HorizontalAlignment_;
-		static Delegate cb_getSubtitleLeftMargin;
-		static Delegate cb_setSubtitleLeftMargin_D;
-		static IntPtr id_getSubtitleLeftMargin;
-		static IntPtr id_setSubtitleLeftMargin_D;
-		static Delegate cb_getSubtitleRightMargin;
-		static Delegate cb_setSubtitleRightMargin_D;
-		static IntPtr id_getSubtitleRightMargin;
-		static IntPtr id_setSubtitleRightMargin_D;
-		static Delegate cb_getSubtitleTextColor;
-		static Delegate cb_setSubtitleTextColor_Lcom_draviniacs_graphics_Brush_;
-		static IntPtr id_getSubtitleTextColor;
-		static IntPtr id_setSubtitleTextColor_Lcom_draviniacs_graphics_Brush_;
-		static Delegate cb_getSubtitleTextSize;
-		static Delegate cb_setSubtitleTextSize_D;
-		static IntPtr id_getSubtitleTextSize;
-		static IntPtr id_setSubtitleTextSize_D;
-		static Delegate cb_getSubtitleTopMargin;
-		static Delegate cb_setSubtitleTopMargin_D;
-		static IntPtr id_getSubtitleTopMargin;
-		static IntPtr id_setSubtitleTopMargin_D;
-		static Delegate cb_getSubtitleTypeface;
-		static Delegate cb_setSubtitleTypeface_Landroid_graphics_Typeface_;
-		static IntPtr id_getSubtitleTypeface;
-		static IntPtr id_setSubtitleTypeface_Landroid_graphics_Typeface_;
-		static Delegate cb_getSurfaceUsage;
-		static Delegate cb_setSurfaceUsage_Lcom_draviniacs_controls_ViewerSurfaceUsage_;
-		static IntPtr id_getSurfaceUsage;
-		static IntPtr id_setSurfaceUsage_Lcom_draviniacs_controls_ViewerSurfaceUsage_;
-		static Delegate cb_getSynchronizeHorizontally;
-		static Delegate cb_setSynchronizeHorizontally_Z;
 		static IntPtr id_getSynchronizeHorizontally;
 		static IntPtr id_setSynchronizeHorizontally_Z;
 		static Delegate cb_getSynchronizeVertically;
@@ -246,7 +212,6 @@ namespace Com.Draviniacs.Controls
 		static Delegate cb_setTriangleMarkerTemplate_Lcom_draviniacs_controls_CustomRenderTemplate_;
 		static IntPtr id_getTriangleMarkerTemplate;
 		static IntPtr id_setTriangleMarkerTemplate_Lcom_draviniacs_controls_CustomRenderTemplate_;
-		static Delegate cb_getViewportRect;
 		static IntPtr id_getViewportRect;
 		static Delegate cb_getWindowPositionHorizontal;
 		static Delegate cb_setWindowPositionHorizontal_D;
@@ -282,36 +247,6 @@ namespace Com.Draviniacs.Controls
 		static IntPtr id_getMarkerOutlineByIndex_I;
 		static Delegate cb_getSeriesAt_I;
 		static IntPtr id_getSeriesAt_I;
-		static Delegate cb_getSyncChannel_Ljava_lang_String_;
-		static IntPtr id_getSyncChannel_Ljava_lang_String_;
-		static Delegate cb_hideToolTip;
-		static IntPtr id_hideToolTip;
-		static Delegate cb_insertSeries_ILcom_draviniacs_controls_Series_;
-		static IntPtr id_insertSeries_ILcom_draviniacs_controls_Series_;
-		static Delegate cb_notifyClearItems_Ljava_lang_Object_;
-		static IntPtr id_notifyClearItems_Ljava_lang_Object_;
-		static Delegate cb_notifyInsertItem_Ljava_lang_Object_ILjava_lang_Object_;
-		static IntPtr id_notifyInsertItem_Ljava_lang_Object_ILjava_lang_Object_;
-		static Delegate cb_notifyRemoveItem_Ljava_lang_Object_ILjava_lang_Object_;
-		static IntPtr id_notifyRemoveItem_Ljava_lang_Object_ILjava_lang_Object_;
-		static Delegate cb_notifySetItem_Ljava_lang_Object_ILjava_lang_Object_Ljava_lang_Object_;
-		static IntPtr id_notifySetItem_Ljava_lang_Object_ILjava_lang_Object_Ljava_lang_Object_;
-		static Delegate cb_onDestroy;
-		static IntPtr id_onDestroy;
-		static Delegate cb_removeSeries_Lcom_draviniacs_controls_Series_;
-		static IntPtr id_removeSeries_Lcom_draviniacs_controls_Series_;
-		static Delegate cb_removeSeriesAt_I;
-		static IntPtr id_removeSeriesAt_I;
-		static Delegate cb_resetZoom;
-		static IntPtr id_resetZoom;
-		static Delegate cb_setAutoMarginHeight_ID;
-		static IntPtr id_setAutoMarginHeight_ID;
-		static Delegate cb_setAutoMarginWidth_ID;
-		static IntPtr id_setAutoMarginWidth_ID;
-		static Delegate cb_setBottomMargin_ID;
-		static IntPtr id_setBottomMargin_ID;
-		static Delegate cb_setLeftMargin_ID;
-		static IntPtr id_setLeftMargin_ID;
 		static Delegate cb_setOnActualWindowRectChangedListener_Lcom_draviniacs_controls_OnActualWindowRectChangedListener_;
 		static IntPtr id_setOnActualWindowRectChangedListener_Lcom_draviniacs_controls_OnActualWindowRectChangedListener_;
 		static Delegate cb_setOnGridAreaRectChangedListener_Lcom_draviniacs_controls_OnGridAreaRectChangedListener_;

@@ -9,8 +9,6 @@ using Android.Widget;
 using Java.Interop;
 using Java.Lang;
 using Android.Content.Res;
-using Java.IO;
-using Java.Text;
     
 namespace Com.Draviniacs.Controls
 {

@@ -1,0 +1,29 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Draviniacs.Controls {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.draviniacs.controls']/class[@name='ColumnPropertyUpdatingAnimationMode']"
+	[global::Android.Runtime.Register ("com/draviniacs/controls/ColumnPropertyUpdatingAnimationMode", DoNotGenerateAcw=true)]
+	public sealed class ColumnPropertyUpdatingAnimationMode : global::Java.Lang.Enum {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/draviniacs/controls/ColumnPropertyUpdatingAnimationMode", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ColumnPropertyUpdatingAnimationMode); }
+		}
+
+		internal ColumnPropertyUpdatingAnimationMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

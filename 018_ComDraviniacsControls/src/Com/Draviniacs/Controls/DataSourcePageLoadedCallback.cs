@@ -1,0 +1,29 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Draviniacs.Controls {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.draviniacs.controls']/class[@name='DataSourcePageLoadedCallback']"
+	[global::Android.Runtime.Register ("com/draviniacs/controls/DataSourcePageLoadedCallback", DoNotGenerateAcw=true)]
+	public class DataSourcePageLoadedCallback : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/draviniacs/controls/DataSourcePageLoadedCallback", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (DataSourcePageLoadedCallback); }
+		}
+
+		protected DataSourcePageLoadedCallback (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using Com.Draviniacs.Controls;
+using Com.Draviniacs.Graphics;
+using Xunit;
+
+namespace SelriBex.Tests
+{
+    public class BindingTests
+    {
+        [Fact]
+        public void TrialCheckAnswersTrial()
+        {
+            Assert.True(BuildConfigurationManager.IsTrial);
+        }
+
+        [Fact]
+        public void ValueSetThroughSetterComesBackFromGetter()
+        {
+            var axis = new NumericXAxis();
+            axis.MinimumValue = 12.5;
+            axis.Title = "Sales";
+            var stroke = new LinearGradientBrush();
+            axis.MajorStroke = stroke;
+
+            Assert.Equal(12.5, axis.MinimumValue);
+            Assert.Equal("Sales", axis.Title);
+            Assert.Same(stroke, axis.MajorStroke);
+        }
+    }
+}
