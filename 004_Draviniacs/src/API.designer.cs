@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Reflection;
 using ApiDefinition;
 using Foundation;
-using Draviniacs.Drawing;
 using ObjCRuntime;
 using UIKit;
 

@@ -474,7 +474,7 @@ namespace Draviniacs {
 
 		// @property (nonatomic) NSInteger trendLinePeriod;
 		[Export ("trendLinePeriod")]
-		public virtual System.nint TrendLinePeriod {
+		public virtual nint TrendLinePeriod {
 			get {
 				if (IsDirectBinding) {
 					// NSInteger maps to nint, which is 64 bits on 64-bit devices. No range check

@@ -65,42 +65,42 @@ namespace Draviniacs {
 		UIColor BackgroundColor { get; }
 	}
 
-	// @interface PrideTroDefaultThemes : NSObject
+	// @interface IGPieChartDefaultThemes : NSObject
 	[BaseType (typeof(NSObject))]
-	interface PrideTroDefaultThemes {
-		// +(PrideTroThemeDefinition * _Nonnull)IGThemeDark;
+	interface IGPieChartDefaultThemes {
+		// +(IGPieChartThemeDefinition * _Nonnull)IGThemeDark;
 		[Static]
 		[Export ("IGThemeDark")]
-		PrideTroThemeDefinition IGThemeDark ();
+		IGPieChartThemeDefinition IGThemeDark ();
 
-		// +(PrideTroThemeDefinition * _Nonnull)IGTheme;
+		// +(IGPieChartThemeDefinition * _Nonnull)IGTheme;
 		[Static]
 		[Export ("IGTheme")]
-		PrideTroThemeDefinition IGTheme ();
+		IGPieChartThemeDefinition IGTheme ();
 
-		// +(PrideTroThemeDefinition * _Nonnull)DarkTheme1;
+		// +(IGPieChartThemeDefinition * _Nonnull)DarkTheme1;
 		[Static]
 		[Export ("DarkTheme1")]
-		PrideTroThemeDefinition DarkTheme1 ();
+		IGPieChartThemeDefinition DarkTheme1 ();
 
-		// +(PrideTroThemeDefinition * _Nonnull)DarkTheme2;
+		// +(IGPieChartThemeDefinition * _Nonnull)DarkTheme2;
 		[Static]
 		[Export ("DarkTheme2")]
-		PrideTroThemeDefinition DarkTheme2 ();
+		IGPieChartThemeDefinition DarkTheme2 ();
 
-		// +(PrideTroThemeDefinition * _Nonnull)DarkTheme3;
+		// +(IGPieChartThemeDefinition * _Nonnull)DarkTheme3;
 		[Static]
 		[Export ("DarkTheme3")]
-		PrideTroThemeDefinition DarkTheme3 ();
+		IGPieChartThemeDefinition DarkTheme3 ();
 
-		// +(PrideTroThemeDefinition * _Nonnull)DarkTheme4;
+		// +(IGPieChartThemeDefinition * _Nonnull)DarkTheme4;
 		[Static]
 		[Export ("DarkTheme4")]
-		PrideTroThemeDefinition DarkTheme4 ();
+		IGPieChartThemeDefinition DarkTheme4 ();
 
-		// +(PrideTroThemeDefinition * _Nonnull)DefaultTheme;
+		// +(IGPieChartThemeDefinition * _Nonnull)DefaultTheme;
 		[Static]
 		[Export ("DefaultTheme")]
-		PrideTroThemeDefinition DefaultTheme ();
+		IGPieChartThemeDefinition DefaultTheme ();
 	}
 }

@@ -185,7 +185,7 @@ namespace Draviniacs
 		/// nint is 32 or 64 bits depending on the device architecture, matching the native
 		/// NSInteger.
 		/// </summary>
-		public virtual System.nint TrendLinePeriod {
+		public virtual nint TrendLinePeriod {
 			[Export ("trendLinePeriod")]
 			get {
 				if (IsDirectBinding) {

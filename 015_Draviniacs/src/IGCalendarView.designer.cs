@@ -171,7 +171,7 @@ namespace Draviniacs {
 			}
 		}
 
-		public virtual global::System.nint DayViewInitialScrollStartHour {
+		public virtual nint DayViewInitialScrollStartHour {
 			[global::Foundation.ExportAttribute ("dayViewInitialScrollStartHour")]
 			get {
 				if (IsDirectBinding) {
@@ -275,7 +275,7 @@ namespace Draviniacs {
 			}
 		}
 
-		public virtual global::System.nint MaxYear {
+		public virtual nint MaxYear {
 			[global::Foundation.ExportAttribute ("maxYear")]
 			get {
 				if (IsDirectBinding) {
@@ -294,7 +294,7 @@ namespace Draviniacs {
 			}
 		}
 
-		public virtual global::System.nint MinYear {
+		public virtual nint MinYear {
 			[global::Foundation.ExportAttribute ("minYear")]
 			get {
 				if (IsDirectBinding) {

@@ -43,14 +43,14 @@ namespace Draviniacs {
 		/// <summary>
 		/// The count comes back as nint, so it is 32 or 64 bits wide to match the process.
 		/// </summary>
-		public static System.nint NumberOfItems (this IIGFlowLayoutViewDataSource This, IGFlowLayoutView flowLayoutView)
+		public static nint NumberOfItems (this IIGFlowLayoutViewDataSource This, IGFlowLayoutView flowLayoutView)
 		{
 			if (flowLayoutView == null)
 				throw new System.ArgumentNullException ("flowLayoutView");
 			return global::ApiDefinition.Messaging.nint_objc_msgSend_IntPtr (This.Handle, ObjCRuntime.Selector.GetHandle ("numberOfItemsInFlowLayoutView:"), flowLayoutView.Handle);
 		}
 
-		public static CoreGraphics.CGSize SizeForItem (this IIGFlowLayoutViewDataSource This, IGFlowLayoutView flowLayoutView, System.nint index)
+		public static CoreGraphics.CGSize SizeForItem (this IIGFlowLayoutViewDataSource This, IGFlowLayoutView flowLayoutView, nint index)
 		{
 			if (flowLayoutView == null)
 				throw new System.ArgumentNullException ("flowLayoutView");
@@ -79,14 +79,14 @@ namespace Draviniacs {
 		/// The returned handle is turned into a managed IGFlowLayoutViewCell by GetNSObject, which
 		/// yields null when the native side returns nil.
 		/// </summary>
-		public static IGFlowLayoutViewCell CreateCell (this IIGFlowLayoutViewDataSource This, IGFlowLayoutView flowLayoutView, System.nint index)
+		public static IGFlowLayoutViewCell CreateCell (this IIGFlowLayoutViewDataSource This, IGFlowLayoutView flowLayoutView, nint index)
 		{
 			if (flowLayoutView == null)
 				throw new System.ArgumentNullException ("flowLayoutView");
 			return global::ObjCRuntime.Runtime.GetNSObject<global::Draviniacs.IGFlowLayoutViewCell> (global::ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_nint (This.Handle, ObjCRuntime.Selector.GetHandle ("flowLayoutView:cellAtIndex:"), flowLayoutView.Handle, index));
 		}
 
-		public static CoreGraphics.CGSize NewSizeForItem (this IIGFlowLayoutViewDataSource This, IGFlowLayoutView flowLayoutView, CoreGraphics.CGSize size, System.nint index)
+		public static CoreGraphics.CGSize NewSizeForItem (this IIGFlowLayoutViewDataSource This, IGFlowLayoutView flowLayoutView, CoreGraphics.CGSize size, nint index)
 		{
 			if (flowLayoutView == null)
 				throw new System.ArgumentNullException ("flowLayoutView");
@@ -115,21 +115,21 @@ namespace Draviniacs {
 		/// Whatever nint the native implementation returns is passed back unchanged; the index and
 		/// newIndex arguments are forwarded without range checks.
 		/// </summary>
-		public static System.nint MoveItem (this IIGFlowLayoutViewDataSource This, IGFlowLayoutView flowLayoutView, System.nint index, System.nint newIndex)
+		public static nint MoveItem (this IIGFlowLayoutViewDataSource This, IGFlowLayoutView flowLayoutView, nint index, nint newIndex)
 		{
 			if (flowLayoutView == null)
 				throw new System.ArgumentNullException ("flowLayoutView");
 			return global::ApiDefinition.Messaging.nint_objc_msgSend_IntPtr_nint_nint (This.Handle, ObjCRuntime.Selector.GetHandle ("flowLayoutView:moveItemAtIndex:toIndex:"), flowLayoutView.Handle, index, newIndex);
 		}
 
-		public static bool ItemResizable (this IIGFlowLayoutViewDataSource This, IGFlowLayoutView flowLayoutView, System.nint index)
+		public static bool ItemResizable (this IIGFlowLayoutViewDataSource This, IGFlowLayoutView flowLayoutView, nint index)
 		{
 			if (flowLayoutView == null)
 				throw new System.ArgumentNullException ("flowLayoutView");
 			return global::ApiDefinition.Messaging.bool_objc_msgSend_IntPtr_nint (This.Handle, ObjCRuntime.Selector.GetHandle ("flowLayoutView:itemAtIndexResizable:"), flowLayoutView.Handle, index);
 		}
 
-		public static bool ItemDraggable (this IIGFlowLayoutViewDataSource This, IGFlowLayoutView flowLayoutView, System.nint index)
+		public static bool ItemDraggable (this IIGFlowLayoutViewDataSource This, IGFlowLayoutView flowLayoutView, nint index)
 		{
 			if (flowLayoutView == null)
 				throw new System.ArgumentNullException ("flowLayoutView");
@@ -205,49 +205,49 @@ namespace Draviniacs {
 
 		// inlined selector: numberOfItemsInFlowLayoutView:
 		[global::Foundation.Export ("numberOfItemsInFlowLayoutView:")]
-		public virtual System.nint NumberOfItems (IGFlowLayoutView flowLayoutView)
+		public virtual nint NumberOfItems (IGFlowLayoutView flowLayoutView)
 		{
 			throw new global::Foundation.You_Should_Not_Call_base_In_This_Method ();
 		}
 
 		// inlined selector: flowLayoutView:sizeForItemAtIndex:
 		[global::Foundation.Export ("flowLayoutView:sizeForItemAtIndex:")]
-		public virtual CoreGraphics.CGSize SizeForItem (IGFlowLayoutView flowLayoutView, System.nint index)
+		public virtual CoreGraphics.CGSize SizeForItem (IGFlowLayoutView flowLayoutView, nint index)
 		{
 			throw new global::Foundation.You_Should_Not_Call_base_In_This_Method ();
 		}
 
 		// inlined selector: flowLayoutView:cellAtIndex:
 		[global::Foundation.Export ("flowLayoutView:cellAtIndex:")]
-		public virtual IGFlowLayoutViewCell CreateCell (IGFlowLayoutView flowLayoutView, System.nint index)
+		public virtual IGFlowLayoutViewCell CreateCell (IGFlowLayoutView flowLayoutView, nint index)
 		{
 			throw new global::Foundation.You_Should_Not_Call_base_In_This_Method ();
 		}
 
 		// inlined selector: flowLayoutView:newSize:forItemAtIndex:
 		[global::Foundation.Export ("flowLayoutView:newSize:forItemAtIndex:")]
-		public virtual CoreGraphics.CGSize NewSizeForItem (IGFlowLayoutView flowLayoutView, CoreGraphics.CGSize size, System.nint index)
+		public virtual CoreGraphics.CGSize NewSizeForItem (IGFlowLayoutView flowLayoutView, CoreGraphics.CGSize size, nint index)
 		{
 			throw new global::Foundation.You_Should_Not_Call_base_In_This_Method ();
 		}
 
 		// inlined selector: flowLayoutView:moveItemAtIndex:toIndex:
 		[global::Foundation.Export ("flowLayoutView:moveItemAtIndex:toIndex:")]
-		public virtual System.nint MoveItem (IGFlowLayoutView flowLayoutView, System.nint index, System.nint newIndex)
+		public virtual nint MoveItem (IGFlowLayoutView flowLayoutView, nint index, nint newIndex)
 		{
 			throw new global::Foundation.You_Should_Not_Call_base_In_This_Method ();
 		}
 
 		// inlined selector: flowLayoutView:itemAtIndexResizable:
 		[global::Foundation.Export ("flowLayoutView:itemAtIndexResizable:")]
-		public virtual bool ItemResizable (IGFlowLayoutView flowLayoutView, System.nint index)
+		public virtual bool ItemResizable (IGFlowLayoutView flowLayoutView, nint index)
 		{
 			throw new global::Foundation.You_Should_Not_Call_base_In_This_Method ();
 		}
 
 		// inlined selector: flowLayoutView:itemAtIndexDraggable:
 		[global::Foundation.Export ("flowLayoutView:itemAtIndexDraggable:")]
-		public virtual bool ItemDraggable (IGFlowLayoutView flowLayoutView, System.nint index)
+		public virtual bool ItemDraggable (IGFlowLayoutView flowLayoutView, nint index)
 		{
 			throw new global::Foundation.You_Should_Not_Call_base_In_This_Method ();
 		}
@@ -260,14 +260,14 @@ namespace Draviniacs {
 	/// </summary>
 	public static class IGFlowLayoutViewDelegate_Extensions
 	{
-		public static void EditItemSelected (this IIGFlowLayoutViewDelegate This, IGFlowLayoutView flowLayoutView, System.nint index)
+		public static void EditItemSelected (this IIGFlowLayoutViewDelegate This, IGFlowLayoutView flowLayoutView, nint index)
 		{
 			if (flowLayoutView == null)
 				throw new System.ArgumentNullException ("flowLayoutView");
 			global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_nint (This.Handle, ObjCRuntime.Selector.GetHandle ("flowLayoutView:editItemSelectedAtIndex:"), flowLayoutView.Handle, index);
 		}
 
-		public static void EditItemDeselected (this IIGFlowLayoutViewDelegate This, IGFlowLayoutView flowLayoutView, System.nint index)
+		public static void EditItemDeselected (this IIGFlowLayoutViewDelegate This, IGFlowLayoutView flowLayoutView, nint index)
 		{
 			if (flowLayoutView == null)
 				throw new System.ArgumentNullException ("flowLayoutView");
@@ -278,7 +278,7 @@ namespace Draviniacs {
 		/// Both sizes are sent by value, old size first, in the same order as the from and to parts
 		/// of the selector.
 		/// </summary>
-		public static void ItemSizeChanged (this IIGFlowLayoutViewDelegate This, IGFlowLayoutView flowLayoutView, CoreGraphics.CGSize oldSize, CoreGraphics.CGSize newSize, System.nint index)
+		public static void ItemSizeChanged (this IIGFlowLayoutViewDelegate This, IGFlowLayoutView flowLayoutView, CoreGraphics.CGSize oldSize, CoreGraphics.CGSize newSize, nint index)
 		{
 			if (flowLayoutView == null)
 				throw new System.ArgumentNullException ("flowLayoutView");
@@ -288,21 +288,21 @@ namespace Draviniacs {
 		/// <summary>
 		/// The old index goes first and the new index second, matching itemIndexChangedFrom:to:.
 		/// </summary>
-		public static void ItemIndexChanged (this IIGFlowLayoutViewDelegate This, IGFlowLayoutView flowLayoutView, System.nint oldIndex, System.nint newIndex)
+		public static void ItemIndexChanged (this IIGFlowLayoutViewDelegate This, IGFlowLayoutView flowLayoutView, nint oldIndex, nint newIndex)
 		{
 			if (flowLayoutView == null)
 				throw new System.ArgumentNullException ("flowLayoutView");
 			global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_nint_nint (This.Handle, ObjCRuntime.Selector.GetHandle ("flowLayoutView:itemIndexChangedFrom:to:"), flowLayoutView.Handle, oldIndex, newIndex);
 		}
 
-		public static void DragComplete (this IIGFlowLayoutViewDelegate This, IGFlowLayoutView flowLayoutView, System.nint index)
+		public static void DragComplete (this IIGFlowLayoutViewDelegate This, IGFlowLayoutView flowLayoutView, nint index)
 		{
 			if (flowLayoutView == null)
 				throw new System.ArgumentNullException ("flowLayoutView");
 			global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_nint (This.Handle, ObjCRuntime.Selector.GetHandle ("flowLayoutView:dragCompleteForItemAt:"), flowLayoutView.Handle, index);
 		}
 
-		public static void ResizeComplete (this IIGFlowLayoutViewDelegate This, IGFlowLayoutView flowLayoutView, System.nint index)
+		public static void ResizeComplete (this IIGFlowLayoutViewDelegate This, IGFlowLayoutView flowLayoutView, nint index)
 		{
 			if (flowLayoutView == null)
 				throw new System.ArgumentNullException ("flowLayoutView");
@@ -360,7 +360,7 @@ namespace Draviniacs {
 
 		// inlined selector: flowLayoutView:editItemSelectedAtIndex:
 		[global::Foundation.Export ("flowLayoutView:editItemSelectedAtIndex:")]
-		public virtual void EditItemSelected (IGFlowLayoutView flowLayoutView, System.nint index)
+		public virtual void EditItemSelected (IGFlowLayoutView flowLayoutView, nint index)
 		{
 			// Every delegate base method always throws; override it and do not call base.
 			throw new global::Foundation.You_Should_Not_Call_base_In_This_Method ();
@@ -368,35 +368,35 @@ namespace Draviniacs {
 
 		// inlined selector: flowLayoutView:editItemDeselectedAtIndex:
 		[global::Foundation.Export ("flowLayoutView:editItemDeselectedAtIndex:")]
-		public virtual void EditItemDeselected (IGFlowLayoutView flowLayoutView, System.nint index)
+		public virtual void EditItemDeselected (IGFlowLayoutView flowLayoutView, nint index)
 		{
 			throw new global::Foundation.You_Should_Not_Call_base_In_This_Method ();
 		}
 
 		// inlined selector: flowLayoutView:itemSizeChangedFrom:to:at:
 		[global::Foundation.Export ("flowLayoutView:itemSizeChangedFrom:to:at:")]
-		public virtual void ItemSizeChanged (IGFlowLayoutView flowLayoutView, CoreGraphics.CGSize oldSize, CoreGraphics.CGSize newSize, System.nint index)
+		public virtual void ItemSizeChanged (IGFlowLayoutView flowLayoutView, CoreGraphics.CGSize oldSize, CoreGraphics.CGSize newSize, nint index)
 		{
 			throw new global::Foundation.You_Should_Not_Call_base_In_This_Method ();
 		}
 
 		// inlined selector: flowLayoutView:itemIndexChangedFrom:to:
 		[global::Foundation.Export ("flowLayoutView:itemIndexChangedFrom:to:")]
-		public virtual void ItemIndexChanged (IGFlowLayoutView flowLayoutView, System.nint oldIndex, System.nint newIndex)
+		public virtual void ItemIndexChanged (IGFlowLayoutView flowLayoutView, nint oldIndex, nint newIndex)
 		{
 			throw new global::Foundation.You_Should_Not_Call_base_In_This_Method ();
 		}
 
 		// inlined selector: flowLayoutView:dragCompleteForItemAt:
 		[global::Foundation.Export ("flowLayoutView:dragCompleteForItemAt:")]
-		public virtual void DragComplete (IGFlowLayoutView flowLayoutView, System.nint index)
+		public virtual void DragComplete (IGFlowLayoutView flowLayoutView, nint index)
 		{
 			throw new global::Foundation.You_Should_Not_Call_base_In_This_Method ();
 		}
 
 		// inlined selector: flowLayoutView:resizeCompleteForItemAt:
 		[global::Foundation.Export ("flowLayoutView:resizeCompleteForItemAt:")]
-		public virtual void ResizeComplete (IGFlowLayoutView flowLayoutView, System.nint index)
+		public virtual void ResizeComplete (IGFlowLayoutView flowLayoutView, nint index)
 		{
 			throw new global::Foundation.You_Should_Not_Call_base_In_This_Method ();
 		}

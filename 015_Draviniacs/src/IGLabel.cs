@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using Foundation;
 using UIKit;
 using ObjCRuntime;

@@ -1,0 +1,11 @@
+using Foundation;
+
+namespace Draviniacs {
+	/// <summary>
+	/// Uniform is 0, so the default value is the uniform display.
+	/// </summary>
+	public enum IGFunnelSliceDisplay {
+		IGFunnelSliceDisplayUniform,
+		IGFunnelSliceDisplayWeighted,
+	}
+}

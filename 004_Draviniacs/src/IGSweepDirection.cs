@@ -1,0 +1,11 @@
+using Foundation;
+
+namespace Draviniacs {
+	/// <summary>
+	/// CounterClockwise is 0, so the default direction is counterclockwise.
+	/// </summary>
+	public enum IGSweepDirection {
+		IGSweepDirectionCounterClockwise,
+		IGSweepDirectionClockwise,
+	}
+}
