@@ -10,25 +10,32 @@ namespace Garrezo.Safety.Logic
         public static readonly bool DEVELOPMENT = false; // ATENÇÃO: Este campo tem que estar a false em ambiente de produção!!
 
         #region [ ENVIRONMENT ]
-        public static readonly String WS_BASE_URL_PROD              = "https://services.pharmacyhub.example";
+        /// <summary>
+        /// GARREZO_SERVER_URL (e.g. http://127.0.0.1:5080), when set, points the service, safety,
+        /// resources and analytics addresses below at that server; unset, they stay as they are.
+        /// Declared first so that the fields below read it after it is set.
+        /// </summary>
+        private static readonly String SERVER_URL = System.Environment.GetEnvironmentVariable("GARREZO_SERVER_URL")?.TrimEnd('/');
+
+        public static readonly String WS_BASE_URL_PROD              = SERVER_URL ?? "https://services.pharmacyhub.example";
         public static readonly String EXT_PASSWORD_RECOVERY_URL_PROD        = "https://profile.pharmacyhub.example/Account/RecoverPassword?src=garrezosafety";
 
         /// <summary>
         /// {0} is the image name.
         /// </summary>
-        public static readonly String WS_RESOURCES_PROD             = "https://resource.pharmacyhub.example/image/named/{0}";
+        public static readonly String WS_RESOURCES_PROD             = SERVER_URL != null ? SERVER_URL + "/image/named/{0}" : "https://resource.pharmacyhub.example/image/named/{0}";
 
-        public static readonly String WS_BASE_URL_QA                = "https://services-qa.pharmacyhub.example";
+        public static readonly String WS_BASE_URL_QA                = SERVER_URL ?? "https://services-qa.pharmacyhub.example";
         public static readonly String EXT_PASSWORD_RECOVERY_URL_QA          = "https://profile-qa.pharmacyhub.example/Account/RecoverPassword?src=garrezosafety";
 
-        public static readonly String WS_RESOURCES_QA               = "https://resource-qa.pharmacyhub.example/image/named/{0}";
+        public static readonly String WS_RESOURCES_QA               = SERVER_URL != null ? SERVER_URL + "/image/named/{0}" : "https://resource-qa.pharmacyhub.example/image/named/{0}";
 
-        public static readonly String EVTATEC_SAFETY_URL_PROD        = "https://safety.pharmacyhub.example/";
+        public static readonly String EVTATEC_SAFETY_URL_PROD        = SERVER_URL != null ? SERVER_URL + "/" : "https://safety.pharmacyhub.example/";
         /// <summary>
         /// Production and QA hold the same address, so selecting the QA environment still reaches
         /// this host for these calls.
         /// </summary>
-        public static readonly String EVTATEC_SAFETY_URL_QA          = "https://safety.pharmacyhub.example/";
+        public static readonly String EVTATEC_SAFETY_URL_QA          = SERVER_URL != null ? SERVER_URL + "/" : "https://safety.pharmacyhub.example/";
 
         public static readonly String AZURE_CONNECTION_STRING       = "Endpoint=sb://your-namespace.servicebus.windows.net/;SharedAccessKeyName=DefaultListenSharedAccessSignature;SharedAccessKey=YOUR_SHARED_ACCESS_KEY";
         public static readonly String AZURE_HUB_PATH                = "SifSafety";
@@ -213,6 +220,10 @@ namespace Garrezo.Safety.Logic
         public static readonly String PN_TYPE_MESSAGES              = "Messages";
 
         public static readonly String GANALYTICS_TRACKING_ID        = "UA-XXXXXXXX-X";
+        /// <summary>
+        /// Measurement Protocol address that AnalyticsUtils posts its hits to.
+        /// </summary>
+        public static readonly String GANALYTICS_COLLECT_URL        = SERVER_URL != null ? SERVER_URL + "/collect" : "https://www.google-analytics.com/collect";
 
         public static readonly String INTERNAL_MESSAGE              = "Internal";
         public static readonly String TASK_MESSAGE                  = "Task";

@@ -620,7 +620,6 @@ namespace Garrezo.Safety.Logic
             this.Terms = TERMS_DEFAULT;
             this.PrivacyPolicy = PRIVACY_POLICY_DEFAULT;
             this.TermsAndPrivacyPolicyId = TERMS_AND_PRIVACY_POLICY_ID_DEFAULT;
-            this.AppVersion = APP_VERSION_DEFAULT;
 
             // Runs last, so OnPharmacyChanged handlers see a session that is already fully
             // cleared.
@@ -688,9 +687,9 @@ namespace Garrezo.Safety.Logic
                 // only in letter case count as equal.
                 if (!currentVersion.Equals(this.AppVersion, StringComparison.CurrentCultureIgnoreCase))
                 {
-                    // Order matters here. Logout resets AppVersion, AppSettings.Clear then removes
-                    // every key including environment, and only then is the new version written so
-                    // that it survives.
+                    // Order matters here. AppSettings.Clear removes every key including environment,
+                    // and only then is the new version written so that it survives. Logout keeps
+                    // AppVersion, so logging out and in again does not count as a new version.
                     await this.Logout();
                     // Clear empties the store but not the cached fields. Values already read stay
                     // in memory until they are set again.

@@ -4,7 +4,7 @@ namespace Garrezo.Safety.Helpers
 {
     public static class Helpers
     {
-        public static string RemoveNonNumericCharacters(string value, bool allowDecimals, bool allowNegatives)
+        public static string RemoveNonNumericCharacters(this string value, bool allowDecimals, bool allowNegatives)
         {
             // Placeholders add "." and "," for decimals and "-" for negatives inside the character
             // class. Example: "-1.5a" with decimals but no negatives gives "1.5".

@@ -3,6 +3,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Garrezo.Safety.Logic.ViewModels;
 using DaldeTec;
+using SolidColorBrush = DaldeTec.SolidColorBrush;
 using Garrezo.Safety.Logic.Models;
 
 namespace Garrezo.Safety.Pages
@@ -14,6 +15,10 @@ namespace Garrezo.Safety.Pages
             : base(new AlertDetailViewModel(eventType))
         {
             InitializeComponent();
+
+            // The table's header (threshold editor and captions) and its rows are built in code.
+            TableView.Header = LoadTableHeader();
+            TableView.ItemTemplate = new DataTemplate(new RowTemplateLoader { parentValues = new object[] { this } }.LoadDataTemplate);
 
             // Chart dynamic styles
             WorkDaysSeries.Brush = WorkDaysSeries.Outline = new SolidColorBrush((Color)App.Current.Resources["colorGarrezoGreen"]);
@@ -62,6 +67,14 @@ namespace Garrezo.Safety.Pages
         void OnThresholdChanged(object sender, EventArgs args)
         {
             ViewModel.UpdateThresholdAlerts();
+        }
+
+        private sealed partial class RowTemplateLoader
+        {
+            /// <summary>
+            /// The page that owns the table, whose TableView the row colour converter reads.
+            /// </summary>
+            internal object[] parentValues;
         }
 
         string ChartDateFormatter(object sender, object item)

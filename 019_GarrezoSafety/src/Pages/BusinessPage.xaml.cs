@@ -5,8 +5,6 @@ using Xamarin.Forms.Xaml;
 
 using Garrezo.Safety.Logic;
 using Garrezo.Safety.Logic.ViewModels;
-using Garrezo.Safety.Logic.Common;
-using Garrezo.Safety.Logic.Common.Models;
 using Garrezo.Safety.Pages.Common;
 using Garrezo.Safety.Views;
 

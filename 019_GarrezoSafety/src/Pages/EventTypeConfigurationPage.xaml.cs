@@ -49,7 +49,7 @@ namespace Garrezo.Safety.Pages
 		void OnItemPositionMoved(object sender, EventTypeConfigurationListItem.ItemPositionChangedArgs args)
 		{
 			if (args == null) { return; }
-			if (args.Direction == EventTypeConfigurationListItem.MoveDirection.Up)
+			if (args.Direction == EventTypeConfigurationListItem.ItemPositionChangedType.UP)
 			{
 				ViewModel.MoveEventTypeUp(args.Item as PharmacyEventType);
 				return;

@@ -10,7 +10,7 @@ using Xamarin.Forms.Xaml;
 
 namespace Garrezo.Safety.Pages
 {
-	[XamlFilePath("Pages\\EventTypeListPage.xaml")]
+	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class EventTypeListPage : BasePage<EventTypeListViewModel>
 	{
 		/// <summary>

@@ -28,8 +28,8 @@ namespace Garrezo.Safety.Pages
 
       ViewModel.ReloadMenuData();
 
-      // A new recognizer is added on every appearance, so after several appearances one tap on the
-      // label fires several pushes.
+      // The recognizer of an earlier appearance is dropped, so one tap on the label pushes once.
+      ReadTermsAndPrivacyPolicyLabel.GestureRecognizers.Clear();
       TapGestureRecognizer recognizer = new TapGestureRecognizer();
       recognizer.Tapped += async (s, e) => {
         await App.MasterPage.PushToPageAndClearStack(new OpenTermsAndPrivacyPolicyPage());

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using Garrezo.Safety.Common;
 using Garrezo.Safety.Logic;
 using Garrezo.Safety.Logic.Models;
 using Garrezo.Safety.Logic.ViewModels;
@@ -11,7 +10,7 @@ using Xamarin.Forms.Xaml;
 
 namespace Garrezo.Safety.Pages
 {
-	[XamlFilePath("Pages\\NewMessageDetailPage.xaml")]
+	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class NewMessageDetailPage : BasePage<NewMessageDetailViewModel>
 	{
 		public NewMessageDetailPage(ObservableCollection<Operator> op) : base(new NewMessageDetailViewModel(op))

@@ -7,6 +7,7 @@ using Garrezo.Safety.Logic.ViewModels;
 
 namespace Garrezo.Safety.Pages
 {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class NewMessagePage : Common.BasePage<NewMessageViewModel>
     {
         protected bool _initialized;

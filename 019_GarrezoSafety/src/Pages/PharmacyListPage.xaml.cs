@@ -18,8 +18,8 @@ namespace Garrezo.Safety.Pages
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            // Subscribed on every appearance and never removed here, so returning to this page
-            // adds another handler.
+            // The handler of an earlier appearance is removed first, so a selection navigates once.
+            ViewModel.OnPharmacySelected -= OnPharmacySelected;
             ViewModel.OnPharmacySelected += OnPharmacySelected;
             ViewModel.LoadPharmacies();
         }

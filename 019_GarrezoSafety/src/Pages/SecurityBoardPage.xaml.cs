@@ -5,7 +5,6 @@ using Garrezo.Safety.Pages.Common;
 using Garrezo.Safety.Logic.ViewModels;
 using Garrezo.Safety.Views;
 using Garrezo.Safety.Logic;
-using Garrezo.Safety.Views.Widgets;
 
 namespace Garrezo.Safety.Pages
 {

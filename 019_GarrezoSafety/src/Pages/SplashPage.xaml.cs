@@ -56,7 +56,7 @@ namespace Garrezo.Safety.Pages
             {
                 // Any failure shows the connection warning and forces sign-in, since Accepted
                 // stays false and RequiresLogin is true.
-                await OnLoadError("Erro conexão", "Não foi possivel aceder ao Garrezo.Safety." + Environment.NewLine + Environment.NewLine + "Por favor, verifique a sua conexão à Internet");
+                await OnLoadError(title: "Erro conexão", message: "Não foi possivel aceder ao Garrezo.Safety." + Environment.NewLine + Environment.NewLine + "Por favor, verifique a sua conexão à Internet");
                 return new TermsResponse() { Accepted = false, RequiresLogin = true };
             }
         }

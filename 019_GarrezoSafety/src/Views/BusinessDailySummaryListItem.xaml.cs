@@ -3,6 +3,7 @@ using Xamarin.Forms.Xaml;
 using Garrezo.Safety.Logic;
 using DaldeTec.Controls;
 using DaldeTec;
+using SolidColorBrush = DaldeTec.SolidColorBrush;
 
 namespace Garrezo.Safety.Views
 {

@@ -5,6 +5,7 @@ using Garrezo.Safety.Views.Common;
 namespace Garrezo.Safety.Views
 {
     
+    [Xamarin.Forms.Xaml.XamlCompilation(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     public partial class MessageReceivedItem : ContentView
     {
         

@@ -1,4 +1,3 @@
-using Garrezo.Safety.Models.UiAdapters;
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;

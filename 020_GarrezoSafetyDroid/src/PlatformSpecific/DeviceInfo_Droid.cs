@@ -8,6 +8,8 @@ using Android.Widget;
 using Garrezo.Safety.Droid.PlatformSpecific;
 using Garrezo.Safety.Logic.Interfaces;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Garrezo.Safety.Droid.PlatformSpecific.DeviceInfo_Droid))]
+
 namespace Garrezo.Safety.Droid.PlatformSpecific
 {
 	public class DeviceInfo_Droid : IDeviceInfo

@@ -3,6 +3,8 @@ using Garrezo.Safety.Droid.PlatformSpecific;
 using Garrezo.Safety.Logic.Interfaces;
 using Xamarin.Forms;
 
+[assembly: Dependency(typeof(Garrezo.Safety.Droid.PlatformSpecific.SQLite_Droid))]
+
 namespace Garrezo.Safety.Droid.PlatformSpecific
 {
 	public class SQLite_Droid : ISQLite

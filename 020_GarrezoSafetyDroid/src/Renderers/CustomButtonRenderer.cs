@@ -15,6 +15,8 @@ using Android.Text;
 using Android.Annotation;
 using Android.Media;
 
+[assembly: ExportRenderer(typeof(CustomButton), typeof(Garrezo.Safety.Droid.Renderers.CustomButtonRenderer))]
+
 namespace Garrezo.Safety.Droid.Renderers
 {
     /// <summary>

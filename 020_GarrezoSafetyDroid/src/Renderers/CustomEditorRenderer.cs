@@ -13,6 +13,8 @@ using Xamarin.Forms.Platform.Android;
 
 #pragma warning disable CS0618 // Type or member is obsolete
 
+[assembly: ExportRenderer(typeof(CustomEditor), typeof(CustomEditorRenderer))]
+
 namespace Garrezo.Safety.Droid.Renderers
 {
     /// <summary>

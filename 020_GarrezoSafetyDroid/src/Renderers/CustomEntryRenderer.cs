@@ -10,6 +10,8 @@ using Android.Views;
 using Android.Util;
 using TextAlignment = Xamarin.Forms.TextAlignment;
 
+[assembly: ExportRenderer(typeof(CustomEntry), typeof(Garrezo.Safety.Droid.Renderers.CustomEntryRenderer))]
+
 namespace Garrezo.Safety.Droid.Renderers
 {
     /// <summary>

@@ -15,6 +15,8 @@ using Android.Text;
 using Android.Annotation;
 using Android.Media;
 
+[assembly: ExportRenderer(typeof(CustomLabel), typeof(Garrezo.Safety.Droid.Renderers.CustomLabelRenderer))]
+
 namespace Garrezo.Safety.Droid.Renderers
 {
     /// <summary>

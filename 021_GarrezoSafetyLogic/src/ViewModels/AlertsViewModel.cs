@@ -155,7 +155,7 @@ namespace Garrezo.Safety.Logic.ViewModels
                 // or empty. If the first page has no event list, later pages are dropped.
                 while (!string.IsNullOrEmpty(response.NextPageUrl))
                 {
-                    var newResponse = await GarrezoServices.GetPharmacyEvents(response.NextPageUrl);
+                    var newResponse = await GarrezoServices.GetPharmacyEvents(response.NextPageUrl, UriKind.Absolute);
 
                     if (newResponse.Error != null)
                     {

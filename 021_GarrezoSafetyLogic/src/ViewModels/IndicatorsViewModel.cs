@@ -4,7 +4,6 @@ using Garrezo.Safety.Logic.Database.DAO;
 using Garrezo.Safety.Logic.Database.Models;
 using Garrezo.Safety.Logic.ViewModels.Common;
 using Garrezo.Safety.Logic.Models;
-using Garrezo.Safety.Logic.Models.Enums;
 using Garrezo.Safety.Logic.Network.Invokers;
 using Garrezo.Safety.Logic.Network.Models;
 using Garrezo.Safety.Logic.Network.Services;

@@ -4,7 +4,6 @@ using Garrezo.Safety.Logic.Helpers;
 using Garrezo.Safety.Logic.Interfaces;
 using Garrezo.Safety.Logic.ViewModels.Common;
 using Garrezo.Safety.Logic.Models;
-using Garrezo.Safety.Logic.Models.Enums;
 using Garrezo.Safety.Logic.Network.Invokers;
 using Garrezo.Safety.Logic.Network.Models;
 using Garrezo.Safety.Logic.Network.Services;

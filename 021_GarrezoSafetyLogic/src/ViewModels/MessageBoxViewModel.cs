@@ -6,9 +6,7 @@ using Garrezo.Safety.Logic.Models;
 using Garrezo.Safety.Logic.Database.DAO;
 using Garrezo.Safety.Logic.Database.Models;
 using Garrezo.Safety.Logic.Network.Services;
-using Garrezo.Safety.Logic.Database.Managers;
 using Garrezo.Safety.Logic.ViewModels.Common;
-using Garrezo.Safety.Logic.Service;
 using Garrezo.Safety.Logic.Exceptions;
 
 namespace Garrezo.Safety.Logic.ViewModels

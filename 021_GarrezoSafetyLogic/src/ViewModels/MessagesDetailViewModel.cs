@@ -1,7 +1,6 @@
 using Garrezo.Safety.Logic.Models;
 using Garrezo.Safety.Logic.ViewModels.Common;
 using Garrezo.Safety.Logic.Network.Services;
-using Garrezo.Safety.Logic.Service;
 using Garrezo.Safety.Logic.Exceptions;
 
 namespace Garrezo.Safety.Logic.ViewModels

@@ -1,6 +1,5 @@
 using System;
 using Garrezo.Safety.Logic.ViewModels.Common;
-using Garrezo.Safety.Logic.Network.Requests;
 
 namespace Garrezo.Safety.Logic.ViewModels
 {

@@ -10,7 +10,6 @@ using Garrezo.Safety.Logic.Helpers;
 using Garrezo.Safety.Logic.Models;
 using Garrezo.Safety.Logic.Network.Models;
 using Garrezo.Safety.Logic.Network.Services;
-using Garrezo.Safety.Logic.UserDialogs;
 using Garrezo.Safety.Logic.ViewModels.Common;
 
 namespace Garrezo.Safety.Logic.ViewModels

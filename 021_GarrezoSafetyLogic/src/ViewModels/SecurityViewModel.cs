@@ -100,9 +100,9 @@ namespace Garrezo.Safety.Logic.ViewModels
 			List<Models.Operator> operators = new List<Models.Operator>();
 			foreach( Network.Models.OperatorsOut.OperatorOut op in response.Operators )
 			{
-				// Only operators with at least one event are shown, matching the comment above.
-				// This reads operatorEventCounts even when the count request failed above.
-				if( operatorEventCounts.Where( ec => ec.OperatorId == op.Id && ec.Count > 0 ).Count() > 0 )
+				// Only operators with at least one event are shown, matching the comment above;
+				// none when the count request failed above.
+				if( operatorEventCounts?.Where( ec => ec.OperatorId == op.Id && ec.Count > 0 ).Count() > 0 )
 				{
 					operators.Add( new Models.Operator( )
 					{

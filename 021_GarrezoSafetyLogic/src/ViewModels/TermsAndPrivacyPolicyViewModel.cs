@@ -42,7 +42,7 @@ namespace Garrezo.Safety.Logic.ViewModels
         #region methods
 
         /// <summary>
-        /// Throws on failure instead of reporting through OnLoadError, so the caller must catch.
+        /// Failures are reported through OnLoadError, as the page does not catch them.
         /// </summary>
         public async Task AcceptTermsAndPrivacyPolicy()
         {
@@ -64,8 +64,7 @@ namespace Garrezo.Safety.Logic.ViewModels
             }
             catch (Exception ex)
             {
-                // Rethrowing with "throw ex" resets the exception's stack trace to this line.
-                throw ex;
+                await OnLoadError(ex.Message, null);
             }
 
         }

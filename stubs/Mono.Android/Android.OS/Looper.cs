@@ -41,17 +41,25 @@ namespace Android.OS
         public static void Loop()
         {
             var looper = s_current;
+            var previous = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(new LooperSynchronizationContext(looper));
-            foreach (var action in looper._queue.GetConsumingEnumerable())
+            try
             {
-                try
+                foreach (var action in looper._queue.GetConsumingEnumerable())
                 {
-                    action();
+                    try
+                    {
+                        action();
+                    }
+                    catch (Exception ex)
+                    {
+                        Console.Error.WriteLine("E/AndroidRuntime: " + ex);
+                    }
                 }
-                catch (Exception ex)
-                {
-                    Console.Error.WriteLine("E/AndroidRuntime: " + ex);
-                }
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(previous);
             }
         }
 

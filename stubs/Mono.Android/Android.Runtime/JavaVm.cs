@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace Android.Runtime
 {
-    internal static class JavaVm
+    internal static partial class JavaVm
     {
         internal class JObject
         {
@@ -113,7 +113,9 @@ namespace Android.Runtime
 
         internal static IntPtr NewObject(IntPtr jclass, object data = null)
         {
-            return Add(new JObject { Class = Get(jclass) as JClass, Data = data });
+            var o = new JObject { Class = Get(jclass) as JClass, Data = data };
+            SetNativeFacts(o);
+            return Add(o);
         }
 
         static unsafe string Key(string name, JValue* args, int count)
@@ -136,6 +138,8 @@ namespace Android.Runtime
                 if (o is JClass c && fixedAnswers.TryGetValue(c.Name + "." + m.Name + m.Signature, out var answer))
                     return answer;
                 int n = args == null ? 0 : m.ParameterCount;
+                if (NativeAnswer(o, m, args, n, out var native))
+                    return native;
                 if (m.Name.Length > 3 && m.Name.StartsWith("set") && n >= 1)
                 {
                     o.Values[Key(m.Name.Substring(3), args, n - 1)] = args[n - 1];

@@ -116,7 +116,7 @@ namespace Garrezo.Safety.Pages.Common
             ShowActivityIndicator();
         }
 
-        protected virtual async Task OnLoadError(string title, string message)
+        protected virtual async Task OnLoadError(string message, string title)
         {
             HideActivityIndicator();
 

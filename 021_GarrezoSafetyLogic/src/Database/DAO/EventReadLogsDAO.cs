@@ -42,7 +42,7 @@ namespace Garrezo.Safety.Logic.Database.DAO
 
 		public virtual Task<IList<EventReadLog>> GetAllWithEventTypeId(int eventTypeId, string pharmacyCode)
         {
-			return ExecuteActionInTask(() => {
+			return ExecuteActionInTask<IList<EventReadLog>>(() => {
                 TableQuery<EventReadLog> query = GarrezoDatabase.Instance.Table<EventReadLog>();
 
                 return query.Where(e => e.EventTypeId == eventTypeId && e.PharmacyCode == pharmacyCode).ToList();

@@ -40,7 +40,7 @@ namespace Garrezo.Safety.Logic.Database.DAO
 		/// </summary>
 		public virtual Task<IList<KpiEvent>> GetAllFromPharmacy(string pharmacyCode)
 		{
-			return ExecuteActionInTask(() =>
+			return ExecuteActionInTask<IList<KpiEvent>>(() =>
 			{
 				TableQuery<KpiEvent> query = GarrezoDatabase.Instance.Table<KpiEvent>();
                 return query.Where(e => e.PharmacyCode == pharmacyCode).OrderByDescending(e => e.OccurredOn).ToList();
@@ -53,7 +53,7 @@ namespace Garrezo.Safety.Logic.Database.DAO
         /// </summary>
         public virtual Task<IList<KpiEvent>> GetAllFromPharmacyAndType(string pharmacyCode, int eventType)
 		{
-			return ExecuteActionInTask(() =>
+			return ExecuteActionInTask<IList<KpiEvent>>(() =>
 			{
 				TableQuery<KpiEvent> query = GarrezoDatabase.Instance.Table<KpiEvent>();
 

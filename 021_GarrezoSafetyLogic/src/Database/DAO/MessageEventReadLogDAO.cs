@@ -42,7 +42,7 @@ namespace Garrezo.Safety.Logic.Database.DAO
 		/// </summary>
 		public virtual Task<IList<MessageEventReadLog>> GetAllId(string pharmacyCode)
         {
-			return ExecuteActionInTask(() => {
+			return ExecuteActionInTask<IList<MessageEventReadLog>>(() => {
 				TableQuery<MessageEventReadLog> query = GarrezoDatabase.Instance.Table<MessageEventReadLog>();
 
 				return query.Where(e => e.PharmacyCode == pharmacyCode).ToList();

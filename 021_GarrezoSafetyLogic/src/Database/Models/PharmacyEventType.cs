@@ -1,6 +1,5 @@
 using Garrezo.Safety.Logic.Models.Common;
 using SQLite;
-using Garrezo.Safety.Logic.Extentions;
 
 namespace Garrezo.Safety.Logic.Database.Models
 {

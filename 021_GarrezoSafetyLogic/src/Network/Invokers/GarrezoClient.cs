@@ -1,7 +1,6 @@
 namespace Garrezo.Safety.Logic.Network.Invokers
 {
     using Garrezo.Safety.Logic.ConstantsAndEnums;
-    using Garrezo.Safety.Logic.Network.Extensions;
     using Garrezo.Safety.Logic.Network.Models;
     using System;
     using System.Text;

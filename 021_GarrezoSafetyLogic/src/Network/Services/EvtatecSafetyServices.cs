@@ -1,7 +1,7 @@
 using Garrezo.Safety.Logic.Models;
 using Garrezo.Safety.Logic.Network.Invokers;
 using Garrezo.Safety.Logic.Network.Models;
-using Garrezo.Safety.Logic.Network.Models.LoginOut;
+using static Garrezo.Safety.Logic.Network.Models.LoginOut;
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -35,7 +35,7 @@ namespace Garrezo.Safety.Logic.Network.Services
         public static async Task<TermsAndPrivacyPolicy> GetTermsAcceptance(string username)
         {
             string url = string.Format(Constants.WS_GET_TERMS, username);
-            HttpResponseMessage response = await SafetyClient.Instance.GetAuthenticatedAsync(url, UriKind.Absolute);
+            HttpResponseMessage response = await SafetyClient.Instance.GetAuthenticatedAsync(url, UriKind.Relative);
             // A 404 means the user has no terms record and is reported as null.
             if (response.StatusCode == System.Net.HttpStatusCode.NotFound)
             {
@@ -58,7 +58,6 @@ namespace Garrezo.Safety.Logic.Network.Services
                 Username = username,
                 TermsAndPrivacyPolicyId = termsAndPrivacyPolicyId
             });
-            // Posts to a relative URL, while the GET calls here pass absolute ones.
             HttpResponseMessage response = await SafetyClient.Instance.PostJsonAuthenticatedAsync(Constants.WS_ACCEPT_TERMS, content, UriKind.Relative);
 
             // Only 400 throws; any other status falls through to the result below.
@@ -75,7 +74,7 @@ namespace Garrezo.Safety.Logic.Network.Services
             // Format inserts period first, then pharmacy code, so the order must match the
             // placeholders in WS_GET_TOTAL_KPIS.
             string url = string.Format(Constants.WS_GET_TOTAL_KPIS, period, pharmacycode);
-            HttpResponseMessage response = await SafetyClient.Instance.GetAuthenticatedAsync(url, UriKind.Absolute);
+            HttpResponseMessage response = await SafetyClient.Instance.GetAuthenticatedAsync(url, UriKind.Relative);
             // No status check: an error body is handed to the deserializer as is.
             var contentToDeserialize = await response.Content.ReadAsStringAsync();
 
@@ -85,7 +84,7 @@ namespace Garrezo.Safety.Logic.Network.Services
         public static async Task<SecurityBoardDetailsOut> GetTotalsKpisDetail(string pharmacyCode)
         {
             string url = string.Format(Constants.WS_GET_TOTAL_KPIS_DETAILS, pharmacyCode);
-            HttpResponseMessage response = await SafetyClient.Instance.GetAuthenticatedAsync(url, UriKind.Absolute);
+            HttpResponseMessage response = await SafetyClient.Instance.GetAuthenticatedAsync(url, UriKind.Relative);
             var contentToDeserialize = await response.Content.ReadAsStringAsync();
 
             return GenericDeserializator<SecurityBoardDetailsOut>(contentToDeserialize);
@@ -94,7 +93,7 @@ namespace Garrezo.Safety.Logic.Network.Services
         public static async Task<SecurityBoardUsersOut> GetTopUsersAlerts(string pharmacyCode)
         {
             string url = string.Format(Constants.WS_GET_TOP_USERS_ALERT, pharmacyCode);
-            HttpResponseMessage response = await SafetyClient.Instance.GetAuthenticatedAsync(url, UriKind.Absolute);
+            HttpResponseMessage response = await SafetyClient.Instance.GetAuthenticatedAsync(url, UriKind.Relative);
             var contentToDeserialize = await response.Content.ReadAsStringAsync();
 
             return GenericDeserializator<SecurityBoardUsersOut>(contentToDeserialize);
@@ -103,7 +102,7 @@ namespace Garrezo.Safety.Logic.Network.Services
         public static async Task<SafetyPharmacy> GetPharmacy(string pharmacyCode)
         {
             string url = string.Format(Constants.WS_GET_PHARMACY, pharmacyCode);
-            HttpResponseMessage response = await SafetyClient.Instance.GetAuthenticatedAsync(url, UriKind.Absolute);
+            HttpResponseMessage response = await SafetyClient.Instance.GetAuthenticatedAsync(url, UriKind.Relative);
             var contentToDeserialize = await response.Content.ReadAsStringAsync();
 
             return GenericDeserializator<SafetyPharmacy>(contentToDeserialize);

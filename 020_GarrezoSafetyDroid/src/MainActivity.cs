@@ -1,0 +1,29 @@
+using Android.App;
+using Android.OS;
+using Gcm;
+using Xamarin.Forms.Platform.Android;
+
+namespace Garrezo.Safety.Droid
+{
+    /// <summary>
+    /// The Forms host that SplashActivity starts; its Intent carries the extras that the splash was
+    /// launched with. Registers the device for push through GCM, whose answer reaches
+    /// PushHandlerService by way of AzureBroadcastReceiver.
+    /// </summary>
+    [Activity(Label = "@string/app_name", Theme = "@style/MainTheme")]
+    public class MainActivity : FormsAppCompatActivity
+    {
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+
+            Xamarin.Forms.Forms.Init(this, savedInstanceState);
+
+            GcmClient.CheckDevice(this);
+            GcmClient.CheckManifest(this);
+            GcmClient.Register(this, AzureBroadcastReceiver.SENDER_IDS);
+
+            LoadApplication(new App());
+        }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for Xamarin.Forms.Platform.Android's RendererFactory: the renderer registered (ExportRenderer) for an element's type, made new.
+using System;
+using Xamarin.Forms.Internals;
+
+namespace Xamarin.Forms.Platform.Android
+{
+    [Obsolete("RendererFactory is obsolete as of version 2.0. Please use Platform.CreateRendererWithContext instead.")]
+    public static class RendererFactory
+    {
+        public static IVisualElementRenderer GetRenderer(VisualElement view)
+        {
+            return Registrar.Registered.GetHandlerForObject<IVisualElementRenderer>(view);
+        }
+    }
+}
