@@ -13,3 +13,4 @@ using System.Runtime.CompilerServices;
 
 // The tests drive the same internal members that the renderers use.
 [assembly: InternalsVisibleTo("DaldeTec.Controls.Tests")]
+[assembly: InternalsVisibleTo("DaldeTec.Controls.Android.Tests")]

@@ -8,6 +8,9 @@ namespace AndroidHost
     {
         public static int Main(string[] args)
         {
+            // Android gives each app a private files folder that Personal names; here Personal resolves to
+            // the user's Documents folder only once it exists.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + "/Documents");
             GarrezoServer.RunningServer server = null;
             if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("GARREZO_SERVER_URL")))
             {

@@ -1,4 +1,5 @@
-// Stand-in for Xamarin.Forms.Platform.Android's RendererFactory: the renderer registered (ExportRenderer) for an element's type, made new.
+// Stand-in for Xamarin.Forms.Platform.Android's RendererFactory: the renderer registered (ExportRenderer) for an element's type, made new
+// with the Forms context (or without it, for a renderer that takes none).
 using System;
 using Xamarin.Forms.Internals;
 
@@ -9,7 +10,9 @@ namespace Xamarin.Forms.Platform.Android
     {
         public static IVisualElementRenderer GetRenderer(VisualElement view)
         {
-            return Registrar.Registered.GetHandlerForObject<IVisualElementRenderer>(view);
+#pragma warning disable CS0618
+            return Registrar.Registered.GetHandlerForObject<IVisualElementRenderer>(view, Forms.Context);
+#pragma warning restore CS0618
         }
     }
 }

@@ -20,6 +20,8 @@ namespace DaldeTec.Controls
 
 		internal IStackedFragmentSeriesMethodResponder MethodResponder { get; set; }
 
+		internal object ConcreteObject { get; set; }
+
 		#endregion //Internal Properties
 
 		#region Static Properties

@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.iOS's Foundation members that the DaldeTec iOS renderers call: dates as seconds since 2001-01-01 UTC,
-// numbers holding a double, a mutable array holding its items, plain key-value lookups.
+// numbers holding a double, a mutable array and index set holding their items, plain key-value lookups.
 using System;
 using System.Collections.Generic;
 
@@ -44,5 +44,12 @@ namespace Foundation
 		}
 
 		public virtual NSObject ValueForKey (NSString key) => null;
+	}
+
+	public class NSMutableIndexSet : NSIndexSet
+	{
+		readonly SortedSet<nuint> indexes = new SortedSet<nuint> ();
+
+		public void Add (nuint index) => indexes.Add (index);
 	}
 }

@@ -52,6 +52,17 @@ namespace Com.Draviniacs.Controls {
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
 		}
 
+		static IntPtr id_getContext;
+		public virtual unsafe global::Android.Content.Context Context {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.draviniacs.controls']/class[@name='ChartToolTipAdapter']/method[@name='getContext' and count(parameter)=0]"
+			[Register ("getContext", "()Landroid/content/Context;", "GetGetContextHandler")]
+			get {
+				if (id_getContext == IntPtr.Zero)
+					id_getContext = JNIEnv.GetMethodID (class_ref, "getContext", "()Landroid/content/Context;");
+				return global::Java.Lang.Object.GetObject<global::Android.Content.Context> (JNIEnv.CallObjectMethod (Handle, id_getContext), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draviniacs.controls']/class[@name='ChartToolTipAdapter']/method[@name='getView' and count(parameter)=3 and parameter[1][@type='com.draviniacs.controls.ChartDataContext'] and parameter[2][@type='android.view.View'] and parameter[3][@type='com.draviniacs.controls.CustomContentUpdateInfo']]"
 		[Register ("getView", "(Lcom/draviniacs/controls/ChartDataContext;Landroid/view/View;Lcom/draviniacs/controls/CustomContentUpdateInfo;)Landroid/view/View;", "GetGetView_Lcom_draviniacs_controls_ChartDataContext_Landroid_view_View_Lcom_draviniacs_controls_CustomContentUpdateInfo_Handler")]
 		public abstract global::Android.Views.View GetView (global::Com.Draviniacs.Controls.ChartDataContext p0, global::Android.Views.View p1, global::Com.Draviniacs.Controls.CustomContentUpdateInfo p2);
