@@ -40,5 +40,27 @@ namespace Garrezo.Safety.Droid.Tests
                 Assert.DoesNotContain("Utilizador ou palavra-passe inválidos.", next);
             }
         }
+
+        [Fact]
+        public void TermsDeniedByAUserWhoHasNotAcceptedThemLeadBackToLogin()
+        {
+            using (var device = new DeviceSession())
+            {
+                device.WaitForScreen("# LoginPage");
+                device.Send("type " + device.Number("entry: (" + AppResources.LoginEntryEmail + ")") + " novo");
+                device.Send("type " + device.Number("entry: (" + AppResources.LoginEntryPassword + ")") + " novo123");
+                device.Send("tap " + device.Number("button: " + AppResources.LoginButtonLogin));
+                device.WaitForScreen("# TermsAndPrivacyPolicyPage");
+
+                // The terms come first; their button shows the privacy policy with Accept and Deny.
+                device.Send("tap " + device.Number("button: " + AppResources.Accept));
+                device.WaitForScreen("button: " + AppResources.DenyTerms);
+                device.Send("tap " + device.Number("button: " + AppResources.DenyTerms));
+                device.WaitForScreen("--- dialog: ");
+                device.Send("tap " + device.Number("button: " + AppResources.OK));
+
+                device.WaitForScreen("# LoginPage");
+            }
+        }
     }
 }
