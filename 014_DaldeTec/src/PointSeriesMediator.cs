@@ -1,4 +1,4 @@
-	using System.Runtime.Versioning;using System.ComponentModel;using DaldeTec;using System.Windows.Input;using System.Windows;using Xamarin.Forms;using Xamarin.Forms.Platform.iOS;using System.Threading.Tasks;using System.ComponentModel.Design;using System.Collections;using System.Reflection;using System.Collections.Specialized;using System.Threading;using System.Linq.Expressions;using DaldeTec.iOS;using System.Globalization;  namespace DaldeTec.Controls.iOS
+	using System.Runtime.Versioning;using System.ComponentModel;using DaldeTec;using System.Windows.Input;using System.Windows;using Xamarin.Forms;using Xamarin.Forms.Platform.iOS;using System.Threading.Tasks;using System.ComponentModel.Design;using System.Collections;using System.Reflection;using System.Collections.Specialized;using System.Threading;using System.Linq.Expressions;using System.Globalization;  namespace DaldeTec.Controls.iOS
 {
 		/// <summary>
 	/// Provides a platform-specific implementation for rendering a <see cref="DaldeTec.Controls.PointSeries"/> object in a <see cref="DaldeTec.Controls.XamDataChart"/> control.

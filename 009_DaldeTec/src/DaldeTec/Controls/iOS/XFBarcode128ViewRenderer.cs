@@ -3,6 +3,8 @@ using System.ComponentModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DaldeTec.Controls.XFBarcode128), typeof(DaldeTec.Controls.iOS.XFBarcode128ViewRenderer))]
+
 namespace DaldeTec.Controls.iOS
 {
 	// Barcodes provided by the IGBarcodeView native component
@@ -13,7 +15,7 @@ namespace DaldeTec.Controls.iOS
 		}
 		public XFBarcode128ViewRenderer()
 		{
-			ConcreteBarcode128 = new Draviniacs.IGBarcodeView(IGBarcodeType.Barcode128);
+			ConcreteBarcode128 = new Draviniacs.IGBarcodeView(IGBarcodeType.IGBarcodeTypeCode128);
 		}
 		
 		protected override void OnElementChanged(ElementChangedEventArgs<XFBarcode128> e)
@@ -34,9 +36,8 @@ namespace DaldeTec.Controls.iOS
         protected override void OnElementPropertyChanged (object sender, PropertyChangedEventArgs e) {
 			base.OnElementPropertyChanged (sender, e);
 			switch(e.PropertyName) {
-			// Only a change named "Value" refreshes the barcode; other property changes are
-			// ignored.
-			case "Value":
+			// Only a change of Data refreshes the barcode; other property changes are ignored.
+			case "Data":
 				 ConcreteBarcode128.SetValue(Element.Data);
 			break;
 			}

@@ -5,7 +5,6 @@ using System.ComponentModel;
 namespace DaldeTec.Controls.iOS
 {
 	using RadialGaugeRange = DaldeTec.Controls.RadialGaugeRange;
-	using RadialGaugeRangeDefaults = DaldeTec.Controls.RadialGaugeRangeDefaults;
 
 	/// <summary>
 	/// Copies range settings from a cross-platform RadialGaugeRange onto a native IGGaugeRange and

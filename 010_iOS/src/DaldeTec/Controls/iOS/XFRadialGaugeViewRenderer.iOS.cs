@@ -3,9 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using CoreGraphics;
 using Foundation;
-using DaldeTec.Controls.Gauges.iOS;
 using UIKit;
 using Xamarin.Forms.Platform.iOS;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DaldeTec.Controls.XFRadialGauge), typeof(DaldeTec.Controls.iOS.XFRadialGaugeViewRenderer))]
 
 namespace DaldeTec.Controls.iOS
 {
@@ -74,7 +75,7 @@ namespace DaldeTec.Controls.iOS
             }
             if (options.HasValue("ScaleSweepDirection"))
             {
-                ConcreteRadialGauge.ScaleSweepDirection = options.ScaleSweepDirection;
+                ConcreteRadialGauge.ScaleSweepDirection = (IGSweepDirection)options.ScaleSweepDirection;
             }
             if (options.HasValue("NeedleBrush"))
             {
@@ -94,7 +95,7 @@ namespace DaldeTec.Controls.iOS
             }
             if (options.HasValue("NeedleShape"))
             {
-                ConcreteRadialGauge.NeedleShape = options.NeedleShape;
+                ConcreteRadialGauge.NeedleShape = (IGGaugeNeedleShape)options.NeedleShape;
             }
             if (options.HasValue("NeedleStartWidthRatio"))
             {
@@ -130,7 +131,7 @@ namespace DaldeTec.Controls.iOS
             }
             if (options.HasValue("NeedlePivotShape"))
             {
-                ConcreteRadialGauge.NeedlePivotShape = options.NeedlePivotShape;
+                ConcreteRadialGauge.NeedlePivotShape = (IGGaugePivotShape)options.NeedlePivotShape;
             }
             if (options.HasValue("ScaleStartExtent"))
             {
@@ -234,7 +235,7 @@ namespace DaldeTec.Controls.iOS
             }
             if (options.HasValue("ScaleOversweepShape"))
             {
-                ConcreteRadialGauge.ScaleOversweepShape = options.ScaleOversweepShape;
+                ConcreteRadialGauge.ScaleOversweepShape = (IGGaugeScaleOversweepShape)options.ScaleOversweepShape;
             }
             if (options.HasValue("BackingCornerRadius"))
             {
@@ -246,7 +247,7 @@ namespace DaldeTec.Controls.iOS
             }
             if (options.HasValue("BackingShape"))
             {
-                ConcreteRadialGauge.BackingShape = options.BackingShape;
+                ConcreteRadialGauge.BackingShape = (IGGaugeBackingShape)options.BackingShape;
             }
             if (options.HasValue("RadiusMultiplier"))
             {
@@ -254,7 +255,7 @@ namespace DaldeTec.Controls.iOS
             }
             if (options.HasValue("DuplicateLabelOmissionStrategy"))
             {
-                ConcreteRadialGauge.DuplicateLabelOmissionStrategy = options.DuplicateLabelOmissionStrategy;
+                ConcreteRadialGauge.DuplicateLabelOmissionStrategy = (IGGaugeDuplicateLabelOmissionStrategy)options.DuplicateLabelOmissionStrategy;
             }
         }
 		
@@ -301,7 +302,7 @@ namespace DaldeTec.Controls.iOS
                     ConcreteRadialGauge.ScaleEndAngle = (nfloat)options.ScaleEndAngle;
                     break;
                 case "ScaleSweepDirection":
-                    ConcreteRadialGauge.ScaleSweepDirection = options.ScaleSweepDirection;
+                    ConcreteRadialGauge.ScaleSweepDirection = (IGSweepDirection)options.ScaleSweepDirection;
                     break;
                 case "NeedleBrush":
                     ConcreteRadialGauge.NeedleBrush = options.NeedleBrush.ConvertBrush();
@@ -316,7 +317,7 @@ namespace DaldeTec.Controls.iOS
                     ConcreteRadialGauge.NeedleEndExtent = (nfloat)options.NeedleEndExtent;
                     break;
                 case "NeedleShape":
-                    ConcreteRadialGauge.NeedleShape = options.NeedleShape;
+                    ConcreteRadialGauge.NeedleShape = (IGGaugeNeedleShape)options.NeedleShape;
                     break;
                 case "NeedleStartWidthRatio":
                     ConcreteRadialGauge.NeedleStartWidthRatio = (nfloat)options.NeedleStartWidthRatio;
@@ -343,7 +344,7 @@ namespace DaldeTec.Controls.iOS
                     ConcreteRadialGauge.NeedlePivotInnerWidthRatio = (nfloat)options.NeedlePivotInnerWidthRatio;
                     break;
                 case "NeedlePivotShape":
-                    ConcreteRadialGauge.NeedlePivotShape = options.NeedlePivotShape;
+                    ConcreteRadialGauge.NeedlePivotShape = (IGGaugePivotShape)options.NeedlePivotShape;
                     break;
                 case "ScaleStartExtent":
                     ConcreteRadialGauge.ScaleStartExtent = (nfloat)options.ScaleStartExtent;
@@ -421,7 +422,7 @@ namespace DaldeTec.Controls.iOS
                     ConcreteRadialGauge.ScaleOversweep = (nfloat)options.ScaleOversweep;
                     break;
                 case "ScaleOversweepShape":
-                    ConcreteRadialGauge.ScaleOversweepShape = options.ScaleOversweepShape;
+                    ConcreteRadialGauge.ScaleOversweepShape = (IGGaugeScaleOversweepShape)options.ScaleOversweepShape;
                     break;
                 case "BackingCornerRadius":
                     ConcreteRadialGauge.BackingCornerRadius = (nfloat)options.BackingCornerRadius;
@@ -430,13 +431,13 @@ namespace DaldeTec.Controls.iOS
                     ConcreteRadialGauge.BackingInnerExtent = (nfloat)options.BackingInnerExtent;
                     break;
                 case "BackingShape":
-                    ConcreteRadialGauge.BackingShape = options.BackingShape;
+                    ConcreteRadialGauge.BackingShape = (IGGaugeBackingShape)options.BackingShape;
                     break;
                 case "RadiusMultiplier":
                     ConcreteRadialGauge.RadiusMultiplier = (nfloat)options.RadiusMultiplier;
                     break;
                 case "DuplicateLabelOmissionStrategy":
-                    ConcreteRadialGauge.DuplicateLabelOmissionStrategy = options.DuplicateLabelOmissionStrategy;
+                    ConcreteRadialGauge.DuplicateLabelOmissionStrategy = (IGGaugeDuplicateLabelOmissionStrategy)options.DuplicateLabelOmissionStrategy;
                     break;
             }
         }

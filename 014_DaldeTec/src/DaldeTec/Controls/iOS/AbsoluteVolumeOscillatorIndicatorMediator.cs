@@ -30,11 +30,11 @@ namespace DaldeTec.Controls.iOS
 			if(element.HasValue("ShortPeriod")) 
 			{
 				// A period that is null or zero is copied as is; no range is checked here.
-				this.ConcreteAbsoluteVolumeOscillatorIndicator.ShortPeriod = (global::System.nint)element.ShortPeriod;
+				this.ConcreteAbsoluteVolumeOscillatorIndicator.ShortPeriod = (nint)element.ShortPeriod;
 			}
 			if(element.HasValue("LongPeriod")) 
 			{
-				this.ConcreteAbsoluteVolumeOscillatorIndicator.LongPeriod = (global::System.nint)element.LongPeriod;
+				this.ConcreteAbsoluteVolumeOscillatorIndicator.LongPeriod = (nint)element.LongPeriod;
 			}
 		}
 
@@ -45,10 +45,10 @@ namespace DaldeTec.Controls.iOS
 			switch(propertyName)
 			{
 				case("ShortPeriod"):
-					this.ConcreteAbsoluteVolumeOscillatorIndicator.ShortPeriod = (global::System.nint)element.ShortPeriod;
+					this.ConcreteAbsoluteVolumeOscillatorIndicator.ShortPeriod = (nint)element.ShortPeriod;
 					break;
 				case("LongPeriod"):
-					this.ConcreteAbsoluteVolumeOscillatorIndicator.LongPeriod = (global::System.nint)element.LongPeriod;
+					this.ConcreteAbsoluteVolumeOscillatorIndicator.LongPeriod = (nint)element.LongPeriod;
 					break;
 			}
 		}

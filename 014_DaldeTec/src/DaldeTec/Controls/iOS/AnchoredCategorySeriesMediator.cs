@@ -26,7 +26,7 @@ namespace DaldeTec.Controls.iOS
 
             if (element.HasValue ("TrendLineType"))
             {
-                this.ConcreteAnchoredCategorySeries.TrendLineType = element.TrendLineType;
+                this.ConcreteAnchoredCategorySeries.TrendLineType = (IGTrendLineType)element.TrendLineType;
             }
             if (element.HasValue ("TrendLineBrush"))
             {
@@ -90,7 +90,7 @@ namespace DaldeTec.Controls.iOS
             switch (propertyName) 
             {
                 case "TrendLineType":
-                    this.ConcreteAnchoredCategorySeries.TrendLineType = element.TrendLineType;
+                    this.ConcreteAnchoredCategorySeries.TrendLineType = (IGTrendLineType)element.TrendLineType;
                 break;
                 case "TrendLineBrush":
                     this.ConcreteAnchoredCategorySeries.TrendLineBrush = element.TrendLineBrush.ConvertBrush ();

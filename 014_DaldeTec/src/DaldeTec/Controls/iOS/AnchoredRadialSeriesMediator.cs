@@ -32,7 +32,7 @@ namespace DaldeTec.Controls.iOS
       AnchoredRadialSeries concreteElement = (AnchoredRadialSeries)Element;
       switch (e.PropertyName)
       {
-        case AnchoredRadialSeries.ValueMemberPathPropertyName:
+        case "ValueMemberPath":
           // Every change reaches the data manager, including a change back to the default path.
           DataManager.SeriesMemberPathChanged(concreteElement);
           break;
@@ -55,7 +55,7 @@ namespace DaldeTec.Controls.iOS
       // Each trend line setting is sent only when set on the element, so unset ones keep their
       // native defaults.
       if (concreteElement.HasValue(AnchoredRadialSeries.TrendLineTypeProperty.PropertyName))
-        ConcreteAnchoredRadialSeries.TrendLineType = concreteElement.TrendLineType;
+        ConcreteAnchoredRadialSeries.TrendLineType = (IGTrendLineType)concreteElement.TrendLineType;
       if (concreteElement.HasValue(AnchoredRadialSeries.TrendLineBrushProperty.PropertyName))
         ConcreteAnchoredRadialSeries.TrendLineBrush = APIConverters.ConvertBrush(concreteElement.TrendLineBrush);
       if (concreteElement.HasValue(AnchoredRadialSeries.TrendLineThicknessProperty.PropertyName))
@@ -70,16 +70,16 @@ namespace DaldeTec.Controls.iOS
       AnchoredRadialSeries concreteElement = (AnchoredRadialSeries)Element;
       switch (propertyName)
       {
-        case AnchoredRadialSeries.TrendLineTypePropertyName:
-          ConcreteAnchoredRadialSeries.TrendLineType = concreteElement.TrendLineType;
+        case "TrendLineType":
+          ConcreteAnchoredRadialSeries.TrendLineType = (IGTrendLineType)concreteElement.TrendLineType;
           break;
-        case AnchoredRadialSeries.TrendLineBrushPropertyName:
+        case "TrendLineBrush":
           ConcreteAnchoredRadialSeries.TrendLineBrush = APIConverters.ConvertBrush(concreteElement.TrendLineBrush);
           break;
-        case AnchoredRadialSeries.TrendLineThicknessPropertyName:
+        case "TrendLineThickness":
           ConcreteAnchoredRadialSeries.TrendLineThickness = (nfloat)(double)(float)concreteElement.TrendLineThickness;
           break;
-        case AnchoredRadialSeries.TrendLinePeriodPropertyName:
+        case "TrendLinePeriod":
           ConcreteAnchoredRadialSeries.TrendLinePeriod = (nint)concreteElement.TrendLinePeriod;
           break;
       }

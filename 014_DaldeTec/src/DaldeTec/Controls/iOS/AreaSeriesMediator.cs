@@ -24,7 +24,7 @@ namespace DaldeTec.Controls.iOS
 			// Only a value set on the element is copied, so an unset one keeps the native default.
 			if(element.HasValue("UnknownValuePlotting")) 
 			{
-				this.ConcreteAreaSeries.UnknownValuePlotting = element.UnknownValuePlotting;
+				this.ConcreteAreaSeries.UnknownValuePlotting = (IGUnknownValuePlotting)element.UnknownValuePlotting;
 			}
 		}
 
@@ -37,7 +37,7 @@ namespace DaldeTec.Controls.iOS
 				// The names in the switch must match the property names exactly, or changes are
 				// lost without notice.
 				case("UnknownValuePlotting"):
-					this.ConcreteAreaSeries.UnknownValuePlotting = element.UnknownValuePlotting;
+					this.ConcreteAreaSeries.UnknownValuePlotting = (IGUnknownValuePlotting)element.UnknownValuePlotting;
 					break;
 			}
 		}

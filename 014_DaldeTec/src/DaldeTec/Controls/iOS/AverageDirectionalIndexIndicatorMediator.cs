@@ -25,7 +25,7 @@ namespace DaldeTec.Controls.iOS
 			// The native period is only set when the element holds a value.
 			if(element.HasValue("Period")) 
 			{
-				this.ConcreteAverageDirectionalIndexIndicator.Period = (global::System.nint)element.Period;
+				this.ConcreteAverageDirectionalIndexIndicator.Period = (nint)element.Period;
 			}
 		}
 
@@ -38,7 +38,7 @@ namespace DaldeTec.Controls.iOS
 				// A later change to Period is sent on at once; any other name goes to the base
 				// only.
 				case("Period"):
-					this.ConcreteAverageDirectionalIndexIndicator.Period = (global::System.nint)element.Period;
+					this.ConcreteAverageDirectionalIndexIndicator.Period = (nint)element.Period;
 					break;
 			}
 		}

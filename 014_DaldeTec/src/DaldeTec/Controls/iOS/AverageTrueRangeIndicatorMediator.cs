@@ -25,7 +25,7 @@ namespace DaldeTec.Controls.iOS
 			// An unset Period leaves the native default untouched.
 			if(element.HasValue("Period")) 
 			{
-				this.ConcreteAverageTrueRangeIndicator.Period = (global::System.nint)element.Period;
+				this.ConcreteAverageTrueRangeIndicator.Period = (nint)element.Period;
 			}
 		}
 
@@ -38,7 +38,7 @@ namespace DaldeTec.Controls.iOS
 				// Case names must match the element's property names, since they are compared as
 				// strings.
 				case("Period"):
-					this.ConcreteAverageTrueRangeIndicator.Period = (global::System.nint)element.Period;
+					this.ConcreteAverageTrueRangeIndicator.Period = (nint)element.Period;
 					break;
 			}
 		}

@@ -44,7 +44,7 @@ namespace DaldeTec.Controls.iOS
         {
             if (this._axis is CategoryDateTimeXAxis)
             {
-                _dataType = ChartAxisDataType.CategoryDateTime;
+                _dataType = ChartAxisDataType.CategoryDateTimeX;
             }
             else if (this._axis is CategoryAxisBase)
             {
@@ -52,7 +52,7 @@ namespace DaldeTec.Controls.iOS
             }
             else
             {
-                _dataType = ChartAxisDataType.Numeric;
+                _dataType = ChartAxisDataType.Other;
             }
         }
 
@@ -127,7 +127,7 @@ namespace DaldeTec.Controls.iOS
                         }
                     }
                     break;
-                case ChartAxisDataType.CategoryDateTime:
+                case ChartAxisDataType.CategoryDateTimeX:
                     {
                         CategoryDateTimeXAxis axis = (CategoryDateTimeXAxis)this.Axis;
 
@@ -165,7 +165,7 @@ namespace DaldeTec.Controls.iOS
         {
             switch (this.DataType)
             {
-                case ChartAxisDataType.CategoryDateTime:
+                case ChartAxisDataType.CategoryDateTimeX:
                     return 2;
                 case ChartAxisDataType.Category:
                     return 1;
@@ -184,7 +184,7 @@ namespace DaldeTec.Controls.iOS
         {
             get
             {
-                if (this.DataType == ChartAxisDataType.Numeric)
+                if (this.DataType == ChartAxisDataType.Other)
                 {
                     return false;
                 }
@@ -197,7 +197,7 @@ namespace DaldeTec.Controls.iOS
         {
             get
             {
-                if (this.DataType == ChartAxisDataType.Numeric)
+                if (this.DataType == ChartAxisDataType.Other)
                 {
                     return null;
                 }

@@ -188,7 +188,7 @@ namespace DaldeTec.Controls.iOS
                     break;
                     
                 case "LabelLocation":
-                    this.ConcreteAxis.LabelsLocation = (Draviniacs.AxisLabelsLocation)this.Element.LabelLocation;
+                    this.ConcreteAxis.LabelsLocation = (Draviniacs.IGAxisLabelsLocation)this.Element.LabelLocation;
                     break;
                 case "LabelsVisible":
 
@@ -313,7 +313,7 @@ namespace DaldeTec.Controls.iOS
 
             if ((AxisLabelsLocation)this.Element.LabelLocation != (AxisLabelsLocation)Axis.LabelLocationProperty.DefaultValue)
             {
-                this.ConcreteAxis.LabelsLocation = (Draviniacs.AxisLabelsLocation)this.Element.LabelLocation;
+                this.ConcreteAxis.LabelsLocation = (Draviniacs.IGAxisLabelsLocation)this.Element.LabelLocation;
             }
 
             if ((bool)this.Element.LabelsVisible != (bool)Axis.LabelsVisibleProperty.DefaultValue)

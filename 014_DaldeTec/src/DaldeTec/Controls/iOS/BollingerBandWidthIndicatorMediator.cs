@@ -24,7 +24,7 @@ namespace DaldeTec.Controls.iOS
 			
 			if(element.HasValue("Period")) 
 			{
-				this.ConcreteBollingerBandWidthIndicator.Period = (global::System.nint)element.Period;
+				this.ConcreteBollingerBandWidthIndicator.Period = (nint)element.Period;
 			}
 			if(element.HasValue("Multiplier")) 
 			{
@@ -41,7 +41,7 @@ namespace DaldeTec.Controls.iOS
 			switch(propertyName)
 			{
 				case("Period"):
-					this.ConcreteBollingerBandWidthIndicator.Period = (global::System.nint)element.Period;
+					this.ConcreteBollingerBandWidthIndicator.Period = (nint)element.Period;
 					break;
 				// Multiplier and Period are updated on their own, so changing one leaves the other
 				// as it was.

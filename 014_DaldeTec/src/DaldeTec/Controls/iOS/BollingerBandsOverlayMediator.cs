@@ -40,10 +40,10 @@ namespace DaldeTec.Controls.iOS
       BollingerBandsOverlay concreteElement = (BollingerBandsOverlay)Element;
       switch (propertyName)
       {
-        case BollingerBandsOverlay.PeriodPropertyName:
+        case "Period":
           ConcreteBollingerBandsOverlay.Period = (nint)concreteElement.Period;
           break;
-        case BollingerBandsOverlay.MultiplierPropertyName:
+        case "Multiplier":
           ConcreteBollingerBandsOverlay.Multiplier = (double)(float)concreteElement.Multiplier;
           break;
       }

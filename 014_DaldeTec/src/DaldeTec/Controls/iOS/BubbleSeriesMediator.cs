@@ -53,11 +53,11 @@ namespace DaldeTec.Controls.iOS
       BubbleSeries concreteElement = (BubbleSeries)Element;
       switch (e.PropertyName)
       {
-        case BubbleSeries.FillMemberPathPropertyName:
-        case BubbleSeries.RadiusMemberPathPropertyName:
+        case "FillMemberPath":
+        case "RadiusMemberPath":
           DataManager.SeriesMemberPathChanged(concreteElement);
           break;
-        case BubbleSeries.RadiusScalePropertyName:
+        case "RadiusScale":
           if (concreteElement.RadiusScale == null)
           {
             _sizeScaleMediator.Destroy();

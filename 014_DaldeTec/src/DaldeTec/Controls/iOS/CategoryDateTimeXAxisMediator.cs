@@ -76,7 +76,7 @@ namespace DaldeTec.Controls.iOS
             
             if (element.HasValue("DisplayType"))
             {
-                ConcreteCategoryDateTimeXAxis.DisplayType = element.DisplayType;
+                ConcreteCategoryDateTimeXAxis.DisplayType = (IGTimeAxisDisplayType)element.DisplayType;
             }
 
             if (element.HasValue("Interval"))
@@ -95,7 +95,7 @@ namespace DaldeTec.Controls.iOS
             {
                 case "DisplayType":
                     {
-                        ConcreteCategoryDateTimeXAxis.DisplayType = element.DisplayType;
+                        ConcreteCategoryDateTimeXAxis.DisplayType = (IGTimeAxisDisplayType)element.DisplayType;
                         break;
                     }
                 case "Interval":

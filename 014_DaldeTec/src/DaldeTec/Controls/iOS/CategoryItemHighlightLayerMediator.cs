@@ -51,7 +51,7 @@ namespace DaldeTec.Controls.iOS
                 (CategoryItemHighlightLayer)this.Element;
             switch (e.PropertyName)
             {
-                case CategoryItemHighlightLayer.TargetSeriesPropertyName:
+                case "TargetSeries":
                     if (categoryItemHighlightLayer.TargetSeries == null)
                     {
                         this.ConcreteCategoryItemHighlightLayer.TargetSeries = null;
@@ -102,7 +102,7 @@ namespace DaldeTec.Controls.iOS
             if (categoryItemHighlightLayer.HasValue("HighlightType"))
             {
                 this.ConcreteCategoryItemHighlightLayer.HighlightType = 
-                    categoryItemHighlightLayer.HighlightType;
+                    (IGCategoryItemHighlightType)categoryItemHighlightLayer.HighlightType;
             }
             if (categoryItemHighlightLayer.HasValue("BandHighlightWidth"))
             {
@@ -127,19 +127,19 @@ namespace DaldeTec.Controls.iOS
             // and in ProcessElementChanged.
             switch (propertyName)
             {
-                case CategoryItemHighlightLayer.UseInterpolationPropertyName:
+                case "UseInterpolation":
                     this.ConcreteCategoryItemHighlightLayer.UseInterpolation = 
                         categoryItemHighlightLayer.UseInterpolation;
                     break;
-                case CategoryItemHighlightLayer.HighlightTypePropertyName:
+                case "HighlightType":
                     this.ConcreteCategoryItemHighlightLayer.HighlightType = 
-                        categoryItemHighlightLayer.HighlightType;
+                        (IGCategoryItemHighlightType)categoryItemHighlightLayer.HighlightType;
                     break;
-                case CategoryItemHighlightLayer.BandHighlightWidthPropertyName:
+                case "BandHighlightWidth":
                     this.ConcreteCategoryItemHighlightLayer.BandHighlightWidth = 
                         (nfloat)categoryItemHighlightLayer.BandHighlightWidth;
                     break;
-                case CategoryItemHighlightLayer.SkipUnknownValuesPropertyName:
+                case "SkipUnknownValues":
                     this.ConcreteCategoryItemHighlightLayer.SkipUnknownValues = 
                         categoryItemHighlightLayer.SkipUnknownValues;
                     break;

@@ -26,11 +26,11 @@ namespace DaldeTec.Controls.iOS
 			// so a short period above the long one is passed on unchanged.
 			if(element.HasValue("ShortPeriod")) 
 			{
-				this.ConcreteChaikinOscillatorIndicator.ShortPeriod = (global::System.nint)element.ShortPeriod;
+				this.ConcreteChaikinOscillatorIndicator.ShortPeriod = (nint)element.ShortPeriod;
 			}
 			if(element.HasValue("LongPeriod")) 
 			{
-				this.ConcreteChaikinOscillatorIndicator.LongPeriod = (global::System.nint)element.LongPeriod;
+				this.ConcreteChaikinOscillatorIndicator.LongPeriod = (nint)element.LongPeriod;
 			}
 		}
 
@@ -42,10 +42,10 @@ namespace DaldeTec.Controls.iOS
 			{
 				// Each period is sent the moment it changes, without waiting for the other.
 				case("ShortPeriod"):
-					this.ConcreteChaikinOscillatorIndicator.ShortPeriod = (global::System.nint)element.ShortPeriod;
+					this.ConcreteChaikinOscillatorIndicator.ShortPeriod = (nint)element.ShortPeriod;
 					break;
 				case("LongPeriod"):
-					this.ConcreteChaikinOscillatorIndicator.LongPeriod = (global::System.nint)element.LongPeriod;
+					this.ConcreteChaikinOscillatorIndicator.LongPeriod = (nint)element.LongPeriod;
 					break;
 			}
 		}

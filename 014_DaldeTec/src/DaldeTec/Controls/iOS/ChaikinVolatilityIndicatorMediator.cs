@@ -25,7 +25,7 @@ namespace DaldeTec.Controls.iOS
 			// An unset Period keeps the native default.
 			if(element.HasValue("Period")) 
 			{
-				this.ConcreteChaikinVolatilityIndicator.Period = (global::System.nint)element.Period;
+				this.ConcreteChaikinVolatilityIndicator.Period = (nint)element.Period;
 			}
 		}
 
@@ -37,7 +37,7 @@ namespace DaldeTec.Controls.iOS
 			{
 				// The case name must match the property name exactly.
 				case("Period"):
-					this.ConcreteChaikinVolatilityIndicator.Period = (global::System.nint)element.Period;
+					this.ConcreteChaikinVolatilityIndicator.Period = (nint)element.Period;
 					break;
 			}
 		}

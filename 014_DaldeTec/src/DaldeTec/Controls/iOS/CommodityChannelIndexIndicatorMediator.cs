@@ -25,7 +25,7 @@ namespace DaldeTec.Controls.iOS
 			// The native period is set only when the element has a value.
 			if(element.HasValue("Period")) 
 			{
-				this.ConcreteCommodityChannelIndexIndicator.Period = (global::System.nint)element.Period;
+				this.ConcreteCommodityChannelIndexIndicator.Period = (nint)element.Period;
 			}
 		}
 
@@ -37,7 +37,7 @@ namespace DaldeTec.Controls.iOS
 			{
 				// Only Period is handled here; every other name goes to the base only.
 				case("Period"):
-					this.ConcreteCommodityChannelIndexIndicator.Period = (global::System.nint)element.Period;
+					this.ConcreteCommodityChannelIndexIndicator.Period = (nint)element.Period;
 					break;
 			}
 		}

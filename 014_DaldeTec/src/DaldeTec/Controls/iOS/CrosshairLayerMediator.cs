@@ -55,7 +55,7 @@ namespace DaldeTec.Controls.iOS
                 (CrosshairLayer)this.Element;
             switch (e.PropertyName)
             {
-                case CrosshairLayer.TargetSeriesPropertyName:
+                case "TargetSeries":
                     if (crosshairLayer.TargetSeries == null)
                     {
                         this.ConcreteCrosshairLayer.TargetSeries = null;
@@ -70,11 +70,11 @@ namespace DaldeTec.Controls.iOS
                             this.ConcreteCrosshairLayer.TargetSeries = (Draviniacs.IGSeries)c;
                         });
                     break;
-                case CrosshairLayer.VerticalLineVisibilityPropertyName:
+                case "VerticalLineVisibility":
                     this.ConcreteCrosshairLayer.VerticalLineVisibility = 
                         crosshairLayer.VerticalLineVisibility == Visibility.Visible;
                     break;
-                case CrosshairLayer.HorizontalLineVisibilityPropertyName:
+                case "HorizontalLineVisibility":
                     this.ConcreteCrosshairLayer.HorizontalLineVisibility = 
                         crosshairLayer.HorizontalLineVisibility == Visibility.Visible;
                     break;
@@ -126,11 +126,11 @@ namespace DaldeTec.Controls.iOS
             // only the interpolation and unknown-value settings.
             switch (propertyName)
             {
-                case CrosshairLayer.UseInterpolationPropertyName:
+                case "UseInterpolation":
                     this.ConcreteCrosshairLayer.UseInterpolation = 
 						crosshairLayer.UseInterpolation;
                     break;
-                case CrosshairLayer.SkipUnknownValuesPropertyName:
+                case "SkipUnknownValues":
                     this.ConcreteCrosshairLayer.SkipUnknownValues = 
 						crosshairLayer.SkipUnknownValues;
                     break;

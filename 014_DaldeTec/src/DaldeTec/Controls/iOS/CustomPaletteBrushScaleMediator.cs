@@ -25,7 +25,7 @@ namespace DaldeTec.Controls.iOS
 			// same members.
 			if(element.HasValue("BrushSelectionMode")) 
 			{
-				this.ConcreteCustomPaletteBrushScale.BrushSelectionMode = element.BrushSelectionMode;
+				this.ConcreteCustomPaletteBrushScale.BrushSelectionMode = (IGBrushSelectionMode)element.BrushSelectionMode;
 			}
 		}
 
@@ -37,7 +37,7 @@ namespace DaldeTec.Controls.iOS
 			{
 				// Only a change to BrushSelectionMode reaches the native scale here.
 				case("BrushSelectionMode"):
-					this.ConcreteCustomPaletteBrushScale.BrushSelectionMode = element.BrushSelectionMode;
+					this.ConcreteCustomPaletteBrushScale.BrushSelectionMode = (IGBrushSelectionMode)element.BrushSelectionMode;
 					break;
 			}
 		}

@@ -25,7 +25,7 @@ namespace DaldeTec.Controls.iOS
 			// An unset Period leaves the native default untouched.
 			if(element.HasValue("Period")) 
 			{
-				this.ConcreteDetrendedPriceOscillatorIndicator.Period = (global::System.nint)element.Period;
+				this.ConcreteDetrendedPriceOscillatorIndicator.Period = (nint)element.Period;
 			}
 		}
 
@@ -37,7 +37,7 @@ namespace DaldeTec.Controls.iOS
 			{
 				// The case name must match the element's property name exactly.
 				case("Period"):
-					this.ConcreteDetrendedPriceOscillatorIndicator.Period = (global::System.nint)element.Period;
+					this.ConcreteDetrendedPriceOscillatorIndicator.Period = (nint)element.Period;
 					break;
 			}
 		}

@@ -39,7 +39,7 @@ namespace DaldeTec.Controls.iOS
             {
                 // The enum is converted by numeric value, so the element enum's members must line
                 // up with IGFinancialSeriesDisplayType.
-                this.ConcreteFinancialIndicator.DisplayType = (Draviniacs.IGFinancialSeriesDisplayType)element.DisplayType;
+                this.ConcreteFinancialIndicator.DisplayType = (Draviniacs.IGIndicatorDisplayType)element.DisplayType;
             }
 
             if (element.HasValue("IgnoreFirst"))
@@ -88,7 +88,7 @@ namespace DaldeTec.Controls.iOS
             {
                 case "DisplayType":
                     {
-                        this.ConcreteFinancialIndicator.DisplayType = (Draviniacs.IGFinancialSeriesDisplayType)element.DisplayType;
+                        this.ConcreteFinancialIndicator.DisplayType = (Draviniacs.IGIndicatorDisplayType)element.DisplayType;
                         break;
                     }
 

@@ -39,7 +39,7 @@ namespace DaldeTec.Controls.iOS
       FinancialOverlay concreteElement = (FinancialOverlay)Element;
       switch (propertyName)
       {
-        case FinancialOverlay.IgnoreFirstPropertyName:
+        case "IgnoreFirst":
           if( ConcreteFinancialOverlay is IGFinancialOverlay) 
             ((IGFinancialOverlay)ConcreteFinancialOverlay).IgnoreFirst = (nint)concreteElement.IgnoreFirst;
           

@@ -27,7 +27,7 @@ namespace DaldeTec.Controls.iOS
 			// only the values that were set.
 			if(element.HasValue("TrendLineType")) 
 			{
-				this.ConcreteFinancialPriceSeries.TrendLineType = element.TrendLineType;
+				this.ConcreteFinancialPriceSeries.TrendLineType = (IGTrendLineType)element.TrendLineType;
 			}
 			if(element.HasValue("TrendLineBrush")) 
 			{
@@ -43,11 +43,11 @@ namespace DaldeTec.Controls.iOS
 			if(element.HasValue("TrendLinePeriod")) 
 			{
 				// The period is copied as is, with no range check.
-				this.ConcreteFinancialPriceSeries.TrendLinePeriod = (global::System.nint)element.TrendLinePeriod;
+				this.ConcreteFinancialPriceSeries.TrendLinePeriod = (nint)element.TrendLinePeriod;
 			}
 			if(element.HasValue("DisplayType")) 
 			{
-				this.ConcreteFinancialPriceSeries.DisplayType = element.DisplayType;
+				this.ConcreteFinancialPriceSeries.DisplayType = (IGPriceDisplayType)element.DisplayType;
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace DaldeTec.Controls.iOS
 			switch(propertyName)
 			{
 				case("TrendLineType"):
-					this.ConcreteFinancialPriceSeries.TrendLineType = element.TrendLineType;
+					this.ConcreteFinancialPriceSeries.TrendLineType = (IGTrendLineType)element.TrendLineType;
 					break;
 				// Every brush change creates a new converted native brush.
 				case("TrendLineBrush"):
@@ -68,12 +68,12 @@ namespace DaldeTec.Controls.iOS
 					this.ConcreteFinancialPriceSeries.TrendLineThickness = (global::System.nfloat)(float)element.TrendLineThickness;
 					break;
 				case("TrendLinePeriod"):
-					this.ConcreteFinancialPriceSeries.TrendLinePeriod = (global::System.nint)element.TrendLinePeriod;
+					this.ConcreteFinancialPriceSeries.TrendLinePeriod = (nint)element.TrendLinePeriod;
 					break;
 				// DisplayType is assigned straight across, so the shared and native enums must
 				// match.
 				case("DisplayType"):
-					this.ConcreteFinancialPriceSeries.DisplayType = element.DisplayType;
+					this.ConcreteFinancialPriceSeries.DisplayType = (IGPriceDisplayType)element.DisplayType;
 					break;
 			}
 		}

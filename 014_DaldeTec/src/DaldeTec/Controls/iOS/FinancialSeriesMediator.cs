@@ -40,7 +40,7 @@ namespace DaldeTec.Controls.iOS
       }
       // At setup the delegate is refreshed only when the flag is true; on a later change it is
       // refreshed whatever the new value, if a renderer exists.
-      if (concreteElement.HasValue(FinancialSeries.AssigningCategoryStyleHandledProperty.PropertyName) && concreteElement.AssigningCategoryStyleHandled)
+      if (concreteElement.HasValue("AssigningCategoryStyleHandled") && concreteElement.AssigningCategoryStyleHandled)
         OwningRenderer.UpdateDelegate();
     }
     protected override void OnElementPropertyChanged(PropertyChangedEventArgs e)
@@ -50,26 +50,26 @@ namespace DaldeTec.Controls.iOS
       FinancialSeries concreteElement = (FinancialSeries)Element;
       switch (e.PropertyName)
       {
-        case FinancialSeries.XAxisPropertyName:
+        case "XAxis":
           if (concreteElement.XAxis == null)
             return;
           CategoryAxisBase catAxis = concreteElement.XAxis;
           catAxis.DoOrDeferConcreteSet(c => ConcreteFinancialSeries.XAxis = (IGCategoryAxisBase)c);
           break;
-        case FinancialSeries.YAxisPropertyName:
+        case "YAxis":
           if (concreteElement.YAxis == null)
             return;
           NumericYAxis numYAxis = concreteElement.YAxis;
           numYAxis.DoOrDeferConcreteSet(c => ConcreteFinancialSeries.YAxis = (IGNumericYAxis)c);
           break;
-        case FinancialSeries.OpenMemberPathPropertyName:
-        case FinancialSeries.HighMemberPathPropertyName:
-        case FinancialSeries.LowMemberPathPropertyName:
-        case FinancialSeries.CloseMemberPathPropertyName:
-        case FinancialSeries.VolumeMemberPathPropertyName:
+        case "OpenMemberPath":
+        case "HighMemberPath":
+        case "LowMemberPath":
+        case "CloseMemberPath":
+        case "VolumeMemberPath":
           DataManager.SeriesMemberPathChanged(concreteElement);
           break;
-        case FinancialSeries.AssigningCategoryStyleHandledPropertyName:
+        case "AssigningCategoryStyleHandled":
           if (OwningRenderer != null)
             OwningRenderer.UpdateDelegate();
           break;
@@ -113,7 +113,7 @@ namespace DaldeTec.Controls.iOS
       FinancialSeries concreteElement = (FinancialSeries)Element;
       switch (propertyName)
       {
-        case FinancialSeries.NegativeBrushPropertyName:
+        case "NegativeBrush":
           ConcreteFinancialSeries.NegativeBrush = APIConverters.ConvertBrush(concreteElement.NegativeBrush);
           break;
       }

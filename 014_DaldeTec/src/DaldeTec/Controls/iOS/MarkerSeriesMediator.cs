@@ -1,5 +1,4 @@
 using Xamarin.Forms;
-using DaldeTec.iOS;
 
 namespace DaldeTec.Controls.iOS
 {
@@ -24,7 +23,7 @@ namespace DaldeTec.Controls.iOS
             MarkerSeries element = (MarkerSeries)this.Element;
             if (element.HasValue ("MarkerType"))
             {
-                this.ConcreteMarkerSeries.MarkerType = element.MarkerType;
+                this.ConcreteMarkerSeries.MarkerType = (IGMarkerType)element.MarkerType;
             }
             if (element.HasValue ("MarkerBrush"))
             {
@@ -43,7 +42,7 @@ namespace DaldeTec.Controls.iOS
             switch (propertyName) 
             {
                 case "MarkerType":
-                    this.ConcreteMarkerSeries.MarkerType = element.MarkerType;
+                    this.ConcreteMarkerSeries.MarkerType = (IGMarkerType)element.MarkerType;
                 break;
                 case "MarkerBrush":
                     this.ConcreteMarkerSeries.MarkerBrush = element.MarkerBrush.ConvertBrush ();

@@ -42,7 +42,7 @@ namespace DaldeTec.Controls.iOS
       RadialBase concreteElement = (RadialBase)Element;
       switch (e.PropertyName)
       {
-        case RadialBase.AngleAxisPropertyName:
+        case "AngleAxis":
           {
             // A null axis leaves the native axis as it was; returning also skips anything placed
             // after the switch.
@@ -52,7 +52,7 @@ namespace DaldeTec.Controls.iOS
             catAngleAxis.DoOrDeferConcreteSet(c => ConcreteRadialBase.AngleAxis = (IGCategoryAngleAxis)c);
             break;
           }
-        case RadialBase.ValueAxisPropertyName:
+        case "ValueAxis":
           {
             if (concreteElement.ValueAxis == null)
               return;
@@ -89,7 +89,7 @@ namespace DaldeTec.Controls.iOS
       RadialBase concreteElement = (RadialBase)Element;
       switch (propertyName)
       {
-        case RadialBase.ClipSeriesToBoundsPropertyName:
+        case "ClipSeriesToBounds":
           ConcreteRadialBase.ClipSeriesToBounds = concreteElement.ClipSeriesToBounds;
           break;
       }

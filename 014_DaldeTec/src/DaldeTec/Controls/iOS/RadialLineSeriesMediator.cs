@@ -1,5 +1,4 @@
 using System;
-using IGChart.Unified;
 
 namespace DaldeTec.Controls.iOS
 {
@@ -55,7 +54,7 @@ namespace DaldeTec.Controls.iOS
 			// onto it.
 			if (element.HasValue("UnknownValuePlotting"))
 			{
-				ConcreteRadialLineSeries.UnknownValuePlotting = element.UnknownValuePlotting;
+				ConcreteRadialLineSeries.UnknownValuePlotting = (IGUnknownValuePlotting)element.UnknownValuePlotting;
 			}
 			
 		}
@@ -74,7 +73,7 @@ namespace DaldeTec.Controls.iOS
 				case "UnknownValuePlotting":
 				// Here the value is copied without a HasValue check, because a change notification
 				// means the property now holds a value.
-				ConcreteRadialLineSeries.UnknownValuePlotting = element.UnknownValuePlotting;
+				ConcreteRadialLineSeries.UnknownValuePlotting = (IGUnknownValuePlotting)element.UnknownValuePlotting;
 				break;
 				// Any other property name belongs to an ancestor or has no native counterpart, so
 				// nothing more is done.

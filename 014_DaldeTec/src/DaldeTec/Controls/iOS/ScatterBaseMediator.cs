@@ -45,21 +45,21 @@ namespace DaldeTec.Controls.iOS
       ScatterBase concreteElement = (ScatterBase)Element;
       switch (e.PropertyName)
       {
-        case ScatterBase.XAxisPropertyName:
+        case "XAxis":
           // A null axis leaves the native axis unchanged and returns from the handler.
           if (concreteElement.XAxis == null)
             return;
           NumericXAxis numXAxis = concreteElement.XAxis;
           numXAxis.DoOrDeferConcreteSet(c => ConcreteScatterBase.XAxis = (IGNumericXAxis)c);
           break;
-        case ScatterBase.YAxisPropertyName:
+        case "YAxis":
           if (concreteElement.YAxis == null)
             return;
           NumericYAxis numYAxis = concreteElement.YAxis;
           numYAxis.DoOrDeferConcreteSet(c => ConcreteScatterBase.YAxis = (IGNumericYAxis)c);
           break;
-        case ScatterBase.XMemberPathPropertyName:
-        case ScatterBase.YMemberPathPropertyName:
+        case "XMemberPath":
+        case "YMemberPath":
           // Either path change triggers the same data manager call.
           DataManager.SeriesMemberPathChanged(concreteElement);
           break;
@@ -82,7 +82,7 @@ namespace DaldeTec.Controls.iOS
       // Each setting is pushed only when set on the element, so unset ones keep their native
       // defaults.
       if (concreteElement.HasValue(ScatterBase.TrendLineTypeProperty.PropertyName))
-        ConcreteScatterBase.TrendLineType = concreteElement.TrendLineType;
+        ConcreteScatterBase.TrendLineType = (IGTrendLineType)concreteElement.TrendLineType;
       if (concreteElement.HasValue(ScatterBase.TrendLineBrushProperty.PropertyName))
         ConcreteScatterBase.TrendLineBrush = APIConverters.ConvertBrush(concreteElement.TrendLineBrush);
       if (concreteElement.HasValue(ScatterBase.TrendLineThicknessProperty.PropertyName))
@@ -99,19 +99,19 @@ namespace DaldeTec.Controls.iOS
       ScatterBase concreteElement = (ScatterBase)Element;
       switch (propertyName)
       {
-        case ScatterBase.TrendLineTypePropertyName:
-          ConcreteScatterBase.TrendLineType = concreteElement.TrendLineType;
+        case "TrendLineType":
+          ConcreteScatterBase.TrendLineType = (IGTrendLineType)concreteElement.TrendLineType;
           break;
-        case ScatterBase.TrendLineBrushPropertyName:
+        case "TrendLineBrush":
           ConcreteScatterBase.TrendLineBrush = APIConverters.ConvertBrush(concreteElement.TrendLineBrush);
           break;
-        case ScatterBase.TrendLineThicknessPropertyName:
+        case "TrendLineThickness":
           ConcreteScatterBase.TrendLineThickness = (nfloat)(double)(float)concreteElement.TrendLineThickness;
           break;
-        case ScatterBase.TrendLinePeriodPropertyName:
+        case "TrendLinePeriod":
           ConcreteScatterBase.TrendLinePeriod = (nint)concreteElement.TrendLinePeriod;
           break;
-        case ScatterBase.MaximumMarkersPropertyName:
+        case "MaximumMarkers":
           ConcreteScatterBase.MaximumMarkers = (nint)concreteElement.MaximumMarkers;
           break;
       }

@@ -1,5 +1,4 @@
 using System;
-using IGChart.Unified;
 
 namespace DaldeTec.Controls.iOS
 {
@@ -52,7 +51,7 @@ namespace DaldeTec.Controls.iOS
 			// default for missing points.
 			if (element.HasValue("UnknownValuePlotting"))
 			{
-				ConcreteScatterLineSeries.UnknownValuePlotting = element.UnknownValuePlotting;
+				ConcreteScatterLineSeries.UnknownValuePlotting = (IGUnknownValuePlotting)element.UnknownValuePlotting;
 			}
 			
 		}
@@ -71,7 +70,7 @@ namespace DaldeTec.Controls.iOS
 				case "UnknownValuePlotting":
 				// A changed value is copied unconditionally, because the notification implies it
 				// was set.
-				ConcreteScatterLineSeries.UnknownValuePlotting = element.UnknownValuePlotting;
+				ConcreteScatterLineSeries.UnknownValuePlotting = (IGUnknownValuePlotting)element.UnknownValuePlotting;
 				break;
 				// Any other name is not mapped at this level.
 				default:

@@ -39,7 +39,7 @@ namespace DaldeTec.Controls.iOS
         /// <summary>
         /// The order of the type checks decides the data type. BubbleSeries is tested before
         /// ScatterBase, so a bubble series gets four paths instead of two. Any series type not
-        /// listed falls back to Category, which has a single path slot.
+        /// listed falls back to Other, which has a single path slot.
         /// </summary>
         private void SetDataType()
         {
@@ -65,19 +65,19 @@ namespace DaldeTec.Controls.iOS
             }
             else if (this._series is RangeCategorySeries)
             {
-                _dataType = ChartSeriesDataType.Range;
+                _dataType = ChartSeriesDataType.HorizontalRangeCategory;
             }
             else if (this._series is HorizontalAnchoredCategorySeries)
             {
-                _dataType = ChartSeriesDataType.HorizontalColumn;
+                _dataType = ChartSeriesDataType.HorizontalAnchoredCategory;
             }
             else if (this._series is VerticalAnchoredCategorySeries)
             {
-                _dataType = ChartSeriesDataType.VerticalColumn;
+                _dataType = ChartSeriesDataType.VerticalAnchoredCategory;
             }
             else
             {
-                _dataType = ChartSeriesDataType.Category;
+                _dataType = ChartSeriesDataType.Other;
             }
         }
 
@@ -154,7 +154,7 @@ namespace DaldeTec.Controls.iOS
             // date-time path, which is 7 slots.
             switch (this.DataType)
             {
-                case ChartSeriesDataType.HorizontalColumn:
+                case ChartSeriesDataType.HorizontalAnchoredCategory:
                     {
                         HorizontalAnchoredCategorySeries series = (HorizontalAnchoredCategorySeries)this.Series;
                         if (series.ValueMemberPath != null)
@@ -178,12 +178,12 @@ namespace DaldeTec.Controls.iOS
                         }
                     }
                     break;
-                case ChartSeriesDataType.VerticalColumn:
+                case ChartSeriesDataType.VerticalAnchoredCategory:
                     {
                         VerticalAnchoredCategorySeries series = (VerticalAnchoredCategorySeries)this.Series;
                         if (series.ValueMemberPath != null)
                         {
-                            // The Category data type never reaches this switch, so its single slot
+                            // The Other data type never reaches this switch, so its single slot
                             // stays unpopulated here.
                             _memberPaths[0] = series.ValueMemberPath;
                             _populatedPaths[0] = true;
@@ -302,7 +302,7 @@ namespace DaldeTec.Controls.iOS
                         }
                     }
                     break;
-                case ChartSeriesDataType.Range:
+                case ChartSeriesDataType.HorizontalRangeCategory:
                     {
                         // Range is assigned to any RangeCategorySeries, but this cast needs the
                         // horizontal subtype.
@@ -366,9 +366,9 @@ namespace DaldeTec.Controls.iOS
         {
             switch (this.DataType)
             {
-                case ChartSeriesDataType.HorizontalColumn:
+                case ChartSeriesDataType.HorizontalAnchoredCategory:
                     return 3;
-                case ChartSeriesDataType.VerticalColumn:
+                case ChartSeriesDataType.VerticalAnchoredCategory:
                     return 2;
                 case ChartSeriesDataType.Bubble:
                     return 4;
@@ -378,7 +378,7 @@ namespace DaldeTec.Controls.iOS
                     return 2;
                 case ChartSeriesDataType.Radial:
                     return 2;
-                case ChartSeriesDataType.Range:
+                case ChartSeriesDataType.HorizontalRangeCategory:
                     return 4;
                 case ChartSeriesDataType.Scatter:
                     return 2;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using CoreGraphics;
 using Foundation;
 using DaldeTec;
-using DaldeTec.iOS;
 using ObjCRuntime;
 using UIKit;
 using Xamarin.Forms;

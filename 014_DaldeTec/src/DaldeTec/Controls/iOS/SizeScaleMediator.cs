@@ -1,7 +1,6 @@
 #if !AZURE
 using CoreGraphics;
 #else
-using Vertex.Graphics;
 #endif
 using Foundation;
 using System;
@@ -11,7 +10,6 @@ using System.ComponentModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
 using DaldeTec;
-using DaldeTec.Controls.Charts;
 
 namespace DaldeTec.Controls.iOS
 {

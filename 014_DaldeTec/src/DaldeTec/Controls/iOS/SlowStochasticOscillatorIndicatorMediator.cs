@@ -1,5 +1,4 @@
 using System;
-using IGChart.Unified;
 
 namespace DaldeTec.Controls.iOS
 {

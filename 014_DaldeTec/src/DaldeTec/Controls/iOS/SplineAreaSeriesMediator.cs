@@ -1,5 +1,4 @@
 using System;
-using IGChart.Unified;
 
 namespace DaldeTec.Controls.iOS
 {
@@ -53,7 +52,7 @@ namespace DaldeTec.Controls.iOS
 			// default curve type otherwise; subclasses inherit this behaviour.
 			if (element.HasValue("SplineType"))
 			{
-				ConcreteSplineSeriesBase.SplineType = element.SplineType;
+				ConcreteSplineSeriesBase.SplineType = (IGSplineType)element.SplineType;
 			}
 			
 		}
@@ -72,7 +71,7 @@ namespace DaldeTec.Controls.iOS
 			{
 				case "SplineType":
 				// A changed SplineType replaces the native value directly.
-				ConcreteSplineSeriesBase.SplineType = element.SplineType;
+				ConcreteSplineSeriesBase.SplineType = (IGSplineType)element.SplineType;
 				break;
 				// Other names are handled by the anchored category base.
 				default:

@@ -1,4 +1,3 @@
-using IGChart.Unified;
 
 namespace DaldeTec.Controls.iOS
 {

@@ -130,7 +130,7 @@ namespace DaldeTec.Controls.iOS
 			}
 			if (el.HasValue("MarkerType"))
 			{
-				this.ConcreteStackedFragmentSeries.MarkerType = el.MarkerType;
+				this.ConcreteStackedFragmentSeries.MarkerType = (IGMarkerType)el.MarkerType;
 			}
 			if (el.HasValue("Name"))
 			{
@@ -189,7 +189,7 @@ namespace DaldeTec.Controls.iOS
 					}
 				case "MarkerType":
 					{
-						this.ConcreteStackedFragmentSeries.MarkerType = el.MarkerType;
+						this.ConcreteStackedFragmentSeries.MarkerType = (IGMarkerType)el.MarkerType;
 						break;
 					}
 				case "Name":

@@ -1,7 +1,6 @@
 #if !AZURE
 using CoreGraphics;
 #else
-using Vertex.Graphics;
 #endif
 using Foundation;
 using UIKit;
@@ -9,7 +8,6 @@ using Draviniacs;  using DaldeTec.Controls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
 using DaldeTec;
-using DaldeTec.Controls.Charts;
 
 namespace DaldeTec.Controls.iOS
 {

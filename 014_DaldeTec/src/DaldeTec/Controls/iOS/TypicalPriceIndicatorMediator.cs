@@ -1,5 +1,3 @@
-using DaldeTec.Controls.Charts.iOS;
-using DaldeTec.Data;
 namespace DaldeTec.Controls.iOS {
 	/// <summary>
 	/// Mirrors a TypicalPriceIndicator element onto the native IGTypicalPriceIndicator. Only the

@@ -1,5 +1,3 @@
-using DaldeTec.Controls.Charts.iOS;
-using DaldeTec.Data;
 namespace DaldeTec.Controls.iOS {
 	/// <summary>
 	/// Mirrors an UltimateOscillatorIndicator element onto the native

@@ -1,6 +1,4 @@
 using System;
-using DaldeTec.Controls.Charts.iOS;
-using DaldeTec.Data;
 namespace DaldeTec.Controls.iOS {
 	public class WaterfallSeriesMediator : HorizontalAnchoredCategorySeriesMediator {
 		protected Draviniacs.IGWaterfallSeries ConcreteWaterfallSeries { get; set; }

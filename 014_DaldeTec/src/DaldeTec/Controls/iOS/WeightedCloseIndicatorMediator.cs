@@ -1,5 +1,3 @@
-using DaldeTec.Controls.Charts.iOS;
-using DaldeTec.Data;
 namespace DaldeTec.Controls.iOS {
 	/// <summary>
 	/// Mirrors a WeightedCloseIndicator onto its native counterpart. It derives from the itemwise

@@ -1,6 +1,4 @@
 using System;
-using DaldeTec.Controls.Charts.iOS;
-using DaldeTec.Data;
 namespace DaldeTec.Controls.iOS {
 	public class WilliamsPercentRIndicatorMediator : StrategyBasedIndicatorMediator {
 		protected Draviniacs.IGWilliamsPercentRIndicator ConcreteWilliamsPercentRIndicator { get; set; }

@@ -15,6 +15,9 @@ using ObjCRuntime;
 using UIKit;
 using System.Reflection;
 using System.Drawing;
+using Rectangle = Xamarin.Forms.Rectangle;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DaldeTec.Controls.XFDataChart), typeof(DaldeTec.Controls.iOS.XFDataChartViewRenderer))]
 
 namespace DaldeTec.Controls.iOS
 {
@@ -221,9 +224,9 @@ namespace DaldeTec.Controls.iOS
                 if (!this.Element.CrosshairVisibility.Equals(SeriesViewer.CrosshairVisibilityProperty.DefaultValue))
                 {
                     if (this.Element.CrosshairVisibility == Visibility.Collapsed)
-                        this.ConcreteDataChart.CrosshairsVisibility = Draviniacs.IGCrosshairsVisibility.Hidden;
+                        this.ConcreteDataChart.CrosshairsVisibility = Draviniacs.IGCrosshairsVisibility.IGCrosshairsVisibilityNone;
                     else
-                        this.ConcreteDataChart.CrosshairsVisibility = Draviniacs.IGCrosshairsVisibility.Visible;
+                        this.ConcreteDataChart.CrosshairsVisibility = Draviniacs.IGCrosshairsVisibility.IGCrosshairsVisibilityBoth;
                 }
                 if (!this.Element.WindowRect.Equals(SeriesViewer.WindowRectProperty.DefaultValue))
                 {
@@ -324,24 +327,24 @@ namespace DaldeTec.Controls.iOS
                 // combination maps to exactly one display type.
                 if (!this.Element.HorizontalZoomable && !this.Element.VerticalZoomable)
                 {
-                    this.ConcreteDataChart.ZoomDisplayType = IGChartZoom.None;
+                    this.ConcreteDataChart.ZoomDisplayType = IGChartZoom.IGChartZoomNone;
                 }
                 if (this.Element.HorizontalZoomable && !this.Element.VerticalZoomable)
                 {
-                    this.ConcreteDataChart.ZoomDisplayType = IGChartZoom.HorizontalOnly;
+                    this.ConcreteDataChart.ZoomDisplayType = IGChartZoom.IGChartZoomHorizontal;
                 }
                 if (!this.Element.HorizontalZoomable && this.Element.VerticalZoomable)
                 {
-                    this.ConcreteDataChart.ZoomDisplayType = IGChartZoom.VerticalOnly;
+                    this.ConcreteDataChart.ZoomDisplayType = IGChartZoom.IGChartZoomVertical;
                 }
                 if (this.Element.HorizontalZoomable && this.Element.VerticalZoomable)
                 {
-                    this.ConcreteDataChart.ZoomDisplayType = IGChartZoom.Both;
+                    this.ConcreteDataChart.ZoomDisplayType = IGChartZoom.IGChartZoomBoth;
                 }
             }
             else
             {
-                this.ConcreteDataChart.ZoomDisplayType = IGChartZoom.None;
+                this.ConcreteDataChart.ZoomDisplayType = IGChartZoom.IGChartZoomNone;
             }
         }
 
@@ -503,7 +506,7 @@ namespace DaldeTec.Controls.iOS
 
             public override string ResolveLabelForAxis(IGChartView chartView, IGAxis axis, NSObject item, string oldLabel)
             {
-                DaldeTec.Axis externalAxis = Renderer.GetExternalAxis(axis);
+                DaldeTec.Controls.Axis externalAxis = Renderer.GetExternalAxis(axis);
 
                 if (externalAxis.FormatLabelHandled)
                 {
@@ -516,7 +519,7 @@ namespace DaldeTec.Controls.iOS
                     }
                     else if (externalAxis.IsDateTime)
                     {
-                        if (((CategoryDateTimeXAxis)externalAxis).DisplayType == TimeAxisDisplayType.Date)
+                        if (((CategoryDateTimeXAxis)externalAxis).DisplayType == TimeAxisDisplayType.Discrete)
                         {
                             return externalAxis.NotifyFormatLabel(Renderer.GetExternalItem(externalAxis, item));
                         }
@@ -749,9 +752,9 @@ namespace DaldeTec.Controls.iOS
                     break;
                 case "CrosshairVisibility":
                     if(this.Element.CrosshairVisibility == Visibility.Collapsed)
-                        this.ConcreteDataChart.CrosshairsVisibility = Draviniacs.IGCrosshairsVisibility.Hidden;
+                        this.ConcreteDataChart.CrosshairsVisibility = Draviniacs.IGCrosshairsVisibility.IGCrosshairsVisibilityNone;
                     else
-                        this.ConcreteDataChart.CrosshairsVisibility = Draviniacs.IGCrosshairsVisibility.Visible;
+                        this.ConcreteDataChart.CrosshairsVisibility = Draviniacs.IGCrosshairsVisibility.IGCrosshairsVisibilityBoth;
                     break;
                 case "SeriesPointerDownHandled":
                 case "SeriesPointerUpHandled":
@@ -766,7 +769,7 @@ namespace DaldeTec.Controls.iOS
                         this.Element.Legend.DoAdd((l) => this.ConcreteDataChart.Legend = (IGLegendBase)l);
                     break;
                 case "ViewerMargin":
-                    this.ConcreteDataChart.PlotAreaMargin = this.Element.ViewerMargin.ToUI();
+                    // The bound IGChartView has no plot-area margin, so ViewerMargin is not applied.
                     break;
                 case "WindowPositionHorizontal":
                     this.ConcreteDataChart.ZoomContentOffset = new CGPoint(
@@ -809,7 +812,7 @@ namespace DaldeTec.Controls.iOS
 
         #region Methods
 
-        internal DaldeTec.Series GetExternalSeries(IGSeries series)
+        internal DaldeTec.Controls.Series GetExternalSeries(IGSeries series)
         {
             for (int i = 0; i < this.Element.Series.Count; i++)
             {
@@ -1086,7 +1089,7 @@ namespace DaldeTec.Controls.iOS
             if (this.Element.HasValue("IsSquare"))
                 this.ConcreteDataChart.IsSquare = dataChart.IsSquare;
             if (this.Element.HasValue("GridMode"))
-                this.ConcreteDataChart.GridMode = dataChart.GridMode;
+                this.ConcreteDataChart.GridMode = (IGGridMode)dataChart.GridMode;
         }
 
         public void ProcessElementPropertyChanged(string propertyName)
@@ -1101,7 +1104,7 @@ namespace DaldeTec.Controls.iOS
                     this.ConcreteDataChart.IsSquare = dataChart.IsSquare;
                     break;
                 case "GridMode":
-                    this.ConcreteDataChart.GridMode = dataChart.GridMode;
+                    this.ConcreteDataChart.GridMode = (IGGridMode)dataChart.GridMode;
                     break;
             }
         }

@@ -1,3 +1,5 @@
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DaldeTec.Controls.XFItemLegend), typeof(DaldeTec.Controls.iOS.XFItemLegendViewRenderer))]
+
 namespace DaldeTec.Controls.iOS
 {
     using Xamarin.Forms.Platform.iOS;
@@ -67,8 +69,8 @@ namespace DaldeTec.Controls.iOS
         {
             // One native legend is created per renderer and reused for every element attached to
             // it.
-            this.ConcreteItemLegend = new IGLegend(IGChartLegendType.ItemLegend);
-            this.ConcreteItemLegend.Orientation = IGOrientation.Horizontal;
+            this.ConcreteItemLegend = new IGLegend(IGChartLegendType.IGChartLegendTypeItem);
+            this.ConcreteItemLegend.Orientation = IGOrientation.IGOrientationHorizontal;
         }
         /// \endif
 

@@ -1,3 +1,5 @@
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DaldeTec.Controls.XFLegend), typeof(DaldeTec.Controls.iOS.XFLegendViewRenderer))]
+
 namespace DaldeTec.Controls.iOS
 {
     using System;
@@ -20,7 +22,7 @@ namespace DaldeTec.Controls.iOS
             // background.
             this.ConcreteLegend = new IGLegend();
             this.ConcreteLegend.BackgroundColor = UIKit.UIColor.Clear;
-            this.ConcreteLegend.Orientation = IGOrientation.Horizontal;
+            this.ConcreteLegend.Orientation = IGOrientation.IGOrientationHorizontal;
         }
 
         /// <summary>

@@ -6,6 +6,8 @@ using Foundation;
 using Draviniacs;
 using Xamarin.Forms.Platform.iOS;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DaldeTec.Controls.XFPieChart), typeof(DaldeTec.Controls.iOS.XFPieChartViewRenderer))]
+
 namespace DaldeTec.Controls.iOS
 {
 	/// <summary>
@@ -36,7 +38,7 @@ namespace DaldeTec.Controls.iOS
 		/// </summary>
 		string[] _memberPaths = { "Label", "Value" };
 		bool[] _populatedPaths = new bool[ 2 ];
-		MemberPathType[] _pathTypes = { MemberPathType.Category, MemberPathType.Value };
+		MemberPathType[] _pathTypes = { MemberPathType.Text, MemberPathType.Number };
 		IGPieChartViewDataSourceHelper _dataSource;
 		IndexCollectionMediator _explodedMediator;
 		IndexCollectionMediator _selectedMediator;
@@ -554,7 +556,7 @@ namespace DaldeTec.Controls.iOS
 			}
 			if( el.HasValue( "LabelsPosition" ) )
 			{
-				ConcretePieChart.LabelsPosition = el.LabelsPosition;
+				ConcretePieChart.LabelsPosition = (IGLabelsPosition)el.LabelsPosition;
 			}
 			if( el.HasValue( "OthersCategoryThreshold" ) )
 			{
@@ -562,7 +564,7 @@ namespace DaldeTec.Controls.iOS
 			}
 			if( el.HasValue( "OthersCategoryType" ) )
 			{
-				ConcretePieChart.OthersCategoryType = el.OthersCategoryType;
+				ConcretePieChart.OthersCategoryType = (IGOthersCategoryType)el.OthersCategoryType;
 			}
 			if( el.HasValue( "OthersCategoryText" ) )
 			{
@@ -607,13 +609,13 @@ namespace DaldeTec.Controls.iOS
 				ConcretePieChart.InnerExtent = (float)el.InnerExtent;
 				break;
 				case "LabelsPosition":
-				ConcretePieChart.LabelsPosition = el.LabelsPosition;
+				ConcretePieChart.LabelsPosition = (IGLabelsPosition)el.LabelsPosition;
 				break;
 				case "OthersCategoryThreshold":
 				ConcretePieChart.OthersCategoryThreshold = (float)el.OthersCategoryThreshold;
 				break;
 				case "OthersCategoryType":
-				ConcretePieChart.OthersCategoryType = el.OthersCategoryType;
+				ConcretePieChart.OthersCategoryType = (IGOthersCategoryType)el.OthersCategoryType;
 				break;
 				case "OthersCategoryText":
 				ConcretePieChart.OthersCategoryText = el.OthersCategoryText;

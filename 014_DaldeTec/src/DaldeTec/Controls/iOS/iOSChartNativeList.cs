@@ -62,21 +62,21 @@ namespace DaldeTec.Controls.iOS
             {
                 switch (_dataType)
                 {
-                    case ChartSeriesDataType.Category:
-                    case ChartSeriesDataType.BarColumn:
+                    case ChartSeriesDataType.HorizontalAnchoredCategory:
+                    case ChartSeriesDataType.VerticalAnchoredCategory:
                         {
                             // The result is also kept in seriesDataSource so later edits can
                             // refresh it and pass it to the chart view.
                             return seriesDataSource = new DirectDataSource(this.ToArray());
                         }
-                    case ChartSeriesDataType.Pie:
+                    case ChartSeriesDataType.Radial:
 
                         return seriesDataSource = new DirectDataSource(this.ToArray());
-                    case ChartSeriesDataType.Pareto:
+                    case ChartSeriesDataType.Bubble:
                         {
                             return seriesDataSource = new DirectDataSource(this.ToArray());
                         }
-                    case ChartSeriesDataType.HighLow:
+                    case ChartSeriesDataType.HorizontalRangeCategory:
                         return seriesDataSource = new DirectDataSource(this.ToArray());
                     case ChartSeriesDataType.Financial:
                         {

@@ -1,9 +1,11 @@
-using MonoTouch.UIKit;
+using UIKit;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Xamarin.Forms.Platform.iOS;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DaldeTec.Controls.XFLinearGauge), typeof(DaldeTec.Controls.iOS.XFLinearGaugeViewRenderer))]
 
 namespace DaldeTec.Controls.iOS
 {
@@ -31,7 +33,7 @@ namespace DaldeTec.Controls.iOS
             // defaults.
             if (e.HasValue("Orientation"))
             {
-                ConcreteLinearGauge.Orientation = e.Orientation;
+                ConcreteLinearGauge.Orientation = (global::Draviniacs.IGLinearScaleOrientation)e.Orientation;
             }
             if (e.HasValue("RangeBrushes"))
             {
@@ -59,7 +61,7 @@ namespace DaldeTec.Controls.iOS
             }
             if (e.HasValue("NeedleShape"))
             {
-                ConcreteLinearGauge.NeedleShape = e.NeedleShape;
+                ConcreteLinearGauge.NeedleShape = (global::Draviniacs.IGLinearGraphNeedleShape)e.NeedleShape;
             }
             if (e.HasValue("RangeInnerExtent"))
             {
@@ -251,7 +253,7 @@ namespace DaldeTec.Controls.iOS
             switch (propertyName)
             {
                 case "Orientation":
-                    ConcreteLinearGauge.Orientation = e.Orientation;
+                    ConcreteLinearGauge.Orientation = (global::Draviniacs.IGLinearScaleOrientation)e.Orientation;
                     break;
                 case "RangeBrushes":
                     ConcreteLinearGauge.RangeBrushes = DVAPIConverters.ConvertBrushCollection(e.RangeBrushes);
@@ -269,7 +271,7 @@ namespace DaldeTec.Controls.iOS
                     ConcreteLinearGauge.Value = e.Value;
                     break;
                 case "NeedleShape":
-                    ConcreteLinearGauge.NeedleShape = e.NeedleShape;
+                    ConcreteLinearGauge.NeedleShape = (global::Draviniacs.IGLinearGraphNeedleShape)e.NeedleShape;
                     break;
                 case "RangeInnerExtent":
                     ConcreteLinearGauge.RangeInnerExtent = e.RangeInnerExtent;

@@ -1,4 +1,4 @@
-using MonoTouch.UIKit;
+using UIKit;
 using System.ComponentModel;
 
 namespace DaldeTec.Controls.iOS

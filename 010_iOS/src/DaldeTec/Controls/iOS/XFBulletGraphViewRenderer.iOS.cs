@@ -1,3 +1,5 @@
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DaldeTec.Controls.XFBulletGraph), typeof(DaldeTec.Controls.iOS.XFBulletGraphViewRenderer))]
+
 namespace DaldeTec.Controls.iOS
 {
     #region Using Directives
@@ -5,7 +7,7 @@ namespace DaldeTec.Controls.iOS
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using MonoTouch.UIKit;
+    using UIKit;
     using Xamarin.Forms;
     using Xamarin.Forms.Platform.iOS;
     using Draviniacs;
@@ -76,7 +78,7 @@ namespace DaldeTec.Controls.iOS
                     mediator => ((LinearGraphRangeMediator)mediator).Destroy(),
                     (targetRange) => ConcreteBulletGraph.AddRange(targetRange),
                     (i, targetRange) => ConcreteBulletGraph.InsertRange(targetRange, i),
-                    (i) => ConcreteBulletGraph.RemoveRange(ConcreteBulletGraph.Ranges[i]),
+                    (i) => ConcreteBulletGraph.RemoveRange((IGLinearGaugeRange)ConcreteBulletGraph.Ranges[i]),
                     () => ConcreteBulletGraph.ClearRanges(),
                     element => ((LinearGraphRangeMediator)element).ConcreteLinearGraphRange);
 
@@ -255,7 +257,7 @@ namespace DaldeTec.Controls.iOS
                             mediator => ((LinearGraphRangeMediator)mediator).Destroy(),
                             (targetRange) => ConcreteBulletGraph.AddRange(targetRange),
                             (i, targetRange) => ConcreteBulletGraph.InsertRange(targetRange, i),
-                            (i) => ConcreteBulletGraph.RemoveRange(ConcreteBulletGraph.Ranges[i]),
+                            (i) => ConcreteBulletGraph.RemoveRange((IGLinearGaugeRange)ConcreteBulletGraph.Ranges[i]),
                             () => ConcreteBulletGraph.ClearRanges(),
                             element => ((LinearGraphRangeMediator)element).ConcreteLinearGraphRange);
 
@@ -290,7 +292,7 @@ namespace DaldeTec.Controls.iOS
             XFBulletGraph concreteElement = (XFBulletGraph)this.Element;
             if (this.Element.HasValue("Orientation"))
             {
-                this.ConcreteBulletGraph.Orientation = concreteElement.Orientation;
+                this.ConcreteBulletGraph.Orientation = (IGOrientation)concreteElement.Orientation;
             }
             if (this.Element.HasValue("RangeBrushes"))
             {
@@ -484,7 +486,7 @@ namespace DaldeTec.Controls.iOS
             switch (propertyName)
             {
                 case "Orientation":
-                    this.ConcreteBulletGraph.Orientation = concreteElement.Orientation;
+                    this.ConcreteBulletGraph.Orientation = (IGOrientation)concreteElement.Orientation;
                     break;
                 case "RangeBrushes":
                     this.ConcreteBulletGraph.RangeBrushes = DaldeTec.DVAPIConverters.ConvertBrushCollection(concreteElement.RangeBrushes);
@@ -636,7 +638,7 @@ namespace DaldeTec.Controls.iOS
     using System.Drawing;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using MonoTouch.UIKit;
+    using UIKit;
 
     #endregion Using Statements
     /// <summary>
