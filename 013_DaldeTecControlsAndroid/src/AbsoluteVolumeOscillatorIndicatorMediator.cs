@@ -20,7 +20,7 @@ namespace DaldeTec.Controls.Android
 		{
 			base.ProcessElementChanged();
 
-			var element = (DaldeTec.AbsoluteVolumeOscillatorIndicator)this.Element;
+			var element = (DaldeTec.Controls.AbsoluteVolumeOscillatorIndicator)this.Element;
 
 			// Short period is set before long period; each is copied only if the element has a
 			// value for it.
@@ -43,7 +43,7 @@ namespace DaldeTec.Controls.Android
 		{
 			base.ProcessElementPropertyChanged(propertyName);
 
-			var element = (DaldeTec.AbsoluteVolumeOscillatorIndicator)this.Element;
+			var element = (DaldeTec.Controls.AbsoluteVolumeOscillatorIndicator)this.Element;
 
 			switch (propertyName)
 			{

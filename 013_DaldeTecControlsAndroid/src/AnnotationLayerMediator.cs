@@ -31,24 +31,24 @@ namespace DaldeTec.Controls.Android
             AnnotationLayer annotationLayer = (AnnotationLayer)this.Element;
             // Each option is copied only when set on the element, so unset ones keep native
             // defaults.
-            if (annotationLayer.HasValue(AnnotationLayer.UseIndexPropertyName))
+            if (annotationLayer.HasValue("UseIndex"))
             {
                 this.ConcreteAnnotationLayer.UseIndex = annotationLayer.UseIndex;
             }
-            if (annotationLayer.HasValue(AnnotationLayer.UseLegendPropertyName))
+            if (annotationLayer.HasValue("UseLegend"))
             {
                 this.ConcreteAnnotationLayer.UseLegend = annotationLayer.UseLegend;
             }
-            if (annotationLayer.HasValue(AnnotationLayer.CursorPositionPropertyName))
+            if (annotationLayer.HasValue("CursorPosition"))
             {
                 // The Forms point is converted to the native point type before it is assigned.
                 this.ConcreteAnnotationLayer.CursorPosition = annotationLayer.CursorPosition.ConvertPoint();
             }
-            if (annotationLayer.HasValue(AnnotationLayer.IsDefaultCrosshairDisabledPropertyName))
+            if (annotationLayer.HasValue("IsDefaultCrosshairDisabled"))
             {
                 this.ConcreteAnnotationLayer.IsDefaultCrosshairDisabled = annotationLayer.IsDefaultCrosshairDisabled;
             }
-            if (annotationLayer.HasValue(AnnotationLayer.ShouldRenderAsOverlayPropertyName))
+            if (annotationLayer.HasValue("ShouldRenderAsOverlay"))
             {
                 this.ConcreteAnnotationLayer.ShouldRenderAsOverlay = annotationLayer.ShouldRenderAsOverlay;
             }
@@ -67,19 +67,19 @@ namespace DaldeTec.Controls.Android
             // A single-property update, used when only one value changes after the initial sync.
             switch (propertyName)
             {
-                case AnnotationLayer.UseIndexPropertyName:
+                case "UseIndex":
                     this.ConcreteAnnotationLayer.UseIndex = annotationLayer.UseIndex;
                     break;
-                case AnnotationLayer.UseLegendPropertyName:
+                case "UseLegend":
                     this.ConcreteAnnotationLayer.UseLegend = annotationLayer.UseLegend;
                     break;
-                case AnnotationLayer.CursorPositionPropertyName:
+                case "CursorPosition":
                     this.ConcreteAnnotationLayer.CursorPosition = annotationLayer.CursorPosition.ConvertPoint();
                     break;
-                case AnnotationLayer.IsDefaultCrosshairDisabledPropertyName:
+                case "IsDefaultCrosshairDisabled":
                     this.ConcreteAnnotationLayer.IsDefaultCrosshairDisabled = annotationLayer.IsDefaultCrosshairDisabled;
                     break;
-                case AnnotationLayer.ShouldRenderAsOverlayPropertyName:
+                case "ShouldRenderAsOverlay":
                     this.ConcreteAnnotationLayer.ShouldRenderAsOverlay = annotationLayer.ShouldRenderAsOverlay;
                     break;
             }

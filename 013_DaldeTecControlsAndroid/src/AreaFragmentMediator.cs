@@ -22,14 +22,14 @@ namespace DaldeTec.Controls.Android
 		{
 			base.ProcessElementChanged();
 
-			var element = (DaldeTec.AreaFragment)this.Element;
+			var element = (DaldeTec.Controls.AreaFragment)this.Element;
 		}
 
 		public override void ProcessElementPropertyChanged(string propertyName)
 		{
 			base.ProcessElementPropertyChanged(propertyName);
 
-			var element = (DaldeTec.AreaFragment)this.Element;
+			var element = (DaldeTec.Controls.AreaFragment)this.Element;
 		}
 	}
 }

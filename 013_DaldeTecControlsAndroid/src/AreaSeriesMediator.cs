@@ -19,7 +19,7 @@ namespace DaldeTec.Controls.Android
 		{
 			base.ProcessElementChanged();
 
-			var element = (DaldeTec.AreaSeries)this.Element;
+			var element = (DaldeTec.Controls.AreaSeries)this.Element;
 
 			if (element.HasValue("UnknownValuePlotting"))
 			{
@@ -32,7 +32,7 @@ namespace DaldeTec.Controls.Android
 		{
 			base.ProcessElementPropertyChanged(propertyName);
 
-			var element = (DaldeTec.AreaSeries)this.Element;
+			var element = (DaldeTec.Controls.AreaSeries)this.Element;
 
 			// Names other than UnknownValuePlotting are handled only by the base.
 			switch (propertyName)

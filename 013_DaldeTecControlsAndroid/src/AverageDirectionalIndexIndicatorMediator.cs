@@ -19,7 +19,7 @@ namespace DaldeTec.Controls.Android
 		{
 			base.ProcessElementChanged();
 
-			var element = (DaldeTec.AverageDirectionalIndexIndicator)this.Element;
+			var element = (DaldeTec.Controls.AverageDirectionalIndexIndicator)this.Element;
 
 			// Period is copied only when the element has explicitly set it, so an unset period
 			// keeps the native default.
@@ -33,7 +33,7 @@ namespace DaldeTec.Controls.Android
 		{
 			base.ProcessElementPropertyChanged(propertyName);
 
-			var element = (DaldeTec.AverageDirectionalIndexIndicator)this.Element;
+			var element = (DaldeTec.Controls.AverageDirectionalIndexIndicator)this.Element;
 
 			switch (propertyName)
 			{

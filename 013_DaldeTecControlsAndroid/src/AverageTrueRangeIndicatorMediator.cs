@@ -19,7 +19,7 @@ namespace DaldeTec.Controls.Android
 		{
 			base.ProcessElementChanged();
 
-			var element = (DaldeTec.AverageTrueRangeIndicator)this.Element;
+			var element = (DaldeTec.Controls.AverageTrueRangeIndicator)this.Element;
 
 			// Period is skipped when unset, so the native default stays in effect.
 			if (element.HasValue("Period"))
@@ -32,7 +32,7 @@ namespace DaldeTec.Controls.Android
 		{
 			base.ProcessElementPropertyChanged(propertyName);
 
-			var element = (DaldeTec.AverageTrueRangeIndicator)this.Element;
+			var element = (DaldeTec.Controls.AverageTrueRangeIndicator)this.Element;
 
 			switch (propertyName)
 			{

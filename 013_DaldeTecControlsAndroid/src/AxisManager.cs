@@ -37,7 +37,7 @@ namespace DaldeTec.Controls.Android
 		{
 			if (_concreteAxis.IsDateTime)
 			{
-				_dataType = DaldeTec.ChartAxisDataType.DateTime;
+				_dataType = DaldeTec.ChartAxisDataType.CategoryDateTimeX;
 				return;
 			}
 			if (_concreteAxis.IsCategory)
@@ -45,7 +45,7 @@ namespace DaldeTec.Controls.Android
 				_dataType = DaldeTec.ChartAxisDataType.Category;
 				return;
 			}
-			_dataType = DaldeTec.ChartAxisDataType.Numeric;
+			_dataType = DaldeTec.ChartAxisDataType.Other;
 		}
 
 		public void OnMemberPathUpdated()
@@ -68,7 +68,7 @@ namespace DaldeTec.Controls.Android
 					else
 						categoryAxis.Label = null;
 					break;
-				case DaldeTec.ChartAxisDataType.DateTime:
+				case DaldeTec.ChartAxisDataType.CategoryDateTimeX:
 					var dateTimeAxis = _concreteAxis as Com.Draviniacs.Controls.CategoryDateTimeXAxis;
 					if (_populatedPaths[0])
 						dateTimeAxis.Label = "Label";
@@ -149,7 +149,7 @@ namespace DaldeTec.Controls.Android
 						_populatedPaths[0] = true;
 					}
 					break;
-				case DaldeTec.ChartAxisDataType.DateTime:
+				case DaldeTec.ChartAxisDataType.CategoryDateTimeX:
 					var dateTimeAxis = this.Axis as CategoryDateTimeXAxis;
 					if (dateTimeAxis.Label != null)
 					{
@@ -178,7 +178,7 @@ namespace DaldeTec.Controls.Android
 		{
 			switch (this.DataType)
 			{
-				case DaldeTec.ChartAxisDataType.DateTime:
+				case DaldeTec.ChartAxisDataType.CategoryDateTimeX:
 					return 2;
 				case DaldeTec.ChartAxisDataType.Category:
 					return 1;
@@ -195,7 +195,7 @@ namespace DaldeTec.Controls.Android
 		{
 			get
 			{
-				return this.DataType != DaldeTec.ChartAxisDataType.Numeric;
+				return this.DataType != DaldeTec.ChartAxisDataType.Other;
 			}
 		}
 
@@ -203,7 +203,7 @@ namespace DaldeTec.Controls.Android
 		{
 			get
 			{
-				if (this.DataType == DaldeTec.ChartAxisDataType.Numeric)
+				if (this.DataType == DaldeTec.ChartAxisDataType.Other)
 					return null;
 				return (this.Axis as CategoryAxisBase).ItemsSource;
 			}

@@ -48,7 +48,7 @@ namespace DaldeTec.Controls.Android
             {
                 // Only ItemsSource is handled at this stage; visual properties go through
                 // ProcessElementPropertyChanged.
-                case CategoryAxisBase.ItemsSourcePropertyName:
+                case "ItemsSource":
                     this.DataManager.AxisDataSourceChanged(model);
                     break;
             }
@@ -82,15 +82,15 @@ namespace DaldeTec.Controls.Android
             CategoryAxisBase categoryAxisBase = (CategoryAxisBase)this.Element;
             // Only locally set values are copied, so native defaults stay in place for properties
             // the app never assigned.
-            if (categoryAxisBase.HasValue(CategoryAxisBase.GapPropertyName))
+            if (categoryAxisBase.HasValue("Gap"))
             {
                 this.ConcreteCategoryAxisBase.Gap = categoryAxisBase.Gap;
             }
-            if (categoryAxisBase.HasValue(CategoryAxisBase.OverlapPropertyName))
+            if (categoryAxisBase.HasValue("Overlap"))
             {
                 this.ConcreteCategoryAxisBase.Overlap = categoryAxisBase.Overlap;
             }
-            if (categoryAxisBase.HasValue(CategoryAxisBase.UseClusteringModePropertyName))
+            if (categoryAxisBase.HasValue("UseClusteringMode"))
             {
                 this.ConcreteCategoryAxisBase.UseClusteringMode = categoryAxisBase.UseClusteringMode;
             }
@@ -110,15 +110,15 @@ namespace DaldeTec.Controls.Android
             // mediator.
             switch (propertyName)
             {
-                case CategoryAxisBase.GapPropertyName:
+                case "Gap":
                     this.ConcreteCategoryAxisBase.Gap = categoryAxisBase.Gap;
                     break;
 
-                case CategoryAxisBase.OverlapPropertyName:
+                case "Overlap":
                     this.ConcreteCategoryAxisBase.Overlap = categoryAxisBase.Overlap;
                     break;
 
-                case CategoryAxisBase.UseClusteringModePropertyName:
+                case "UseClusteringMode":
                     this.ConcreteCategoryAxisBase.UseClusteringMode = categoryAxisBase.UseClusteringMode;
                     break;
             }

@@ -51,16 +51,16 @@ namespace DaldeTec.Controls.Android
             CategoryDateTimeXAxis model = (CategoryDateTimeXAxis)this.Element;
             switch (e.PropertyName)
             {
-                case CategoryDateTimeXAxis.DateTimeMemberPathPropertyName:
+                case "DateTimeMemberPath":
                     this.DataManager.AxisMemberPathChanged(model);
                     break;
-                case CategoryDateTimeXAxis.MinimumValuePropertyName:
+                case "MinimumValue":
                     // The range is set in the element-change handler rather than in
                     // ProcessElementPropertyChanged, so it takes effect as soon as the property
                     // changes.
                     this.ConcreteCategoryDateTimeXAxis.MinimumValue = model.MinimumValue.ConvertDate();
                     break;
-                case CategoryDateTimeXAxis.MaximumValuePropertyName:
+                case "MaximumValue":
                     this.ConcreteCategoryDateTimeXAxis.MaximumValue = model.MaximumValue.ConvertDate();
                     break;
             }
@@ -90,13 +90,13 @@ namespace DaldeTec.Controls.Android
             base.ProcessElementChanged();
 
             CategoryDateTimeXAxis categoryDateTimeXAxis = (CategoryDateTimeXAxis)this.Element;
-            if (categoryDateTimeXAxis.HasValue(CategoryDateTimeXAxis.DisplayTypePropertyName))
+            if (categoryDateTimeXAxis.HasValue("DisplayType"))
             {
                 // The enum is mapped by its integer value, so the order of the Forms
                 // TimeAxisDisplayType members must match the native enum.
                 this.ConcreteCategoryDateTimeXAxis.DisplayType = Com.Draviniacs.Controls.TimeAxisDisplayType.ValueOf((int)categoryDateTimeXAxis.DisplayType);
             }
-            if (categoryDateTimeXAxis.HasValue(CategoryDateTimeXAxis.IntervalPropertyName))
+            if (categoryDateTimeXAxis.HasValue("Interval"))
             {
                 // Interval is copied only when it was explicitly set, leaving the native default
                 // otherwise.
@@ -116,10 +116,10 @@ namespace DaldeTec.Controls.Android
             CategoryDateTimeXAxis categoryDateTimeXAxis = (CategoryDateTimeXAxis)this.Element;
             switch (propertyName)
             {
-                case CategoryDateTimeXAxis.DisplayTypePropertyName:
+                case "DisplayType":
                     this.ConcreteCategoryDateTimeXAxis.DisplayType = Com.Draviniacs.Controls.TimeAxisDisplayType.ValueOf((int)categoryDateTimeXAxis.DisplayType);
                     break;
-                case CategoryDateTimeXAxis.IntervalPropertyName:
+                case "Interval":
                     this.ConcreteCategoryDateTimeXAxis.Interval = categoryDateTimeXAxis.Interval;
                     break;
             }

@@ -33,7 +33,7 @@ namespace DaldeTec.Controls.Android
             CategoryHighlightLayer model = (CategoryHighlightLayer)this.Element;
 			// The target axis is bound only when set; null clears it at once, otherwise binding
 			// waits for the axis's native instance.
-			if (model.HasValue(CategoryHighlightLayer.TargetAxisPropertyName))
+			if (model.HasValue("TargetAxis"))
 			{
 				if (model.TargetAxis == null)
 					this.ConcreteCategoryHighlightLayer.TargetAxis = null;
@@ -64,7 +64,7 @@ namespace DaldeTec.Controls.Android
             {
                 // Rebinding on change uses the same deferral, so an axis created later still gets
                 // attached.
-                case CategoryHighlightLayer.TargetAxisPropertyName:
+                case "TargetAxis":
                     if (model.TargetAxis == null)
                         this.ConcreteCategoryHighlightLayer.TargetAxis = null;
                     else
@@ -107,11 +107,11 @@ namespace DaldeTec.Controls.Android
 
             CategoryHighlightLayer categoryHighlightLayer = (CategoryHighlightLayer)this.Element;
             // Only values set on the element are pushed; the rest keep native defaults.
-            if (categoryHighlightLayer.HasValue(CategoryHighlightLayer.UseInterpolationPropertyName))
+            if (categoryHighlightLayer.HasValue("UseInterpolation"))
             {
                 this.ConcreteCategoryHighlightLayer.UseInterpolation = categoryHighlightLayer.UseInterpolation;
             }
-			if (categoryHighlightLayer.HasValue(CategoryHighlightLayer.BandHighlightWidthPropertyName))
+			if (categoryHighlightLayer.HasValue("BandHighlightWidth"))
 			{
 				this.ConcreteCategoryHighlightLayer.BandHighlightWidth = categoryHighlightLayer.BandHighlightWidth;
 			}
@@ -129,10 +129,10 @@ namespace DaldeTec.Controls.Android
             CategoryHighlightLayer categoryHighlightLayer = (CategoryHighlightLayer)this.Element;
             switch (propertyName)
             {
-                case CategoryHighlightLayer.UseInterpolationPropertyName:
+                case "UseInterpolation":
                     this.ConcreteCategoryHighlightLayer.UseInterpolation = categoryHighlightLayer.UseInterpolation;
 					break;
-				case CategoryHighlightLayer.BandHighlightWidthPropertyName:
+				case "BandHighlightWidth":
 					this.ConcreteCategoryHighlightLayer.BandHighlightWidth = categoryHighlightLayer.BandHighlightWidth;
 					break;
 			}

@@ -33,7 +33,7 @@ namespace DaldeTec.Controls.Android
 			CategoryItemHighlightLayer model = (CategoryItemHighlightLayer)this.Element;
 			// The target is applied only when set; an explicit null clears the native target at
 			// once.
-			if (model.HasValue(CategoryItemHighlightLayer.TargetSeriesPropertyName))
+			if (model.HasValue("TargetSeries"))
 			{
 				if (model.TargetSeries == null)
 					this.ConcreteCategoryItemHighlightLayer.TargetSeries = null;
@@ -65,7 +65,7 @@ namespace DaldeTec.Controls.Android
 			{
 				// Same deferred binding as at element change, so retargeting works whether or not
 				// the new series is already realized.
-				case CategoryItemHighlightLayer.TargetSeriesPropertyName:
+				case "TargetSeries":
 					if (model.TargetSeries == null)
 						this.ConcreteCategoryItemHighlightLayer.TargetSeries = null;
 					else
@@ -108,21 +108,21 @@ namespace DaldeTec.Controls.Android
             base.ProcessElementChanged();
 
 			CategoryItemHighlightLayer categoryItemHighlightLayer = (CategoryItemHighlightLayer)this.Element;
-			if (categoryItemHighlightLayer.HasValue(CategoryItemHighlightLayer.UseInterpolationPropertyName))
+			if (categoryItemHighlightLayer.HasValue("UseInterpolation"))
 			{
 				this.ConcreteCategoryItemHighlightLayer.UseInterpolation = categoryItemHighlightLayer.UseInterpolation;
 			}
-			if (categoryItemHighlightLayer.HasValue(CategoryItemHighlightLayer.HighlightTypePropertyName))
+			if (categoryItemHighlightLayer.HasValue("HighlightType"))
 			{
 				// The enum is mapped by its integer value; the Forms and native
 				// CategoryItemHighlightType orders must match.
 				this.ConcreteCategoryItemHighlightLayer.HighlightType = Com.Draviniacs.Controls.CategoryItemHighlightType.ValueOf((int)categoryItemHighlightLayer.HighlightType);
 			}
-			if (categoryItemHighlightLayer.HasValue(CategoryItemHighlightLayer.BandHighlightWidthPropertyName))
+			if (categoryItemHighlightLayer.HasValue("BandHighlightWidth"))
 			{
 				this.ConcreteCategoryItemHighlightLayer.BandHighlightWidth = categoryItemHighlightLayer.BandHighlightWidth;
 			}
-			if (categoryItemHighlightLayer.HasValue(CategoryItemHighlightLayer.SkipUnknownValuesPropertyName))
+			if (categoryItemHighlightLayer.HasValue("SkipUnknownValues"))
             {
                 this.ConcreteCategoryItemHighlightLayer.SkipUnknownValues = categoryItemHighlightLayer.SkipUnknownValues;
             }
@@ -142,16 +142,16 @@ namespace DaldeTec.Controls.Android
             // mediator.
             switch (propertyName)
             {
-                case CategoryItemHighlightLayer.UseInterpolationPropertyName:
+                case "UseInterpolation":
                     this.ConcreteCategoryItemHighlightLayer.UseInterpolation = categoryItemHighlightLayer.UseInterpolation;
                     break;
-                case CategoryItemHighlightLayer.HighlightTypePropertyName:
+                case "HighlightType":
                     this.ConcreteCategoryItemHighlightLayer.HighlightType = Com.Draviniacs.Controls.CategoryItemHighlightType.ValueOf((int)categoryItemHighlightLayer.HighlightType);
 					break;
-				case CategoryItemHighlightLayer.BandHighlightWidthPropertyName:
+				case "BandHighlightWidth":
 					this.ConcreteCategoryItemHighlightLayer.BandHighlightWidth = categoryItemHighlightLayer.BandHighlightWidth;
 					break;
-				case CategoryItemHighlightLayer.SkipUnknownValuesPropertyName:
+				case "SkipUnknownValues":
                     this.ConcreteCategoryItemHighlightLayer.SkipUnknownValues = categoryItemHighlightLayer.SkipUnknownValues;
                     break;
             }

@@ -27,7 +27,7 @@ namespace DaldeTec.Controls.Android
 
             CrosshairLayer model = (CrosshairLayer)this.Element;
 			//bind to series:
-			if (model.HasValue(CrosshairLayer.TargetSeriesPropertyName))
+			if (model.HasValue("TargetSeries"))
 			{
 				if (model.TargetSeries == null)
 					this.ConcreteCrosshairLayer.TargetSeries = null;
@@ -40,12 +40,12 @@ namespace DaldeTec.Controls.Android
 					});
 				}
 			}
-			if (model.HasValue(CrosshairLayer.VerticalLineVisibilityPropertyName))
+			if (model.HasValue("VerticalLineVisibility"))
 			{
 				// Only Visible maps to true, so any other visibility value hides the line.
 				this.ConcreteCrosshairLayer.IsVerticalLineVisible = model.VerticalLineVisibility == Visibility.Visible;
 			}
-			if (model.HasValue(CrosshairLayer.HorizontalLineVisibilityPropertyName))
+			if (model.HasValue("HorizontalLineVisibility"))
 			{
 				this.ConcreteCrosshairLayer.IsHorizontalLineVisible = model.HorizontalLineVisibility == Visibility.Visible;
 			}
@@ -59,7 +59,7 @@ namespace DaldeTec.Controls.Android
             {
 				// Retargeting reuses the deferred set, so the latest assigned series is applied
 				// once realized.
-				case CrosshairLayer.TargetSeriesPropertyName:
+				case "TargetSeries":
 					if (model.TargetSeries == null)
 						this.ConcreteCrosshairLayer.TargetSeries = null;
 					else
@@ -71,10 +71,10 @@ namespace DaldeTec.Controls.Android
 						});
 					}
 					break;
-				case CrosshairLayer.VerticalLineVisibilityPropertyName:
+				case "VerticalLineVisibility":
 					this.ConcreteCrosshairLayer.IsVerticalLineVisible = model.VerticalLineVisibility == Visibility.Visible;
 					break;
-				case CrosshairLayer.HorizontalLineVisibilityPropertyName:
+				case "HorizontalLineVisibility":
 					this.ConcreteCrosshairLayer.IsHorizontalLineVisible = model.HorizontalLineVisibility == Visibility.Visible;
 					break;
 				default:
@@ -109,11 +109,11 @@ namespace DaldeTec.Controls.Android
 
             CrosshairLayer crosshairLayer = (CrosshairLayer)this.Element;
             // Interpolation and skip options are copied only when set on the element.
-            if (crosshairLayer.HasValue(CrosshairLayer.UseInterpolationPropertyName))
+            if (crosshairLayer.HasValue("UseInterpolation"))
             {
                 this.ConcreteCrosshairLayer.UseInterpolation = crosshairLayer.UseInterpolation;
             }
-            if (crosshairLayer.HasValue(CrosshairLayer.SkipUnknownValuesPropertyName))
+            if (crosshairLayer.HasValue("SkipUnknownValues"))
             {
                 this.ConcreteCrosshairLayer.SkipUnknownValues = crosshairLayer.SkipUnknownValues;
             }
@@ -133,10 +133,10 @@ namespace DaldeTec.Controls.Android
             // mediator.
             switch (propertyName)
             {
-                case CrosshairLayer.UseInterpolationPropertyName:
+                case "UseInterpolation":
                     this.ConcreteCrosshairLayer.UseInterpolation = crosshairLayer.UseInterpolation;
                     break;
-                case CrosshairLayer.SkipUnknownValuesPropertyName:
+                case "SkipUnknownValues":
                     this.ConcreteCrosshairLayer.SkipUnknownValues = crosshairLayer.SkipUnknownValues;
                     break;
             }

@@ -28,7 +28,7 @@ namespace DaldeTec.Controls.Android
 		{
 			base.ProcessElementChanged();
 
-			var element = (DaldeTec.FinancialIndicator)this.Element;
+			var element = (DaldeTec.Controls.FinancialIndicator)this.Element;
 
 			if (element.HasValue("DisplayType"))
 			{
@@ -71,7 +71,7 @@ namespace DaldeTec.Controls.Android
 		{
 			base.ProcessElementPropertyChanged(propertyName);
 
-			var element = (DaldeTec.FinancialIndicator)this.Element;
+			var element = (DaldeTec.Controls.FinancialIndicator)this.Element;
 
 			switch (propertyName)
 			{

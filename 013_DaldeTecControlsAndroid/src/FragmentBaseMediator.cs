@@ -23,14 +23,14 @@ namespace DaldeTec.Controls.Android
 		{
 			base.ProcessElementChanged();
 
-			var element = (DaldeTec.FragmentBase)this.Element;
+			var element = (DaldeTec.Controls.FragmentBase)this.Element;
 		}
 
 		public override void ProcessElementPropertyChanged(string propertyName)
 		{
 			base.ProcessElementPropertyChanged(propertyName);
 
-			var element = (DaldeTec.FragmentBase)this.Element;
+			var element = (DaldeTec.Controls.FragmentBase)this.Element;
 		}
 	}
 }

@@ -2,7 +2,6 @@ using DaldeTec;
 using Draviniacs;
 using Com.Draviniacs.Controls;
 using Android.Runtime;
-using Com.Draviniacs.Controls.Android;
 
 namespace DaldeTec.Controls.Android
 {

@@ -3,7 +3,6 @@ using Draviniacs;
 using Com.Draviniacs.Controls;
 using Android.Runtime;
 using System;
-using Draviniacs.Controls.Android;
 
 namespace DaldeTec.Controls.Android
 {

@@ -2,7 +2,6 @@ using DaldeTec;
 using Draviniacs;
 using Com.Draviniacs.Controls;
 using Android.Runtime;
-using Draviniacs.Controls.Android;
 
 namespace DaldeTec.Controls.Android
 {

@@ -65,22 +65,22 @@ namespace DaldeTec.Controls.Android
 			}
 			if (_concreteSeries.IsRange)
 			{
-				_dataType = DaldeTec.ChartSeriesDataType.Range;
+				_dataType = DaldeTec.ChartSeriesDataType.HorizontalRangeCategory;
 				return;
 			}
-			// Vertical category series map to CategoryColumn; all other category series fall
-			// through to CategoryBar.
+			// Vertical category series (columns) map to HorizontalAnchoredCategory; all other category
+			// series fall through to VerticalAnchoredCategory.
 			if (_concreteSeries.IsCategory && _concreteSeries.IsVertical)
 			{
-				_dataType = DaldeTec.ChartSeriesDataType.CategoryColumn;
+				_dataType = DaldeTec.ChartSeriesDataType.HorizontalAnchoredCategory;
 				return;
 			}
 			if (_concreteSeries.IsCategory)
 			{
-				_dataType = DaldeTec.ChartSeriesDataType.CategoryBar;
+				_dataType = DaldeTec.ChartSeriesDataType.VerticalAnchoredCategory;
 				return;
 			}
-			_dataType = DaldeTec.ChartSeriesDataType.Unknown;
+			_dataType = DaldeTec.ChartSeriesDataType.Other;
 		}
 
 		/// <summary>
@@ -101,8 +101,8 @@ namespace DaldeTec.Controls.Android
 		{
 			switch (this.DataType)
 			{
-				case DaldeTec.ChartSeriesDataType.CategoryBar:
-				case DaldeTec.ChartSeriesDataType.CategoryColumn:
+				case DaldeTec.ChartSeriesDataType.VerticalAnchoredCategory:
+				case DaldeTec.ChartSeriesDataType.HorizontalAnchoredCategory:
 					// Slot order here must match UpdatePaths: category 0 = value; bubble 0..3 = X,
 					// Y, fill, radius; financial 0..4 = open, high, low, close, volume.
 					var categorySeries = _concreteSeries as Com.Draviniacs.Controls.AnchoredCategorySeries;
@@ -171,7 +171,7 @@ namespace DaldeTec.Controls.Android
 					else
 						radialSeries.ValueMemberPath = null;
 					break;
-				case DaldeTec.ChartSeriesDataType.Range:
+				case DaldeTec.ChartSeriesDataType.HorizontalRangeCategory:
 					var rangeSeries = _concreteSeries as Com.Draviniacs.Controls.RangeCategorySeries;
 					if (_populatedPaths[0])
 						rangeSeries.HighMemberPath = "High";
@@ -259,8 +259,8 @@ namespace DaldeTec.Controls.Android
 
 			switch (this.DataType)
 			{
-				case DaldeTec.ChartSeriesDataType.CategoryBar:
-				case DaldeTec.ChartSeriesDataType.CategoryColumn:
+				case DaldeTec.ChartSeriesDataType.VerticalAnchoredCategory:
+				case DaldeTec.ChartSeriesDataType.HorizontalAnchoredCategory:
 					// Reads the cross-platform series, not the native one, since user member names
 					// live there.
 					var categorySeries = this.Series as AnchoredCategorySeries;
@@ -342,7 +342,7 @@ namespace DaldeTec.Controls.Android
 						_populatedPaths[0] = true;
 					}
 					break;
-				case DaldeTec.ChartSeriesDataType.Range:
+				case DaldeTec.ChartSeriesDataType.HorizontalRangeCategory:
 					var rangeSeries = this.Series as RangeCategorySeries;
 					if (rangeSeries.HighMemberPath != null)
 					{
@@ -388,8 +388,8 @@ namespace DaldeTec.Controls.Android
 		{
 			switch (this.DataType)
 			{
-				case DaldeTec.ChartSeriesDataType.CategoryColumn:
-				case DaldeTec.ChartSeriesDataType.CategoryBar:
+				case DaldeTec.ChartSeriesDataType.HorizontalAnchoredCategory:
+				case DaldeTec.ChartSeriesDataType.VerticalAnchoredCategory:
 					return 1;
 				case DaldeTec.ChartSeriesDataType.Bubble:
 					return 4;
@@ -399,7 +399,7 @@ namespace DaldeTec.Controls.Android
 					return 2;
 				case DaldeTec.ChartSeriesDataType.Radial:
 					return 1;
-				case DaldeTec.ChartSeriesDataType.Range:
+				case DaldeTec.ChartSeriesDataType.HorizontalRangeCategory:
 					return 2;
 				case DaldeTec.ChartSeriesDataType.Scatter:
 					return 2;

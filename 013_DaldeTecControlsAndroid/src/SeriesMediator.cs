@@ -628,7 +628,7 @@ namespace DaldeTec.Controls.Android
                 _owningChart = _owningRenderer.Element;
             }
 
-            public XF.Series Series
+            public DaldeTec.Controls.Series Series
             {
                 get
                 {

@@ -1,8 +1,6 @@
 using global::Android.Views;
 using Com.Draviniacs.Controls;
-using Draviniacs.Controls.Charts;
 using DaldeTec.Controls.Android;
-using DaldeTec.Controls.Charts.Android;
 using System;
 using System.ComponentModel;
 using Xamarin.Forms.Platform.Android;
@@ -79,7 +77,7 @@ namespace DaldeTec.Controls.Android
             if (_element.HasValue("IsLogarithmic"))
             ConcreteSizeScale.IsLogarithmic =  _element.IsLogarithmic;
             if (_element.HasValue("LogarithmBase"))
-            ConcreteSizeScale.LogarithmBase = (System.Double)_element.LogarithmBase;
+            ConcreteSizeScale.LogarithmBase = (int)_element.LogarithmBase;
         }
         
         public  virtual   void ProcessElementPropertyChanged(System.String  propertyName)
@@ -97,7 +95,7 @@ namespace DaldeTec.Controls.Android
                     ConcreteSizeScale.IsLogarithmic =  _element.IsLogarithmic;
                     break;
                 case "LogarithmBase":
-                    ConcreteSizeScale.LogarithmBase = (System.Double)_element.LogarithmBase;
+                    ConcreteSizeScale.LogarithmBase = (int)_element.LogarithmBase;
                     break;
             }
         }

@@ -24,14 +24,14 @@ namespace DaldeTec.Controls.Android
 		{
 			base.ProcessElementChanged();
 
-			var element = (DaldeTec.StrategyBasedIndicator)this.Element;
+			var element = (DaldeTec.Controls.StrategyBasedIndicator)this.Element;
 		}
 
 		public override void ProcessElementPropertyChanged(string propertyName)
 		{
 			base.ProcessElementPropertyChanged(propertyName);
 
-			var element = (DaldeTec.StrategyBasedIndicator)this.Element;
+			var element = (DaldeTec.Controls.StrategyBasedIndicator)this.Element;
 		}
 	}
 }

@@ -1,8 +1,6 @@
 using global::Android.Views;
 using Com.Draviniacs.Controls;
-using Draviniacs.Controls.Charts;
 using DaldeTec.Controls.Android;
-using DaldeTec.Controls.Charts.Android;
 using System;
 using System.ComponentModel;
 using Xamarin.Forms.Platform.Android;

@@ -2,8 +2,7 @@ using Android.Content;
 using Android.Graphics;
 using Android.Runtime;
 using Android.Views;
-using Draviniacs.Controls.Charts;
-using DaldeTec.Platform.Android;
+using Com.Draviniacs.Controls;
 using Java.Lang;
 
 namespace DaldeTec.Controls.Android

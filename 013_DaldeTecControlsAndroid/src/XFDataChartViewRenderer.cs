@@ -8,7 +8,7 @@ using Xamarin.Forms.Platform.Android;
 
 using Android.Views;
 
-[assembly: Xamarin.Forms.Platform.Android.ExportRenderer(typeof(DaldeTec.Controls.Android.XFDataChart), typeof(DaldeTec.Controls.Android.XFDataChartViewRenderer))]
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DaldeTec.Controls.XFDataChart), typeof(DaldeTec.Controls.Android.XFDataChartViewRenderer))]
 namespace DaldeTec.Controls.Android
 {
     /// <summary>
@@ -30,8 +30,6 @@ namespace DaldeTec.Controls.Android
         public XFDataChartViewRenderer()
         {
             ConcreteDataChart = new DataChartView(Context);
-            _manager = new ChartManager(Element, ConcreteDataChart);
-            _dataManager = new ChartDataManager(_manager);
         }
 
         /// <summary>
@@ -84,6 +82,11 @@ namespace DaldeTec.Controls.Android
                 e.NewElement.ConcreteObject = ConcreteDataChart;
 
                 e.NewElement.MethodResponder = this;
+
+                // The chart manager is made for the element now set; the data manager feeds its
+                // series and axes through it.
+                _manager = new ChartManager(e.NewElement, ConcreteDataChart);
+                _dataManager = new ChartDataManager(_manager);
 
                 // Each shared axis is mapped to a native axis through an AxisMediator; collection
                 // changes on Element.Axes are replayed as add, insert, remove-at and clear on the

@@ -5,6 +5,8 @@ using Xamarin.Forms.Platform.Android;
 using Com.Draviniacs.Controls;
 using DaldeTec;
 
+[assembly: ExportRenderer(typeof(DaldeTec.Controls.XFItemLegend), typeof(DaldeTec.Controls.Android.XFItemLegendViewRenderer))]
+
 namespace DaldeTec.Controls.Android
 {
     public partial class XFItemLegendViewRenderer : ViewRenderer<XFItemLegend, ItemLegendView>

@@ -5,6 +5,8 @@ using Xamarin.Forms.Platform.Android;
 using Com.Draviniacs.Controls;
 using DaldeTec;
 
+[assembly: ExportRenderer(typeof(DaldeTec.Controls.XFLegend), typeof(DaldeTec.Controls.Android.XFLegendViewRenderer))]
+
 namespace DaldeTec.Controls.Android
 {
     public partial class XFLegendViewRenderer : ViewRenderer<XFLegend, LegendView>

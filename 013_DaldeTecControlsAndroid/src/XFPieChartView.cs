@@ -10,6 +10,8 @@ using Android.Graphics;
 using System.ComponentModel;
 using System.Linq;
 
+[assembly: ExportRenderer(typeof(DaldeTec.Controls.XFPieChart), typeof(DaldeTec.Controls.Android.XFPieChartViewRenderer))]
+
 namespace DaldeTec.Controls.Android 
 {
     public sealed class XFPieChartViewRenderer : ViewRenderer<XFPieChart, PieChartView>, IDataSourceTarget
@@ -122,29 +124,29 @@ namespace DaldeTec.Controls.Android
 
                 // Font is applied before FontFamily, FontSize and FontAttributes. When both are
                 // set, the individual properties override the matching parts of Font.
-                if (Element.HasValue(XFPieChart.FontPropertyName))
+                if (Element.HasValue("Font"))
                 {
                     ConcretePieChart.FontFamily = Element.Font.FontFamily;
                     ConcretePieChart.TextSize = Element.Font.ToScaledPixel();
                     ConcretePieChart.FontStyle = APIConverters.ConvertFontStyle(Element.Font.FontAttributes);
                 }
 
-                if (Element.HasValue(XFPieChart.FontFamilyPropertyName))
+                if (Element.HasValue("FontFamily"))
                 {
                     ConcretePieChart.FontFamily = Element.FontFamily;
                 }
 
-                if (Element.HasValue(XFPieChart.FontSizePropertyName))
+                if (Element.HasValue("FontSize"))
                 {
                     ConcretePieChart.TextSize = Element.FontSize;
                 }
 
-                if (Element.HasValue(XFPieChart.FontAttributesPropertyName))
+                if (Element.HasValue("FontAttributes"))
                 {
                     ConcretePieChart.FontStyle = APIConverters.ConvertFontStyle(Element.FontAttributes);
                 }
 
-                if (Element.HasValue(XFPieChart.LegendPropertyName))
+                if (Element.HasValue("Legend"))
                 {
                     if (Element.Legend == null)
                     {
@@ -158,7 +160,7 @@ namespace DaldeTec.Controls.Android
                     }
                 }
 
-                if (Element.HasValue(XFPieChart.BrushesPropertyName))
+                if (Element.HasValue("Brushes"))
                 {
                     // A null or empty brush list is skipped on attach, so the native chart keeps
                     // its default palette. Later changes are passed through as they are.
@@ -168,7 +170,7 @@ namespace DaldeTec.Controls.Android
                     }
                 }
 
-                if (Element.HasValue(XFPieChart.OutlinesPropertyName))
+                if (Element.HasValue("Outlines"))
                 {
                     if (Element.Outlines != null && Element.Outlines.Count > 0)
                     {
@@ -176,7 +178,7 @@ namespace DaldeTec.Controls.Android
                     }
                 }
 
-                if (Element.HasValue(XFPieChart.LeaderLineVisibilityPropertyName))
+                if (Element.HasValue("LeaderLineVisibility"))
                 {
                     ConcretePieChart.AreLeaderLinesVisible = Element.LeaderLineVisibility == Visibility.Visible;
                 }
@@ -189,7 +191,7 @@ namespace DaldeTec.Controls.Android
 
         void ConcretePieChart_SliceClick(object sender, Com.Draviniacs.Controls.SliceClickEventArgs e)
         {
-            DaldeTec.SliceClickEventArgs args = new DaldeTec.SliceClickEventArgs();
+            DaldeTec.Controls.SliceClickEventArgs args = new DaldeTec.Controls.SliceClickEventArgs();
             args.IsSelected = e.P1.IsSelected;
             args.IsOthersSlice = e.P1.IsOthersSlice;
             args.IsExploded = e.P1.IsExploded;
@@ -260,34 +262,34 @@ namespace DaldeTec.Controls.Android
             switch (e.PropertyName)
             {
                 #region FontBrush
-                case XFPieChart.FontBrushPropertyName: ConcretePieChart.TextColor = APIConverters.ConvertBrush(Element.FontBrush);
+                case "FontBrush": ConcretePieChart.TextColor = APIConverters.ConvertBrush(Element.FontBrush);
                     break;
-                case XFPieChart.FontPropertyName:
+                case "Font":
                     ConcretePieChart.FontFamily = Element.Font.FontFamily;
                     ConcretePieChart.TextSize = Element.Font.ToScaledPixel();
                     ConcretePieChart.FontStyle = APIConverters.ConvertFontStyle(Element.Font.FontAttributes);
                     break;
 
-                case XFPieChart.FontFamilyPropertyName:
+                case "FontFamily":
                     ConcretePieChart.FontFamily = Element.FontFamily;
                     break;
 
-                case XFPieChart.FontSizePropertyName:
+                case "FontSize":
                     ConcretePieChart.TextSize = Element.FontSize;
                     break;
 
-                case XFPieChart.FontAttributesPropertyName:
+                case "FontAttributes":
                     ConcretePieChart.FontStyle = APIConverters.ConvertFontStyle(Element.FontAttributes);
                     break;
                 #endregion
-                case XFPieChart.ItemsSourcePropertyName:
+                case "ItemsSource":
                     _data = null;
                     DataHelper.ItemsSource = Element.ItemsSource;
                     break;
                     
                 // Replacing the collection destroys the old mediator, which clears its indices,
                 // before a new one replays the new collection.
-                case XFPieChart.SelectedSlicesPropertyName:
+                case "SelectedSlices":
                     if (_selectedMediator != null)
                     {
                         _selectedMediator.Destroy();
@@ -299,7 +301,7 @@ namespace DaldeTec.Controls.Android
                         _selectedMediator = new IndexCollectionMediator(Element.SelectedSlices, ConcretePieChart, i => { ConcretePieChart.SelectSlice(i); }, i => { ConcretePieChart.UnselectSlice(i); });
                     }
                     break;
-                case XFPieChart.ExplodedSlicesPropertyName:
+                case "ExplodedSlices":
                     if (_explodedMediator != null)
                     {
                         _explodedMediator.Destroy();
@@ -313,7 +315,7 @@ namespace DaldeTec.Controls.Android
                     break;
                 // Subscribing and unsubscribing follow the flag, so the handler only runs while
                 // the app wants slice clicks.
-                case XFPieChart.SliceClickHandledPropertyName:
+                case "SliceClickHandled":
                     if (Element.SliceClickHandled)
                     {
                         ConcretePieChart.SliceClick += ConcretePieChart_SliceClick;
@@ -323,17 +325,17 @@ namespace DaldeTec.Controls.Android
                         ConcretePieChart.SliceClick -= ConcretePieChart_SliceClick;
                     }
                     break;
-                case XFPieChart.LabelMemberPathPropertyName:
+                case "LabelMemberPath":
                     _populatedPaths[0] = Element.LabelMemberPath != null;
                     _memberPaths[0] = Element.LabelMemberPath != null ? Element.LabelMemberPath : "Label";
                     DataHelper.MemberPathChanged();
                     break;
-                case XFPieChart.ValueMemberPathPropertyName:
+                case "ValueMemberPath":
                     _populatedPaths[1] = Element.ValueMemberPath != null;
                     _memberPaths[1] = Element.ValueMemberPath != null ? Element.ValueMemberPath : "Value";
                     DataHelper.MemberPathChanged();
                     break;
-                case PieChartBase.LegendPropertyName:
+                case "Legend":
                     if( Element.Legend != null)
                     {
                         // Reads the legend's native object directly. This relies on it already
@@ -345,13 +347,13 @@ namespace DaldeTec.Controls.Android
                         ConcretePieChart.Legend = null;
                     }
                     break;
-                case XFPieChart.BrushesPropertyName:
+                case "Brushes":
                     ConcretePieChart.Brushes = DVAPIConverters.ConvertBrushCollection(Element.Brushes);
                     break;
-                case XFPieChart.OutlinesPropertyName:
+                case "Outlines":
                     ConcretePieChart.Outlines = DVAPIConverters.ConvertBrushCollection(Element.Outlines);
                     break;
-                case XFPieChart.LeaderLineVisibilityPropertyName:
+                case "LeaderLineVisibility":
                     ConcretePieChart.AreLeaderLinesVisible = Element.LeaderLineVisibility == Visibility.Visible;
                     break;
             }
@@ -480,73 +482,73 @@ namespace DaldeTec.Controls.Android
         {
             XFPieChart chart = Element;
 
-                if ( chart.HasValue(XFPieChart.InnerExtentPropertyName))
+                if ( chart.HasValue("InnerExtent"))
                 {
                     ConcretePieChart.InnerExtent = chart.InnerExtent;
                 }
-                if ( chart.HasValue(XFPieChart.LabelsPositionPropertyName))
+                if ( chart.HasValue("LabelsPosition"))
                 {
                     // The enum is mapped by its integer value. This assumes the shared and native
                     // enums use the same ordinals.
                     ConcretePieChart.LabelsPosition = Com.Draviniacs.Controls.LabelsPosition.ValueOf((int)chart.LabelsPosition);
                 }
-                if ( chart.HasValue(XFPieChart.LeaderLineStylePropertyName))
+                if ( chart.HasValue("LeaderLineStyle"))
                 {
                     ConcretePieChart.LeaderLineStyle = APIConverters.ConvertStyle(chart.LeaderLineStyle);
                 }
-                if ( chart.HasValue(XFPieChart.LeaderLineTypePropertyName))
+                if ( chart.HasValue("LeaderLineType"))
                 {
                     ConcretePieChart.LeaderLineType = Com.Draviniacs.Controls.LeaderLineType.ValueOf((int)chart.LeaderLineType);
                 }
-                if ( chart.HasValue(XFPieChart.LeaderLineMarginPropertyName))
+                if ( chart.HasValue("LeaderLineMargin"))
                 {
                     ConcretePieChart.LeaderLineMargin = chart.LeaderLineMargin;
                 }
-                if ( chart.HasValue(XFPieChart.OthersCategoryThresholdPropertyName))
+                if ( chart.HasValue("OthersCategoryThreshold"))
                 {
                     ConcretePieChart.OthersCategoryThreshold = chart.OthersCategoryThreshold;
                 }
-                if ( chart.HasValue(XFPieChart.OthersCategoryTypePropertyName))
+                if ( chart.HasValue("OthersCategoryType"))
                 {
                     ConcretePieChart.OthersCategoryType = Com.Draviniacs.Controls.OthersCategoryType.ValueOf((int)chart.OthersCategoryType);
                 }
-                if ( chart.HasValue(XFPieChart.OthersCategoryTextPropertyName))
+                if ( chart.HasValue("OthersCategoryText"))
                 {
                     ConcretePieChart.OthersCategoryText = chart.OthersCategoryText;
                 }
-                if ( chart.HasValue(XFPieChart.ExplodedRadiusPropertyName))
+                if ( chart.HasValue("ExplodedRadius"))
                 {
                     ConcretePieChart.ExplodedRadius = chart.ExplodedRadius;
                 }
-                if ( chart.HasValue(XFPieChart.RadiusFactorPropertyName))
+                if ( chart.HasValue("RadiusFactor"))
                 {
                     ConcretePieChart.RadiusFactor = chart.RadiusFactor;
                 }
-                if ( chart.HasValue(XFPieChart.AllowSliceSelectionPropertyName))
+                if ( chart.HasValue("AllowSliceSelection"))
                 {
                     ConcretePieChart.AllowSliceSelection = chart.AllowSliceSelection;
                 }
-                if ( chart.HasValue(XFPieChart.AllowSliceExplosionPropertyName))
+                if ( chart.HasValue("AllowSliceExplosion"))
                 {
                     ConcretePieChart.AllowSliceExplosion = chart.AllowSliceExplosion;
                 }
-                if ( chart.HasValue(XFPieChart.LabelExtentPropertyName))
+                if ( chart.HasValue("LabelExtent"))
                 {
                     ConcretePieChart.LabelExtent = chart.LabelExtent;
                 }
-                if ( chart.HasValue(XFPieChart.StartAnglePropertyName))
+                if ( chart.HasValue("StartAngle"))
                 {
                     ConcretePieChart.StartAngle = chart.StartAngle;
                 }
-                if ( chart.HasValue(XFPieChart.OthersCategoryStylePropertyName))
+                if ( chart.HasValue("OthersCategoryStyle"))
                 {
                     ConcretePieChart.OthersCategoryStyle = APIConverters.ConvertStyle(chart.OthersCategoryStyle);
                 }
-                if ( chart.HasValue(XFPieChart.SelectedStylePropertyName))
+                if ( chart.HasValue("SelectedStyle"))
                 {
                     ConcretePieChart.SelectedStyle = APIConverters.ConvertStyle(chart.SelectedStyle);
                 }
-                if ( chart.HasValue(XFPieChart.IsSurfaceInteractionDisabledPropertyName))
+                if ( chart.HasValue("IsSurfaceInteractionDisabled"))
                 {
                     ConcretePieChart.IsSurfaceInteractionDisabled = chart.IsSurfaceInteractionDisabled;
                 }
@@ -563,55 +565,55 @@ namespace DaldeTec.Controls.Android
 			switch ( propertyName )
 			{
 
-                    case XFPieChart.InnerExtentPropertyName:
+                    case "InnerExtent":
                         ConcretePieChart.InnerExtent = chart.InnerExtent;
                         break;
-                    case XFPieChart.LabelsPositionPropertyName:
+                    case "LabelsPosition":
                         ConcretePieChart.LabelsPosition = Com.Draviniacs.Controls.LabelsPosition.ValueOf((int)chart.LabelsPosition);
                         break;
-                    case XFPieChart.LeaderLineStylePropertyName:
+                    case "LeaderLineStyle":
                         ConcretePieChart.LeaderLineStyle = APIConverters.ConvertStyle(chart.LeaderLineStyle);
                         break;
-                    case XFPieChart.LeaderLineTypePropertyName:
+                    case "LeaderLineType":
                         ConcretePieChart.LeaderLineType = Com.Draviniacs.Controls.LeaderLineType.ValueOf((int)chart.LeaderLineType);
                         break;
-                    case XFPieChart.LeaderLineMarginPropertyName:
+                    case "LeaderLineMargin":
                         ConcretePieChart.LeaderLineMargin = chart.LeaderLineMargin;
                         break;
-                    case XFPieChart.OthersCategoryThresholdPropertyName:
+                    case "OthersCategoryThreshold":
                         ConcretePieChart.OthersCategoryThreshold = chart.OthersCategoryThreshold;
                         break;
-                    case XFPieChart.OthersCategoryTypePropertyName:
+                    case "OthersCategoryType":
                         ConcretePieChart.OthersCategoryType = Com.Draviniacs.Controls.OthersCategoryType.ValueOf((int)chart.OthersCategoryType);
                         break;
-                    case XFPieChart.OthersCategoryTextPropertyName:
+                    case "OthersCategoryText":
                         ConcretePieChart.OthersCategoryText = chart.OthersCategoryText;
                         break;
-                    case XFPieChart.ExplodedRadiusPropertyName:
+                    case "ExplodedRadius":
                         ConcretePieChart.ExplodedRadius = chart.ExplodedRadius;
                         break;
-                    case XFPieChart.RadiusFactorPropertyName:
+                    case "RadiusFactor":
                         ConcretePieChart.RadiusFactor = chart.RadiusFactor;
                         break;
-                    case XFPieChart.AllowSliceSelectionPropertyName:
+                    case "AllowSliceSelection":
                         ConcretePieChart.AllowSliceSelection = chart.AllowSliceSelection;
                         break;
-                    case XFPieChart.AllowSliceExplosionPropertyName:
+                    case "AllowSliceExplosion":
                         ConcretePieChart.AllowSliceExplosion = chart.AllowSliceExplosion;
                         break;
-                    case XFPieChart.LabelExtentPropertyName:
+                    case "LabelExtent":
                         ConcretePieChart.LabelExtent = chart.LabelExtent;
                         break;
-                    case XFPieChart.StartAnglePropertyName:
+                    case "StartAngle":
                         ConcretePieChart.StartAngle = chart.StartAngle;
                         break;
-                    case XFPieChart.OthersCategoryStylePropertyName:
+                    case "OthersCategoryStyle":
                         ConcretePieChart.OthersCategoryStyle = APIConverters.ConvertStyle(chart.OthersCategoryStyle);
                         break;
-                    case XFPieChart.SelectedStylePropertyName:
+                    case "SelectedStyle":
                         ConcretePieChart.SelectedStyle = APIConverters.ConvertStyle(chart.SelectedStyle);
                         break;
-                    case XFPieChart.IsSurfaceInteractionDisabledPropertyName:
+                    case "IsSurfaceInteractionDisabled":
                         ConcretePieChart.IsSurfaceInteractionDisabled = chart.IsSurfaceInteractionDisabled;
                         break;
 

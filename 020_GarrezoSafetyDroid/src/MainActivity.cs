@@ -23,6 +23,9 @@ namespace Garrezo.Safety.Droid
             base.OnCreate(savedInstanceState);
 
             Xamarin.Forms.Forms.Init(this, savedInstanceState);
+            DaldeTec.Initializers.Charts.Init();
+            DaldeTec.Initializers.Gauges.Init();
+            DaldeTec.Initializers.Barcodes.Init();
             CachedImageRenderer.Init(null);
 
             MessagingCenter.Subscribe<PushHandlerService>(this, Constants.MC_PUSH_DEVICE_REGISTERED, s => GarrezoNotificationsHelper.RegisterOrUpdateGarrezoPushService());

@@ -21,14 +21,16 @@ namespace AndroidHost
 
         readonly TextReader _input;
         readonly TextWriter _output;
+        readonly string _apkAssembly;
         Handler _main;
         Screen _shown;
         string _shownText;
 
-        public Device(TextReader input, TextWriter output)
+        public Device(TextReader input, TextWriter output, string apkAssembly = ApkAssembly)
         {
             _input = input;
             _output = output;
+            _apkAssembly = apkAssembly;
         }
 
         public void Run()
@@ -39,7 +41,7 @@ namespace AndroidHost
             ActivityThread.VersionName = VersionName;
             ActivityThread.AllFinished += () => Looper.MainLooper.Quit();
 
-            var apk = Assembly.Load(ApkAssembly);
+            var apk = Assembly.Load(_apkAssembly);
             var launcher = apk.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             var intent = new Intent(Application.Context, launcher) { Action = "android.intent.action.MAIN" };
             Application.Context.StartActivity(intent);

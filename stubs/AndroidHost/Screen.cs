@@ -3,15 +3,20 @@
 // navigation or tabbed page's current page; layouts' children; a list view's rows from its ItemTemplate and
 // ItemsSource) gives the page's title, then each visible label, entry, switch, button and list row, numbered;
 // then any dialog shown and the notifications posted through NotificationManager.
+// Each element shown gets its registered renderer made and handed the element, as the Android platform does; a native
+// view of a bound Java library (a chart, gauge or barcode) shows, under its item, what it received.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
 using Android.App;
 using Android.Content;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.Android;
 using Application = Xamarin.Forms.Application;
 
 namespace AndroidHost
@@ -110,6 +115,7 @@ namespace AndroidHost
         {
             if (element is VisualElement visual && !visual.IsVisible)
                 return;
+            Render(element, depth);
             switch (element)
             {
                 case Label label:
@@ -196,9 +202,61 @@ namespace AndroidHost
                 return;
             }
             Add(depth, "row", CellText(cell), tap);
+            if (cell is ViewCell rendered && rendered.View != null)
+                foreach (var element in new[] { rendered.View }.Concat(Descendants(rendered.View)).Where(Visible))
+                    Render(element, depth + 1);
             if (cell is ViewCell viewCell && viewCell.View != null)
                 foreach (var control in Descendants(viewCell.View).Where(e => e is Switch || e is Button || e is ImageButton || e is Xamarin.Forms.Entry || e is Editor))
                     Visit(control, depth + 1);
+        }
+
+        /// <summary>The renderers made: one an element, kept as long as the element lives.</summary>
+        static readonly ConditionalWeakTable<VisualElement, IVisualElementRenderer> s_renderers = new ConditionalWeakTable<VisualElement, IVisualElementRenderer>();
+
+        /// <summary>
+        /// As the Android platform does when a page is shown: an element whose type has a registered renderer
+        /// (ExportRenderer) gets one made, once, and handed the element. A native view of a bound Java library
+        /// then shows what it received: the values set on it, and for a chart each series' data source.
+        /// </summary>
+        void Render(Element element, int depth)
+        {
+            if (!(element is VisualElement visual))
+                return;
+            if (!s_renderers.TryGetValue(visual, out var renderer))
+            {
+#pragma warning disable CS0618
+                renderer = RendererFactory.GetRenderer(visual);
+#pragma warning restore CS0618
+                renderer?.SetElement(visual);
+                s_renderers.Add(visual, renderer);
+            }
+            var native = renderer?.GetType().GetProperty("Control")?.GetValue(renderer) as Java.Lang.Object;
+            if (native == null || native.GetType().Assembly == typeof(Android.Views.View).Assembly)
+                return;
+            _text.Append(new string(' ', depth * 2)).AppendLine("native: " + Native(native));
+            if (element.GetType().GetProperty("Series")?.GetValue(element) is System.Collections.IEnumerable series)
+                foreach (var item in series)
+                    if (item.GetType().GetProperty("ConcreteObject", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(item) is Java.Lang.Object concrete)
+                        _text.Append(new string(' ', depth * 2 + 2)).AppendLine("series: " + Native(concrete));
+        }
+
+        /// <summary>A native object's Java class and the values it holds: its bound properties that are set (not zero, false or null).</summary>
+        static string Native(Java.Lang.Object native)
+        {
+            var values = new List<string>();
+            foreach (var property in native.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public).OrderBy(p => p.Name))
+            {
+                if (property.GetIndexParameters().Length > 0 || property.DeclaringType.Assembly != native.GetType().Assembly)
+                    continue;
+                var type = property.PropertyType;
+                if (type != typeof(double) && type != typeof(int) && type != typeof(bool) && type != typeof(string) && property.Name != "DataSource")
+                    continue;
+                var value = property.GetValue(native);
+                if (value == null || value is double d && d == 0 || value is int i && i == 0 || value is bool b && !b)
+                    continue;
+                values.Add(property.Name + "=" + (value is string text ? "\"" + text + "\"" : Convert.ToString(value, CultureInfo.InvariantCulture)));
+            }
+            return native.GetType().Name + (values.Count == 0 ? "" : " " + string.Join(", ", values));
         }
 
         static string CellText(Cell cell)

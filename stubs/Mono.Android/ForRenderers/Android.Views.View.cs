@@ -16,10 +16,6 @@ namespace Android.Views
     {
         readonly List<View> _children = new List<View>();
 
-        public int ChildCount => _children.Count;
-
-        public View GetChildAt(int index) => _children[index];
-
         public virtual void AddView(View child)
         {
             _children.Add(child);

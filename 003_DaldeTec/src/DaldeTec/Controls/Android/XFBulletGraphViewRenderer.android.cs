@@ -5,6 +5,8 @@ using Xamarin.Forms.Platform.Android;
 using DaldeTec;
 using System.ComponentModel;
 
+[assembly: ExportRenderer(typeof(DaldeTec.Controls.XFBulletGraph), typeof(DaldeTec.Controls.Android.XFBulletGraphViewRenderer))]
+
 namespace DaldeTec.Controls.Android
 {
     /// <summary>
@@ -191,7 +193,7 @@ namespace DaldeTec.Controls.Android
             // LinearScaleOrientation.
             if (Element.HasValue("Orientation"))
             {
-                ConcreteBulletGraph.Orientation = LinearScaleOrientation.ValueOf((int)xfBulletGraph.Orientation);
+                ConcreteBulletGraph.Orientation = Com.Draviniacs.Controls.LinearScaleOrientation.ValueOf((int)xfBulletGraph.Orientation);
             }
 
             if (Element.HasValue("RangeBrushes"))
@@ -446,7 +448,7 @@ namespace DaldeTec.Controls.Android
 			switch (propertyName)
             {
 	            case "Orientation":
-	                ConcreteBulletGraph.Orientation = LinearScaleOrientation.ValueOf((int)xfBulletGraph.Orientation);
+	                ConcreteBulletGraph.Orientation = Com.Draviniacs.Controls.LinearScaleOrientation.ValueOf((int)xfBulletGraph.Orientation);
 	                break;
  
 	            case "RangeBrushes":

@@ -6,9 +6,10 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using ScaleOrientation = Com.Draviniacs.Controls.LinearScaleOrientation;
 using NeedleShape = Com.Draviniacs.Controls.LinearGraphNeedleShape;
-using DaldeTec.Controls.Gauges;
+using DaldeTec.Controls;
 using DaldeTec.Controls.Android;
-using DaldeTec.Controls.Gauges.Android;
+
+[assembly: ExportRenderer(typeof(DaldeTec.Controls.XFLinearGauge), typeof(DaldeTec.Controls.Android.XFLinearGaugeViewRenderer))]
 
 namespace DaldeTec.Controls.Android
 {
@@ -28,7 +29,7 @@ namespace DaldeTec.Controls.Android
             /// rebuilt whenever the Ranges property itself is replaced, and destroyed when the
             /// element is detached.
             /// </summary>
-            private CollectionMediator<DaldeTec.Controls.Gauges.LinearGraphRange, Com.Draviniacs.Controls.LinearGraphRange> _rangesMediator;
+            private CollectionMediator<DaldeTec.Controls.LinearGraphRange, Com.Draviniacs.Controls.LinearGraphRange> _rangesMediator;
 
         #endregion
 
@@ -170,7 +171,7 @@ namespace DaldeTec.Controls.Android
             /// Pairs one shared range with a fresh native range. The returned mediator is what the
             /// collection mediator later destroys and asks for the native range.
             /// </summary>
-            private object CreateRangeMediator(DaldeTec.Controls.Gauges.LinearGraphRange range)
+            private object CreateRangeMediator(DaldeTec.Controls.LinearGraphRange range)
             {
                 return new LinearGraphRangeMediator()
                 {

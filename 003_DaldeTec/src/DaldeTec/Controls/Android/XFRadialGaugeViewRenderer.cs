@@ -5,8 +5,10 @@ using Android.Graphics;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using DaldeTec;
-using DaldeTec.Controls.Gauges;
+using DaldeTec.Controls;
 using Com.Draviniacs.Controls;
+
+[assembly: ExportRenderer(typeof(DaldeTec.Controls.XFRadialGauge), typeof(DaldeTec.Controls.Android.XFRadialGaugeViewRenderer))]
 
 namespace DaldeTec.Controls.Android
 {
@@ -458,7 +460,7 @@ namespace DaldeTec.Controls.Android
 			this.ConcreteRadialGauge = new RadialGaugeView(Forms.Context);
 		}
 
-		CollectionMediator<DaldeTec.Controls.Gauges.RadialGaugeRange, Com.Draviniacs.Controls.RadialGaugeRange> _rangesMediator;
+		CollectionMediator<DaldeTec.Controls.RadialGaugeRange, Com.Draviniacs.Controls.RadialGaugeRange> _rangesMediator;
 
 		protected override void OnElementChanged(Xamarin.Forms.Platform.Android.ElementChangedEventArgs<XFRadialGauge> e)
 		{
@@ -548,8 +550,8 @@ namespace DaldeTec.Controls.Android
 			}
 			// Ranges must implement IList of the shared range type. Any other collection makes
 			// this cast throw an InvalidCastException.
-			this._rangesMediator = new CollectionMediator<DaldeTec.Controls.Gauges.RadialGaugeRange, Com.Draviniacs.Controls.RadialGaugeRange>
-			((System.Collections.Generic.IList<DaldeTec.Controls.Gauges.RadialGaugeRange>)this.Element.Ranges,
+			this._rangesMediator = new CollectionMediator<DaldeTec.Controls.RadialGaugeRange, Com.Draviniacs.Controls.RadialGaugeRange>
+			((System.Collections.Generic.IList<DaldeTec.Controls.RadialGaugeRange>)this.Element.Ranges,
 				r => { return CreateRangeMediator(r); },
 				m => { ((RadialGaugeRangeMediator)m).Destroy(); },
 				r => { this.ConcreteRadialGauge.AddRange(r); },
@@ -559,7 +561,7 @@ namespace DaldeTec.Controls.Android
 				m => { return ((RadialGaugeRangeMediator)m).ConcreteRadialGaugeRange; });
 		}
 
-		object CreateRangeMediator(DaldeTec.Controls.Gauges.RadialGaugeRange range)
+		object CreateRangeMediator(DaldeTec.Controls.RadialGaugeRange range)
 		{
 			// Object initializers assign left to right, so ConcreteRadialGaugeRange must come
 			// before Element. The Element setter subscribes to the range and pushes its values
@@ -650,7 +652,7 @@ namespace DaldeTec.Controls.Android
 	public class RadialGaugeRangeMediator
 	{
 		private Com.Draviniacs.Controls.RadialGaugeRange _concreteRadialGaugeRange;
-		private DaldeTec.Controls.Gauges.RadialGaugeRange _element;
+		private DaldeTec.Controls.RadialGaugeRange _element;
 
 		/// <summary>
 		/// Only properties that HasValue reports for the range are copied. Unset ones keep the
@@ -766,7 +768,7 @@ namespace DaldeTec.Controls.Android
 			this.ProcessElementPropertyChanged(e.PropertyName);
 		}
 
-		protected internal DaldeTec.Controls.Gauges.RadialGaugeRange Element
+		protected internal DaldeTec.Controls.RadialGaugeRange Element
 		{
 			get
 			{

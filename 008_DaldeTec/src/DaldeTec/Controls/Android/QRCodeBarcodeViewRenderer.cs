@@ -5,6 +5,8 @@ using Com.Draviniacs.Controls;
 
 using System.ComponentModel;
 
+[assembly: ExportRenderer(typeof(DaldeTec.Controls.QRCodeBarcode), typeof(DaldeTec.Controls.Android.QRCodeBarcodeViewRenderer))]
+
 namespace DaldeTec.Controls.Android
 {
   /// <summary>
@@ -51,11 +53,11 @@ namespace DaldeTec.Controls.Android
       }
       if (!object.Equals(p.Stretch, Barcode.StretchProperty.DefaultValue))
       {
-        ConcreteQRCodeBarcode.Stretch = Stretch.ValueOf((int)p.Stretch);
+        ConcreteQRCodeBarcode.Stretch = Com.Draviniacs.Controls.Stretch.ValueOf((int)p.Stretch);
       }
       if (!object.Equals(p.BarsFillMode, GridBarcode.BarsFillModeProperty.DefaultValue))
       {
-        ConcreteQRCodeBarcode.BarsFillMode = BarsFillMode.ValueOf((int)p.BarsFillMode);
+        ConcreteQRCodeBarcode.BarsFillMode = Com.Draviniacs.Controls.BarsFillMode.ValueOf((int)p.BarsFillMode);
       }
       if (!object.Equals(p.WidthToHeightRatio, GridBarcode.WidthToHeightRatioProperty.DefaultValue))
       {
@@ -70,15 +72,15 @@ namespace DaldeTec.Controls.Android
       {
         // Each enum is converted through its integer value, so the Forms and native enums must
         // share member order. A value with no native counterpart depends on what ValueOf does.
-        ConcreteQRCodeBarcode.ErrorCorrectionLevel = QRCodeErrorCorrectionLevel.ValueOf((int)p.ErrorCorrectionLevel);
+        ConcreteQRCodeBarcode.ErrorCorrectionLevel = Com.Draviniacs.Controls.QRCodeErrorCorrectionLevel.ValueOf((int)p.ErrorCorrectionLevel);
       }
       if (!object.Equals(p.SizeVersion, QRCodeBarcode.SizeVersionProperty.DefaultValue))
       {
-        ConcreteQRCodeBarcode.SizeVersion = SizeVersion.ValueOf((int)p.SizeVersion);
+        ConcreteQRCodeBarcode.SizeVersion = Com.Draviniacs.Controls.SizeVersion.ValueOf((int)p.SizeVersion);
       }
       if (!object.Equals(p.EncodingMode, QRCodeBarcode.EncodingModeProperty.DefaultValue))
       {
-        ConcreteQRCodeBarcode.EncodingMode = EncodingMode.ValueOf((int)p.EncodingMode);
+        ConcreteQRCodeBarcode.EncodingMode = Com.Draviniacs.Controls.EncodingMode.ValueOf((int)p.EncodingMode);
       }
       if (!object.Equals(p.EciNumber, QRCodeBarcode.EciNumberProperty.DefaultValue))
       {
@@ -87,11 +89,11 @@ namespace DaldeTec.Controls.Android
       }
       if (!object.Equals(p.EciHeaderDisplayMode, QRCodeBarcode.EciHeaderDisplayModeProperty.DefaultValue))
       {
-        ConcreteQRCodeBarcode.EciHeaderDisplayMode = HeaderDisplayMode.ValueOf((int)p.EciHeaderDisplayMode);
+        ConcreteQRCodeBarcode.EciHeaderDisplayMode = Com.Draviniacs.Controls.HeaderDisplayMode.ValueOf((int)p.EciHeaderDisplayMode);
       }
       if (!object.Equals(p.Fnc1Mode, QRCodeBarcode.Fnc1ModeProperty.DefaultValue))
       {
-        ConcreteQRCodeBarcode.Fnc1Mode = Fnc1Mode.ValueOf((int)p.Fnc1Mode);
+        ConcreteQRCodeBarcode.Fnc1Mode = Com.Draviniacs.Controls.Fnc1Mode.ValueOf((int)p.Fnc1Mode);
       }
       if (!object.Equals(p.ApplicationIndicator, QRCodeBarcode.ApplicationIndicatorProperty.DefaultValue))
       {
@@ -131,10 +133,10 @@ namespace DaldeTec.Controls.Android
           ConcreteQRCodeBarcode.ErrorMessageText = p.ErrorMessageText;
           break;
         case "Stretch":
-          ConcreteQRCodeBarcode.Stretch = Stretch.ValueOf((int)p.Stretch);
+          ConcreteQRCodeBarcode.Stretch = Com.Draviniacs.Controls.Stretch.ValueOf((int)p.Stretch);
           break;
         case "BarsFillMode":
-          ConcreteQRCodeBarcode.BarsFillMode = BarsFillMode.ValueOf((int)p.BarsFillMode);
+          ConcreteQRCodeBarcode.BarsFillMode = Com.Draviniacs.Controls.BarsFillMode.ValueOf((int)p.BarsFillMode);
           break;
         case "WidthToHeightRatio":
           ConcreteQRCodeBarcode.WidthToHeightRatio = p.WidthToHeightRatio;
@@ -143,22 +145,22 @@ namespace DaldeTec.Controls.Android
           ConcreteQRCodeBarcode.XDimension = p.XDimension;
           break;
         case "ErrorCorrectionLevel":
-          ConcreteQRCodeBarcode.ErrorCorrectionLevel = QRCodeErrorCorrectionLevel.ValueOf((int)p.ErrorCorrectionLevel);
+          ConcreteQRCodeBarcode.ErrorCorrectionLevel = Com.Draviniacs.Controls.QRCodeErrorCorrectionLevel.ValueOf((int)p.ErrorCorrectionLevel);
           break;
         case "SizeVersion":
-          ConcreteQRCodeBarcode.SizeVersion = SizeVersion.ValueOf((int)p.SizeVersion);
+          ConcreteQRCodeBarcode.SizeVersion = Com.Draviniacs.Controls.SizeVersion.ValueOf((int)p.SizeVersion);
           break;
         case "EncodingMode":
-          ConcreteQRCodeBarcode.EncodingMode = EncodingMode.ValueOf((int)p.EncodingMode);
+          ConcreteQRCodeBarcode.EncodingMode = Com.Draviniacs.Controls.EncodingMode.ValueOf((int)p.EncodingMode);
           break;
         case "EciNumber":
           ConcreteQRCodeBarcode.EciNumber = p.EciNumber;
           break;
         case "EciHeaderDisplayMode":
-          ConcreteQRCodeBarcode.EciHeaderDisplayMode = HeaderDisplayMode.ValueOf((int)p.EciHeaderDisplayMode);
+          ConcreteQRCodeBarcode.EciHeaderDisplayMode = Com.Draviniacs.Controls.HeaderDisplayMode.ValueOf((int)p.EciHeaderDisplayMode);
           break;
         case "Fnc1Mode":
-          ConcreteQRCodeBarcode.Fnc1Mode = Fnc1Mode.ValueOf((int)p.Fnc1Mode);
+          ConcreteQRCodeBarcode.Fnc1Mode = Com.Draviniacs.Controls.Fnc1Mode.ValueOf((int)p.Fnc1Mode);
           break;
         case "ApplicationIndicator":
           ConcreteQRCodeBarcode.ApplicationIndicator = p.ApplicationIndicator;

@@ -5,6 +5,8 @@ using Com.Draviniacs.Controls;
 
 using System.ComponentModel;
 
+[assembly: ExportRenderer(typeof(DaldeTec.Controls.XFBarcode128), typeof(DaldeTec.Controls.Android.XFBarcode128ViewRenderer))]
+
 namespace DaldeTec.Controls.Android
 {
   /// <summary>
@@ -92,11 +94,11 @@ namespace DaldeTec.Controls.Android
       {
         // Enums are passed by integer value, so the Forms and native enums must keep the same
         // member order.
-        ConcreteBarcode128.Stretch = Stretch.ValueOf((int)p.Stretch);
+        ConcreteBarcode128.Stretch = Com.Draviniacs.Controls.Stretch.ValueOf((int)p.Stretch);
       }
       if (!object.Equals(p.BarsFillMode, GridBarcode.BarsFillModeProperty.DefaultValue))
       {
-        ConcreteBarcode128.BarsFillMode = BarsFillMode.ValueOf((int)p.BarsFillMode);
+        ConcreteBarcode128.BarsFillMode = Com.Draviniacs.Controls.BarsFillMode.ValueOf((int)p.BarsFillMode);
       }
       if (!object.Equals(p.WidthToHeightRatio, GridBarcode.WidthToHeightRatioProperty.DefaultValue))
       {
@@ -114,7 +116,7 @@ namespace DaldeTec.Controls.Android
       }
       if (!object.Equals(this.Element.CodeType, XFBarcode128.CodeTypeProperty.DefaultValue))
       {
-        ConcreteBarcode128.CodeType = Code128CodeType.ValueOf((int)this.Element.CodeType);
+        ConcreteBarcode128.CodeType = Com.Draviniacs.Controls.Code128CodeType.ValueOf((int)this.Element.CodeType);
       }
     }
 
@@ -148,10 +150,10 @@ namespace DaldeTec.Controls.Android
           ConcreteBarcode128.ErrorMessageText = p.ErrorMessageText;
           break;
         case "Stretch":
-          ConcreteBarcode128.Stretch = Stretch.ValueOf((int)p.Stretch);
+          ConcreteBarcode128.Stretch = Com.Draviniacs.Controls.Stretch.ValueOf((int)p.Stretch);
           break;
         case "BarsFillMode":
-          ConcreteBarcode128.BarsFillMode = BarsFillMode.ValueOf((int)p.BarsFillMode);
+          ConcreteBarcode128.BarsFillMode = Com.Draviniacs.Controls.BarsFillMode.ValueOf((int)p.BarsFillMode);
           break;
         case "WidthToHeightRatio":
           ConcreteBarcode128.WidthToHeightRatio = p.WidthToHeightRatio;
@@ -165,7 +167,7 @@ namespace DaldeTec.Controls.Android
         case "CodeType":
           // Same integer mapping as on creation, so CodeType values must line up with
           // Code128CodeType.
-          ConcreteBarcode128.CodeType = Code128CodeType.ValueOf((int)this.Element.CodeType);
+          ConcreteBarcode128.CodeType = Com.Draviniacs.Controls.Code128CodeType.ValueOf((int)this.Element.CodeType);
           break;
       }
     }

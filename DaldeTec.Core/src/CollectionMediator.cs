@@ -1,18 +1,17 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 
 namespace DaldeTec
 {
 	/// <summary>
-	/// Keeps a native list in step with a Forms collection: one mediator is created per source item
+	/// Keeps a native list in step with a shared collection: one mediator is created per source item
 	/// and its native object is added, inserted or removed at the item's index as the collection
-	/// changes. Destroy stops listening and tears down every mediator.
+	/// changes (when it tells of changes). Destroy stops listening and tears down every mediator.
 	/// </summary>
 	public class CollectionMediator<TSource, TTarget>
 	{
-		private readonly ObservableCollection<TSource> _source;
+		private readonly IList<TSource> _source;
 		private readonly Func<TSource, object> _create;
 		private readonly Action<object> _destroy;
 		private readonly Action<TTarget> _add;
@@ -22,7 +21,7 @@ namespace DaldeTec
 		private readonly Func<object, TTarget> _getTarget;
 		private readonly List<object> _mediators = new List<object>();
 
-		public CollectionMediator(ObservableCollection<TSource> source, Func<TSource, object> create, Action<object> destroy,
+		public CollectionMediator(IList<TSource> source, Func<TSource, object> create, Action<object> destroy,
 			Action<TTarget> add, Action<int, TTarget> insert, Action<int> removeAt, Action clear, Func<object, TTarget> getTarget)
 		{
 			_source = source;
@@ -38,7 +37,9 @@ namespace DaldeTec
 				return;
 			foreach (TSource item in _source)
 				Insert(_mediators.Count, item);
-			_source.CollectionChanged += Source_CollectionChanged;
+			var notifying = _source as INotifyCollectionChanged;
+			if (notifying != null)
+				notifying.CollectionChanged += Source_CollectionChanged;
 		}
 
 		/// <summary>
@@ -114,8 +115,9 @@ namespace DaldeTec
 		/// </summary>
 		public void Destroy()
 		{
-			if (_source != null)
-				_source.CollectionChanged -= Source_CollectionChanged;
+			var notifying = _source as INotifyCollectionChanged;
+			if (notifying != null)
+				notifying.CollectionChanged -= Source_CollectionChanged;
 			DestroyMediators();
 		}
 	}
