@@ -121,22 +121,12 @@ namespace Xamarin.Forms.Platform.Android
         {
         }
 
-        [Obsolete("This constructor is obsolete as of version 2.5. Please use ButtonRenderer(Context) instead.")]
-        public ButtonRenderer()
-        {
-        }
-
         protected override AButton CreateNativeControl() => new AButton(Context);
     }
 
     public class LabelRenderer : ViewRenderer<Label, TextView>
     {
         public LabelRenderer(Context context) : base(context)
-        {
-        }
-
-        [Obsolete("This constructor is obsolete as of version 2.5. Please use LabelRenderer(Context) instead.")]
-        public LabelRenderer()
         {
         }
 
