@@ -2,6 +2,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using Garrezo.Safety.Logic;
 using Garrezo.Safety.Logic.ViewModels;
+using Garrezo.Safety.Pages;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xunit;
 
 namespace Garrezo.Safety.Tests
@@ -33,13 +36,29 @@ namespace Garrezo.Safety.Tests
             var newMessage = new NewMessageViewModel();
             Assert.True((await Outcome.Of(newMessage, newMessage.LoadData)).Success);
             newMessage.Operators.First(o => o.Name == "Carla Dias").Selected = true;
-            var detail = new NewMessageDetailViewModel(newMessage.operatorNewMessage());
-            detail.TaskSelected();
+            new App();
+            var page = new NewMessageDetailPage(newMessage.operatorNewMessage());
+            var detail = page.ViewModel;
             var empty = await Outcome.Of(detail, () => detail.Send("Horário", ""));
-            var sent = await Outcome.Of(detail, () => detail.Send("Horário", "Amanhã abrimos às 8h."));
+
+            // Sent from the page above the message box: its alert is answered, then it returns to the box.
+            await App.MasterPage.PushPage(new MessageBoxPage());
+            await App.MasterPage.PushPage(new NewMessagePage());
+            await App.MasterPage.PushPage(page);
+            ((IPageController)page).SendAppearing();
+            // As the page's renderer does when it is made: until then DisplayAlert is held back.
+            page.IsPlatformEnabled = true;
+            string alert = null;
+            MessagingCenter.Subscribe<Page, AlertArguments>(this, "Xamarin.SendAlert", (sender, arguments) => { alert = arguments.Message; arguments.SetResult(false); });
+            detail.TaskSelected();
+            detail.Send("Horário", "Amanhã abrimos às 8h.");
+            var navigation = (NavigationPage)App.MasterPage.Detail;
+            await Steps.Until(() => alert != null && !(navigation.CurrentPage is NewMessageDetailPage));
+            MessagingCenter.Unsubscribe<Page, AlertArguments>(this, "Xamarin.SendAlert");
 
             Assert.Equal(AppResources.SendeMessageErrorFieldsValidation, empty.Error);
-            Assert.True(sent.Success, sent.Error);
+            Assert.Equal(AppResources.SendMessageValidation, alert);
+            Assert.IsType<MessageBoxPage>(navigation.CurrentPage);
             lock (_app.Server.Store.Lock)
                 Assert.Contains(_app.Server.Store.Messages, m => m.Subject == "Horário" && m.OperatorMessageType == Constants.TASK_MESSAGE && m.PharmacyOperatorMessageOperators.Single().Operator.Name == "Carla Dias");
         }

@@ -177,6 +177,8 @@ namespace Garrezo.Safety.Pages.Common
                     // page above it is left for the animated pop below.
                     if (p == page)
                         break;
+                    if (p == list[0])
+                        continue;
                     if (Device.RuntimePlatform == "UWP")
                     {
                         await _navigationPage.Navigation.PopAsync();
