@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
-using MonoTouch.ObjCRuntime;
-using MonoTouch.Foundation;
-using MonoTouch.UIKit;
-using MonoTouch.CoreGraphics;
+using ObjCRuntime;
+using Foundation;
+using UIKit;
+using CoreGraphics;
 namespace Draviniacs
 {
 	/// <summary>
@@ -30,25 +30,25 @@ namespace Draviniacs
 		/// Selector handles are looked up once at type load and reused by every call; each must
 		/// match the export name above it exactly or the native call fails.
 		/// </summary>
-		static readonly IntPtr selDarkTheme1Handle = MonoTouch.ObjCRuntime.Selector.GetHandle ("DarkTheme1");
+		static readonly IntPtr selDarkTheme1Handle = ObjCRuntime.Selector.GetHandle ("DarkTheme1");
 		
-		static readonly IntPtr selDarkTheme2Handle = MonoTouch.ObjCRuntime.Selector.GetHandle ("DarkTheme2");
+		static readonly IntPtr selDarkTheme2Handle = ObjCRuntime.Selector.GetHandle ("DarkTheme2");
 		
-		static readonly IntPtr selDarkTheme3Handle = MonoTouch.ObjCRuntime.Selector.GetHandle ("DarkTheme3");
+		static readonly IntPtr selDarkTheme3Handle = ObjCRuntime.Selector.GetHandle ("DarkTheme3");
 		
-		static readonly IntPtr selDarkTheme4Handle = MonoTouch.ObjCRuntime.Selector.GetHandle ("DarkTheme4");
+		static readonly IntPtr selDarkTheme4Handle = ObjCRuntime.Selector.GetHandle ("DarkTheme4");
 		
-		static readonly IntPtr selDefaultThemeHandle = MonoTouch.ObjCRuntime.Selector.GetHandle ("DefaultTheme");
+		static readonly IntPtr selDefaultThemeHandle = ObjCRuntime.Selector.GetHandle ("DefaultTheme");
 		
-		static readonly IntPtr selIGThemeHandle = MonoTouch.ObjCRuntime.Selector.GetHandle ("IGTheme");
+		static readonly IntPtr selIGThemeHandle = ObjCRuntime.Selector.GetHandle ("IGTheme");
 		
-		static readonly IntPtr selIGThemeDarkHandle = MonoTouch.ObjCRuntime.Selector.GetHandle ("IGThemeDark");
+		static readonly IntPtr selIGThemeDarkHandle = ObjCRuntime.Selector.GetHandle ("IGThemeDark");
 		
 		/// <summary>
 		/// Class methods are sent to this class pointer, not to an instance, so the factories work
 		/// without constructing the type.
 		/// </summary>
-		static readonly IntPtr class_ptr = MonoTouch.ObjCRuntime.Class.GetHandle ("IGChartDefaultThemes");
+		static readonly IntPtr class_ptr = ObjCRuntime.Class.GetHandle ("IGChartDefaultThemes");
 		
 		[EditorBrowsableAttribute (EditorBrowsableState.Never)]
 		[Export("init")]
@@ -58,9 +58,9 @@ namespace Draviniacs
 			// managed overrides stay in effect.
 			IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly;
 			if (IsDirectBinding) {
-				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, MonoTouch.ObjCRuntime.Selector.GetHandle ("init")), "init");
+				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, ObjCRuntime.Selector.GetHandle ("init")), "init");
 			} else {
-				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, MonoTouch.ObjCRuntime.Selector.GetHandle ("init")), "init");
+				InitializeHandle (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, ObjCRuntime.Selector.GetHandle ("init")), "init");
 			}
 		}
 		
