@@ -14,7 +14,7 @@ namespace AndroidHost
             GarrezoServer.RunningServer server = null;
             if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("GARREZO_SERVER_URL")))
             {
-                server = GarrezoServer.ServerHost.Start(0);
+                server = GarrezoServer.ServerHost.Start(0, keepState: true);
                 // Read by the app's Constants, which is first touched after this.
                 Environment.SetEnvironmentVariable("GARREZO_SERVER_URL", server.Url);
             }

@@ -53,11 +53,13 @@ namespace GarrezoServer
     {
         /// <summary>
         /// Starts the server on 127.0.0.1:port (0 picks a free port) with the data.json shipped
-        /// next to the assembly, and returns once it is listening.
+        /// next to the assembly, and returns once it is listening. With keepState it also keeps what it
+        /// changes in a file in the user's folder and starts from that file when an earlier run left one;
+        /// without (as the tests start it) it always starts from data.json and keeps its state in memory.
         /// </summary>
-        public static RunningServer Start(int port)
+        public static RunningServer Start(int port, bool keepState = false)
         {
-            var store = new Store(Store.DefaultDataPath());
+            var store = new Store(Store.DefaultDataPath(), keepState ? Store.DefaultStatePath() : null);
 
             var builder = WebApplication.CreateBuilder(new WebApplicationOptions { ContentRootPath = AppContext.BaseDirectory });
             builder.Logging.ClearProviders();
@@ -94,7 +96,7 @@ namespace GarrezoServer
             int index = Array.IndexOf(args, "--port");
             if (index >= 0 && index + 1 < args.Length) port = int.Parse(args[index + 1]);
 
-            using (var server = ServerHost.Start(port))
+            using (var server = ServerHost.Start(port, keepState: true))
             {
                 Console.WriteLine("GarrezoServer listening on " + server.Url);
                 Console.Out.Flush();

@@ -1,6 +1,7 @@
 // Stands in for the backend's database: loads data.json, generates the pharmacies' events and
 // work days relative to today, and keeps in memory what the app changes (tokens, settings,
-// subscriptions, terms acceptances, posted messages, push installations, analytics hits).
+// subscriptions, terms acceptances, posted messages, push installations, analytics hits); given a
+// state file, it also writes these there and reads them back when it starts again.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -211,6 +212,33 @@ namespace GarrezoServer
         public DateTimeOffset Expires;
     }
 
+    /// <summary>What the server has changed since data.json, as its state file keeps it.</summary>
+    public class StateData
+    {
+        public Dictionary<string, TokenInfo> AccessTokens;
+        public Dictionary<string, TokenInfo> RefreshTokens;
+        public Dictionary<string, string> PushInstallations;
+        public List<string> AnalyticsHits;
+        public Dictionary<string, UserState> Users;
+        public Dictionary<string, PharmacyState> Pharmacies;
+        /// <summary>The messages posted at run time (data.json's own come before them).</summary>
+        public List<MessageEntity> Messages;
+    }
+
+    public class UserState
+    {
+        public string UserSettings;
+        public long? AcceptedTermsId;
+    }
+
+    public class PharmacyState
+    {
+        public string Email;
+        public bool SubscribedReport;
+        public bool SecurityBoardSubscription;
+        public bool BusinessSecurityBoardSubscription;
+    }
+
     public class Store
     {
         public const string RealmRest = "rest";
@@ -229,6 +257,8 @@ namespace GarrezoServer
         public Dictionary<string, string> PushInstallations = new Dictionary<string, string>();
         public List<string> AnalyticsHits = new List<string>();
         private int _nextMessageId = 1;
+        /// <summary>The file that keeps the state across restarts; null keeps it in memory only.</summary>
+        private readonly string _statePath;
 
         public static string DefaultDataPath()
         {
@@ -237,7 +267,13 @@ namespace GarrezoServer
             return Path.Combine(Path.GetDirectoryName(typeof(Store).Assembly.Location), "data.json");
         }
 
-        public Store(string dataPath)
+        /// <summary>The state file in the user's folder, chosen as Plugin.Settings chooses its own.</summary>
+        public static string DefaultStatePath()
+        {
+            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.Create), "GarrezoServer", "state.json");
+        }
+
+        public Store(string dataPath, string statePath = null)
         {
             Data = JsonConvert.DeserializeObject<ServerData>(File.ReadAllText(dataPath));
             Users = Data.Users.ToDictionary(u => u.UserName, StringComparer.OrdinalIgnoreCase);
@@ -284,6 +320,62 @@ namespace GarrezoServer
                     PharmacyOperatorMessageOperators = (m.ToOperators ?? new List<int>())
                         .Select(id => new MessageRecipient { OperatorId = id, Operator = pharmacy.Operators.First(o => o.Id == id) }).ToList()
                 });
+            }
+
+            _statePath = statePath;
+            if (statePath != null && File.Exists(statePath))
+                Restore(JsonConvert.DeserializeObject<StateData>(File.ReadAllText(statePath)));
+        }
+
+        private void Restore(StateData state)
+        {
+            AccessTokens = state.AccessTokens;
+            RefreshTokens = state.RefreshTokens;
+            PushInstallations = state.PushInstallations;
+            AnalyticsHits = state.AnalyticsHits;
+            foreach (var u in state.Users)
+                if (Users.TryGetValue(u.Key, out var user))
+                {
+                    user.UserSettings = u.Value.UserSettings;
+                    user.AcceptedTermsId = u.Value.AcceptedTermsId;
+                }
+            foreach (var p in state.Pharmacies)
+                if (Pharmacies.TryGetValue(p.Key, out var ph))
+                {
+                    ph.Email = p.Value.Email;
+                    ph.SubscribedReport = p.Value.SubscribedReport;
+                    ph.SecurityBoardSubscription = p.Value.SecurityBoardSubscription;
+                    ph.BusinessSecurityBoardSubscription = p.Value.BusinessSecurityBoardSubscription;
+                }
+            foreach (var m in state.Messages)
+                AddMessage(m);
+        }
+
+        /// <summary>Writes what has changed since data.json to the state file, if there is one.</summary>
+        public void Save()
+        {
+            if (_statePath == null) return;
+            lock (Lock)
+            {
+                var state = new StateData
+                {
+                    AccessTokens = AccessTokens,
+                    RefreshTokens = RefreshTokens,
+                    PushInstallations = PushInstallations,
+                    AnalyticsHits = AnalyticsHits,
+                    Users = Users.Values.ToDictionary(u => u.UserName, u => new UserState { UserSettings = u.UserSettings, AcceptedTermsId = u.AcceptedTermsId }),
+                    Pharmacies = Pharmacies.Values.ToDictionary(p => p.Code, p => new PharmacyState
+                    {
+                        Email = p.Email,
+                        SubscribedReport = p.SubscribedReport,
+                        SecurityBoardSubscription = p.SecurityBoardSubscription,
+                        BusinessSecurityBoardSubscription = p.BusinessSecurityBoardSubscription
+                    }),
+                    Messages = Messages.Skip(Data.Messages.Count).ToList()
+                };
+                Directory.CreateDirectory(Path.GetDirectoryName(_statePath));
+                File.WriteAllText(_statePath + ".tmp", JsonConvert.SerializeObject(state));
+                File.Move(_statePath + ".tmp", _statePath, true);
             }
         }
 
