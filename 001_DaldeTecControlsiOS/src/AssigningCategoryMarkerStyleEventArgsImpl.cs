@@ -95,10 +95,10 @@ namespace DaldeTec.Controls.iOS
 
 					    if (this.HasDateRange)
 					    {
-					        // With a date range the native items decide what is returned, and s
-					        // and e only size the array; extra records beyond that size would
-					        // overflow it.
+					        // With a date range the native items decide what is returned, and
+					        // the array is sized from them, one slot per record.
 					        var recordSet = _inner.Items;
+					        objs = new object[recordSet.Length];
 					        for(int i = 0; i < recordSet.Length; i++)
 					        {
 					            var item = _owningRenderer.GetExternalItem(_mediator.Element, recordSet[i]);
