@@ -100,9 +100,9 @@ namespace DaldeTec.Controls.iOS
                         }
 
                         // Returns null for a reversed, negative or out-of-range request, or when
-                        // there is no renderer. Because the test is e > xHigh rather than e >=
-                        // xHigh, an index equal to the count still passes.
-                        if (e < s || s < 0 || s > xHigh || e < 0 || e > xHigh || _owningRenderer == null)
+                        // there is no renderer. Because the test is e >= xHigh, an index equal
+                        // to the count is rejected.
+                        if (e < s || s < 0 || s >= xHigh || e < 0 || e >= xHigh || _owningRenderer == null)
                         {
                             return null;
                         }
@@ -116,11 +116,11 @@ namespace DaldeTec.Controls.iOS
 					    if (this.HasDateRange)
 					    {
 					        var recordSet = _inner.Items;
+					        objs = new object[recordSet.Length];
 					        for(int i = 0; i < recordSet.Length; i++)
 					        {
 					            var item = _owningRenderer.GetExternalItem(_mediator.Element, recordSet[i]);
-					            // This assumes the native record set is no longer than e - s + 1;
-					            // a longer set would overflow objs.
+					            // objs is sized from the native record set, so every record fits.
 					            objs[i] = item;
 					        }
 					    }
