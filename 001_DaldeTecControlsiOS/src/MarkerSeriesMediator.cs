@@ -54,17 +54,17 @@ namespace DaldeTec.Controls.iOS
             switch (propertyName)
             {
                 // MarkerSeries Properties
-                case MarkerSeries.MarkerTypeProperty.PropertyName:
+                case string name when name == MarkerSeries.MarkerTypeProperty.PropertyName:
                     {
                         this.ConcreteMarkerSeries.MarkerType = s.MarkerType;
                         break;
                     }
-                case MarkerSeries.MarkerBrushProperty.PropertyName:
+                case string name when name == MarkerSeries.MarkerBrushProperty.PropertyName:
                     {
                         this.ConcreteMarkerSeries.MarkerBrush = s.MarkerBrush.ConvertBrush();
                         break;
                     }
-                case MarkerSeries.MarkerOutlineProperty.PropertyName:
+                case string name when name == MarkerSeries.MarkerOutlineProperty.PropertyName:
                     {
                         this.ConcreteMarkerSeries.MarkerOutline = s.MarkerOutline.ConvertBrush();
                         break;
