@@ -14,16 +14,14 @@ namespace DaldeTec.Controls.iOS
 
             NumericAxisBase element = (NumericAxisBase)Element;
 
-            // Minimum is pushed only when it differs from the default, which is read from
-            // CategoryDateTimeXAxis rather than NumericAxisBase; Object.Equals also compares the
-            // boxed types, not only the values.
-            if ( !System.Object.Equals( element.MinimumValue, CategoryDateTimeXAxis.MinimumValueProperty.DefaultValue ) )
+            // Minimum and maximum are pushed only when explicitly set.
+            if ( element.HasValue( "MinimumValue" ) )
             {
                 // Values narrow to float, so very large or very precise limits lose precision.
                 ConcreteNumericAxisBase.Minimum = ( float ) element.MinimumValue;
             }
 
-            if ( !System.Object.Equals( element.MaximumValue, CategoryDateTimeXAxis.MaximumValueProperty.DefaultValue ) )
+            if ( element.HasValue( "MaximumValue" ) )
             {
                 ConcreteNumericAxisBase.Maximum = ( float ) element.MaximumValue;
             }
