@@ -41,6 +41,8 @@ namespace DaldeTec.Controls.iOS
 				ConcreteDataChart.Delegate = null;
 				ConcreteDataChart.Dispose();
 				ConcreteDataChart = null;
+				this._previousAxes.Clear();
+				this._previousSeries.Clear();
 
 				// clean collection mediator structures
 				if (this._seriesMediator != null)
@@ -654,10 +656,9 @@ namespace DaldeTec.Controls.iOS
 				Rectangle result;
 				var offset = this.ConcreteDataChart.ZoomContentOffset;
 
-				// Width and Height hold the raw ZoomScale, which is the opposite of
-				// ChartViewDidZoom, where they are 1 / ZoomScale. The offset here stays in points,
-				// not fractions.
-				result = new Rectangle(offset.X, this.ConcreteDataChart.ZoomContentOffset.Y, this.ConcreteDataChart.ZoomScale, this.ConcreteDataChart.ZoomScale);
+				// Width and Height are 1 / ZoomScale, as in ChartViewDidZoom. The offset is turned
+				// into 0..1 fractions of the frame.
+				result = new Rectangle(offset.X / this.ConcreteDataChart.Frame.Width, this.ConcreteDataChart.ZoomContentOffset.Y / this.ConcreteDataChart.Frame.Height, 1 / this.ConcreteDataChart.ZoomScale, 1 / this.ConcreteDataChart.ZoomScale);
 
 				return result;
 			}
