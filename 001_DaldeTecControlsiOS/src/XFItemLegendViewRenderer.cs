@@ -47,12 +47,14 @@ namespace DaldeTec.Controls.iOS
 
 
                 // Example: items spanning x 10..110 and y 0..20 within a 300x100 offer give
-                // 100x20. With a first subview but no items the extremes stay at their initial
-                // values, so the differences are negative infinity and Min returns them.
-                resultSize =
-                    new System.Drawing.SizeF(
-                        Math.Min( size.Width, maxRight - minLeft ),
-                        Math.Min( size.Height, maxBottom - minTop ) );
+                // 100x20. With a first subview but no items the base measurement is kept.
+                if ( lmview.Subviews.Length > 0 )
+                {
+                    resultSize =
+                        new System.Drawing.SizeF(
+                            Math.Min( size.Width, maxRight - minLeft ),
+                            Math.Min( size.Height, maxBottom - minTop ) );
+                }
 
                 return resultSize;
             }
