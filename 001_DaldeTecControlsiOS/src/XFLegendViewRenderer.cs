@@ -56,8 +56,8 @@ namespace DaldeTec.Controls.iOS
 
 
                 // Example: items covering x 0..80 and y 5..25 in a 50x100 offer give 50x20. If the
-                // first subview has no items, the extremes stay at their initial values and the
-                // differences come out as negative infinity.
+                // first subview has no items, the base size is kept.
+                if ( lmview.Subviews.Length > 0 )
                 resultSize =
                     new System.Drawing.SizeF(
                         Math.Min(size.Width, maxRight - minLeft),
