@@ -827,6 +827,7 @@ namespace DaldeTec.Controls.iOS
 		private Action<IndexCollectionMediator, int> _onAdd;
 		private IndexCollection _outer;
         private IGPieChartView _innerPie;
+        private bool _destroyed;
 
 		public IndexCollectionMediator(IndexCollection outerCollection, IGPieChartView innerPie, Action<IndexCollectionMediator, int> onAdd, Action<IndexCollectionMediator, int> onRemove)
 		{
@@ -874,6 +875,7 @@ namespace DaldeTec.Controls.iOS
 		/// </summary>
 		public void Destroy()
 		{
+			_destroyed = true;
 			foreach (var item in _outer)
 			{
 				_onRemove(this, item);
@@ -895,6 +897,10 @@ namespace DaldeTec.Controls.iOS
         internal NSIndexSet GetIndexSet()
         {
             var unboxed = new NSMutableIndexSet();
+            if (_destroyed)
+            {
+                return unboxed;
+            }
             foreach (var inItem in _outer)
             {
                 uint unboxee = (uint)inItem;
