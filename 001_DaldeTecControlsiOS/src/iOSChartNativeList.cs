@@ -1346,7 +1346,10 @@ namespace DaldeTec.Controls.iOS
 				}
 				dataSource.Insert(p, startingIndex + i);
 				// update it.
-				((DirectDataSource)seriesDataSource).UpdateArray(ToArray());
+				if (seriesDataSource != null)
+				{
+					((DirectDataSource)seriesDataSource).UpdateArray(ToArray());
+				}
 				if (axis.SeriesViewer != null)
 				{
 					IGChartView v = (IGChartView)axis.SeriesViewer.ConcreteObject;
@@ -1745,11 +1748,14 @@ namespace DaldeTec.Controls.iOS
 			{
 				d = dateTimes[0];
 			}
-			// Unlike the series updates, the date is written even when none was given. In that
-			// case the long.MinValue marker is converted like a real time.
+			// As in the series updates, the date is written only when one was given, so the
+			// long.MinValue marker keeps the existing date.
 			var tmp = dataSource.GetItem<IGCategoryDatePoint>(startingIndex);
 			tmp.Label = l;
-			tmp.Date = ToNSDate(d);
+			if (d != long.MinValue)
+			{
+				tmp.Date = ToNSDate(d);
+			}
 			if (axis.SeriesViewer != null)
 			{
 				IGChartView v2 = (IGChartView)axis.SeriesViewer.ConcreteObject;
