@@ -21,9 +21,9 @@ namespace Draviniacs
 		[Export ("endValue")]
 		double EndValue {get; set;}
 		[Export ("initWithStartValue:andEndValue:")]
-		IntPtr constructor (double startValue, double endValue);
+		IntPtr Constructor (double startValue, double endValue);
 		[Export ("initWithStartValue:andEndValue:andBrush:")]
-		IntPtr constructor (double startValue, double endValue, IGBrush brush);
+		IntPtr Constructor (double startValue, double endValue, IGBrush brush);
 		[Export ("innerEndExtent")]
 		double InnerEndExtent {get; set;}
 		[Export ("innerStartExtent")]
