@@ -80,7 +80,7 @@ namespace Draviniacs
 			NSString.ReleaseNative (snatIGAreaSeriesi_initWithKey_);
 		}
 
-		public override nint ClassHandle {
+		public override IntPtr ClassHandle {
 			get {
 				// Native class is resolved once from the registered name.
 				return class_ptr;
