@@ -81,7 +81,7 @@ namespace Draviniacs
 			NSString.ReleaseNative (snatIGBarSeriesi_initWithKey_);
 		}
 
-		public override nint ClassHandle {
+		public override IntPtr ClassHandle {
 			get {
 				// Resolved once from the registered native class name.
 				return class_ptr;
