@@ -85,7 +85,7 @@ namespace Draviniacs
 			NSString.ReleaseNative (snatIGLineSeriesi_initWithKey_);
 		}
 
-		public override nint ClassHandle {
+		public override IntPtr ClassHandle {
 			get {
 				// Returns the cached native class, resolved once by name when the type is first
 				// used.
