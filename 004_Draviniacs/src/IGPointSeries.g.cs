@@ -76,7 +76,7 @@ namespace Draviniacs
 			NSString.ReleaseNative (snatIGPointSeriesi_initWithKey_);
 		}
 
-		public override nint ClassHandle {
+		public override IntPtr ClassHandle {
 			get {
 				// Native class resolved once from the registered name.
 				return class_ptr;
