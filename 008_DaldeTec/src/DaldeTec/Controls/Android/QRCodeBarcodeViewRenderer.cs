@@ -169,7 +169,7 @@ namespace DaldeTec.Controls.Android
     }
 
     /// <summary>
-    /// The native view is created once in the constructor and reused across element changes.
+    /// The native view is created in the constructor and created again when one element replaces another.
     /// </summary>
     private QRCodeBarcodeView ConcreteQRCodeBarcode { get; set; }
 
@@ -185,6 +185,10 @@ namespace DaldeTec.Controls.Android
       // On detach there is no new element, so the copy step is skipped.
       if (e.NewElement != null)
       {
+        if (e.OldElement != null)
+        {
+          this.ConcreteQRCodeBarcode = new QRCodeBarcodeView(Xamarin.Forms.Forms.Context);
+        }
         ProcessElementChanged();
 
         SetNativeControl(ConcreteQRCodeBarcode);
