@@ -455,9 +455,9 @@ namespace DaldeTec.Controls.iOS
 		/// </summary>
         public XFRadialGaugeViewRenderer()
 		{
-			// One native view is created per renderer and reused for every element attached to it.
-			// Each element change therefore has to clear state left by the previous element rather
-			// than start from a new view.
+			// One native view is created here and replaced whenever a previous element is detached,
+			// so each new element starts from the native defaults rather than the previous
+			// element's state.
 			this.ConcreteRadialGauge = new IGGaugeView();
 		}
 		
@@ -483,6 +483,8 @@ namespace DaldeTec.Controls.iOS
                 }
 
 				this.ConcreteRadialGauge.Delegate = null;
+				this.ConcreteRadialGauge.RemoveFromSuperview();
+				this.ConcreteRadialGauge = new IGGaugeView();
 
 				e.OldElement.MethodResponder = null;
 			}
