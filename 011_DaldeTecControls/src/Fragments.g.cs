@@ -40,7 +40,7 @@ namespace DaldeTec.Controls
         /// <summary>
         /// Initializes a new instance of the AreaFragment class.
         /// </summary>
-        protected AreaFragment()
+        public AreaFragment()
             : base()
         {
             // BEGIN Explicit BindableProperty default values
@@ -148,7 +148,7 @@ namespace DaldeTec.Controls
         /// <summary>
         /// Initializes a new instance of the BarFragment class.
         /// </summary>
-        protected BarFragment()
+        public BarFragment()
             : base()
         {
             // BEGIN Explicit BindableProperty default values
