@@ -718,7 +718,7 @@ namespace DaldeTec.Controls.Android
             {
                 get
                 {
-                    return _internalContext.ItemLabel.ToString();
+                    return _internalContext.ItemLabel?.ToString();
                 }
             }
 
