@@ -635,6 +635,7 @@ namespace DaldeTec.Controls.Android
         private Action<int> _onAdd;
         private IndexCollection _outer;
         private PieChartView _innerPie;
+        private List<int> _snapshot = new List<int>();
 
         public IndexCollectionMediator(IndexCollection outerCollection, PieChartView innerPie,
             Action<int> onAdd, Action<int> onRemove)
@@ -650,6 +651,17 @@ namespace DaldeTec.Controls.Android
             {
                 _onAdd(x);
             }
+            _snapshot = CopyOuter();
+        }
+
+        private List<int> CopyOuter()
+        {
+            List<int> copy = new List<int>();
+            foreach (int x in _outer)
+            {
+                copy.Add(x);
+            }
+            return copy;
         }
 
         /// <summary>
@@ -661,7 +673,19 @@ namespace DaldeTec.Controls.Android
         {
             if(SuspendNotifications)
             {
+                _snapshot = CopyOuter();
                 return;
+            }
+            if(e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Reset)
+            {
+                foreach (int x in _snapshot)
+                {
+                    _onRemove(x);
+                }
+                foreach (int x in _outer)
+                {
+                    _onAdd(x);
+                }
             }
             if(e.OldItems != null)
             {
@@ -677,6 +701,7 @@ namespace DaldeTec.Controls.Android
                     _onAdd(x);
                 }
             }
+            _snapshot = CopyOuter();
         }
 
         /// <summary>
