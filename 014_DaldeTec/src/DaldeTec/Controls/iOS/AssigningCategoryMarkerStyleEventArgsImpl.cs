@@ -87,11 +87,12 @@ namespace DaldeTec.Controls.iOS
 
 					object[] items = new object[e - s + 1];
 
-					// With a date range, the result is filled from the native keys, and a key
-					// count larger than e - s + 1 overflows the array.
+					// With a date range, the result is filled from the native keys, one item
+					// per key.
 					if (this.HasDateRange)
 					{
 						NSObject[] keys = this._inner.Items;
+						items = new object[keys.Length];
 						for (int i = 0; i < keys.Length; i++)
 						{
                             object group = this._owningRenderer.GetExternalItem(
