@@ -130,13 +130,12 @@ namespace DaldeTec.Controls.iOS
 					object[] items = new object[e - s + 1];
 
 					// When a date range is present, items come from the native keys rather than
-					// from the s..e indexes, and the array is still sized e - s + 1.
+					// from the s..e indexes, and the array is sized to the key count.
 					if (this.HasDateRange)
 					{
 						NSObject[] keys = this._inner.Items;
-						// If there are more keys than e - s + 1, writing items[i] throws
-						// IndexOutOfRangeException. If there are fewer, the remaining slots stay
-						// null.
+						items = new object[keys.Length];
+						// One item is written for each native key.
 						for (int i = 0; i < keys.Length; i++)
 						{
                             object group = this._owningRenderer.GetExternalItem(
