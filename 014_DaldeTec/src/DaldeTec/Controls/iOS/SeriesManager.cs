@@ -287,9 +287,13 @@ namespace DaldeTec.Controls.iOS
                     break;
                 case ChartSeriesDataType.Radial:
                     {
-                        // Radial is assigned to any RadialBase, but this cast needs an
-                        // AnchoredRadialSeries, so other radial series would throw here.
-                        AnchoredRadialSeries series = (AnchoredRadialSeries)this.Series;
+                        // Radial is assigned to any RadialBase, but only an AnchoredRadialSeries
+                        // supplies these paths, so other radial series leave the slots unpopulated.
+                        AnchoredRadialSeries series = this.Series as AnchoredRadialSeries;
+                        if (series == null)
+                        {
+                            break;
+                        }
                         if (series.ValueMemberPath != null)
                         {
                             _memberPaths[0] = series.ValueMemberPath;
