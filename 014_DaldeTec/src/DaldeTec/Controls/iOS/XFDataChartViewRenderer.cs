@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Globalization;
 
 using System.ComponentModel;
 using Draviniacs;
@@ -881,14 +882,14 @@ namespace DaldeTec.Controls.iOS
             str = rt2.Replace(str, "name: '$1'");
 
             // Colour channels arrive as 0 to 1 fractions and are scaled and rounded; 0.5 becomes
-            // 128. Parsing uses the current culture.
+            // 128. Parsing uses the invariant culture.
             Regex rt3 = new Regex(@":\s+{\s*r:\s*(\S+)\s*,\s*g:\s*(\S+)\s*,\s*b:\s*(\S+)\s*,\s*a:\s*(\S+)\s*}");
             str = rt3.Replace(str, (m) =>
             {
-                int r = (int)Math.Round(double.Parse(m.Groups[1].Value) * 255);
-                int g = (int)Math.Round(double.Parse(m.Groups[2].Value) * 255);
-                int b = (int)Math.Round(double.Parse(m.Groups[3].Value) * 255);
-                int a = (int)Math.Round(double.Parse(m.Groups[4].Value) * 255);
+                int r = (int)Math.Round(double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture) * 255);
+                int g = (int)Math.Round(double.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture) * 255);
+                int b = (int)Math.Round(double.Parse(m.Groups[3].Value, CultureInfo.InvariantCulture) * 255);
+                int a = (int)Math.Round(double.Parse(m.Groups[4].Value, CultureInfo.InvariantCulture) * 255);
                 return ": { r: " + r + ", g: " + g + ", b: " + b + ", a: " + a + " }";
             });
 
@@ -956,13 +957,14 @@ namespace DaldeTec.Controls.iOS
         {
             get
             {
-                // Returns raw offset in points and the zoom scale, not the fractions used by
-                // ChartViewDidZoom, so the two rects are in different units.
+                // Returns the offset as fractions of the frame and the inverse zoom scale, the same
+                // units used by ChartViewDidZoom.
                 CGPoint offset = this.ConcreteDataChart.ZoomContentOffset;
 
-                Rectangle newRect = new Rectangle(offset.X, this.ConcreteDataChart.ZoomContentOffset.Y,
-                                                this.ConcreteDataChart.ZoomScale,
-                                                this.ConcreteDataChart.ZoomScale);
+                Rectangle newRect = new Rectangle(offset.X / this.ConcreteDataChart.Frame.Width,
+                                                this.ConcreteDataChart.ZoomContentOffset.Y / this.ConcreteDataChart.Frame.Height,
+                                                1.0 / (double)this.ConcreteDataChart.ZoomScale,
+                                                1.0 / (double)this.ConcreteDataChart.ZoomScale);
                 return newRect;
             }
         }
