@@ -51,10 +51,10 @@ namespace DaldeTec.Controls.iOS
 
                 // Width and height are the union of item frames, clamped to the offered size; e.g.
                 // items spanning 10..250 offered 200 wide give 200. If the container has no items
-                // the extremes stay inverted and right - left is float.MinValue - float.MaxValue,
-                // a negative width, so Min returns that value instead of the base result.
-                result = new CoreGraphics.CGSize((float)System.Math.Min(size.Width, right - left),
-                    (float)System.Math.Min(size.Height, bottom - top));
+                // the extremes stay inverted, so the base result is kept.
+                if (itemControl.Subviews.Length > 0)
+                    result = new CoreGraphics.CGSize((float)System.Math.Min(size.Width, right - left),
+                        (float)System.Math.Min(size.Height, bottom - top));
             }
 
             return result;
