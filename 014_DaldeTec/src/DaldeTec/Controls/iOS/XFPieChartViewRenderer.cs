@@ -171,13 +171,13 @@ namespace DaldeTec.Controls.iOS
 				{
 					if( Element.OthersCategoryStyle.Fill != null )
 					{
-						ConcretePieChart.SelectedBrush = APIConverters.ConvertBrush( Element.OthersCategoryStyle.Fill );
+						ConcretePieChart.OthersCategoryBrush = APIConverters.ConvertBrush( Element.OthersCategoryStyle.Fill );
 					}
 					if( Element.OthersCategoryStyle.Stroke != null )
 					{
-						ConcretePieChart.SelectedOutline = APIConverters.ConvertBrush( Element.OthersCategoryStyle.Stroke );
+						ConcretePieChart.OthersCategoryOutline = APIConverters.ConvertBrush( Element.OthersCategoryStyle.Stroke );
 					}
-					ConcretePieChart.SelectedStrokeThickness = (float)Element.OthersCategoryStyle.StrokeThickness;
+					ConcretePieChart.OthersCategoryStrokeThickness = (float)Element.OthersCategoryStyle.StrokeThickness;
 				}
 
                 if (Element.HasValue("Font"))
