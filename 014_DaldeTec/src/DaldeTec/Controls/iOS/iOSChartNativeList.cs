@@ -1351,7 +1351,7 @@ namespace DaldeTec.Controls.iOS
                     pt.Label = labels[i] != null ? labels[i] : "";
                 }
                 this.dataSource.Insert(pt, i + startingIndex);
-                ((DirectDataSource)this.seriesDataSource).UpdateArray(this.ToArray());
+                ((DirectDataSource)this.seriesDataSource)?.UpdateArray(this.ToArray());
                 if (axis.SeriesViewer != null)
                 {
                     IGChartView nativeViewer = (IGChartView)axis.SeriesViewer.ConcreteObject;
@@ -1387,7 +1387,7 @@ namespace DaldeTec.Controls.iOS
                     pt.Label = labels[i] != null ? labels[i] : "";
                 }
                 this.dataSource.Insert(pt, i + startingIndex);
-                ((DirectDataSource)this.seriesDataSource).UpdateArray(this.ToArray());
+                ((DirectDataSource)this.seriesDataSource)?.UpdateArray(this.ToArray());
                 if (axis.SeriesViewer != null)
                 {
                     IGChartView nativeViewer = (IGChartView)axis.SeriesViewer.ConcreteObject;
@@ -1415,7 +1415,7 @@ namespace DaldeTec.Controls.iOS
                     pt.Label = labels[i] != null ? labels[i] : "";
                 }
                 this.dataSource.RemoveObject(oldIndex);
-                ((DirectDataSource)this.seriesDataSource).UpdateArray(this.ToArray());
+                ((DirectDataSource)this.seriesDataSource)?.UpdateArray(this.ToArray());
                 if (axis.SeriesViewer != null)
                 {
                     IGChartView nativeViewer = (IGChartView)axis.SeriesViewer.ConcreteObject;
@@ -1449,7 +1449,7 @@ namespace DaldeTec.Controls.iOS
                     pt.Label = labels[i] != null ? labels[i] : "";
                 }
                 this.dataSource.RemoveObject(oldIndex);
-                ((DirectDataSource)this.seriesDataSource).UpdateArray(this.ToArray());
+                ((DirectDataSource)this.seriesDataSource)?.UpdateArray(this.ToArray());
                 if (axis.SeriesViewer != null)
                 {
                     IGChartView nativeViewer = (IGChartView)axis.SeriesViewer.ConcreteObject;
