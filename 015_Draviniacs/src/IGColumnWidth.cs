@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Runtime.InteropServices;
 
 using Foundation;
 using UIKit;
@@ -16,6 +17,9 @@ namespace Draviniacs {
 	[Register ("IGColumnWidth", true)]
 	public class IGColumnWidth : NSObject {
         private static readonly IntPtr class_ptr = Class.GetHandle ("IGColumnWidth");
+
+        [DllImport ("/usr/lib/libobjc.dylib", EntryPoint = "objc_msgSend")]
+        private static extern IntPtr IntPtr_objc_msgSend_int (IntPtr receiver, IntPtr selector, int arg1);
 
         public override IntPtr ClassHandle {
             get { return class_ptr; }
@@ -55,9 +59,9 @@ namespace Draviniacs {
 		[Export ("CreateWithFixedWidth:")]
 		public static IGColumnWidth CreateNumericColumnWidth (nfloat width)
         {
-            // This is a class method sent to class_ptr. The width goes through the nfloat variant
+            // This is a class method sent to class_ptr. The width goes through the int variant
             // of objc_msgSend.
-            return Runtime.GetNSObject<IGColumnWidth> (Messaging.IntPtr_objc_msgSend_nfloat (class_ptr, Selector.GetHandle ("CreateWithFixedWidth:"), width));
+            return Runtime.GetNSObject<IGColumnWidth> (IntPtr_objc_msgSend_int (class_ptr, Selector.GetHandle ("CreateWithFixedWidth:"), (int) width));
         }
 
 		// +(IGColumnWidth * _Nonnull)CreateWithFixedWidth:(float)width andMinWidth:(float)minWidth;
@@ -75,7 +79,7 @@ namespace Draviniacs {
         {
             // This is the percent counterpart of CreateNumericColumnWidth. The same receiver and
             // marshalling rules apply.
-            return Runtime.GetNSObject<IGColumnWidth> (Messaging.IntPtr_objc_msgSend_nfloat(class_ptr, Selector.GetHandle("CreateWithPercentWidth:"), val));
+            return Runtime.GetNSObject<IGColumnWidth> (IntPtr_objc_msgSend_int (class_ptr, Selector.GetHandle("CreateWithPercentWidth:"), (int) val));
         }
 
 		// +(IGColumnWidth * _Nonnull)CreateWithPercentWidth:(float)width andMinWidth:(float)minWidth;
