@@ -127,12 +127,12 @@ namespace Draviniacs
         public virtual bool Visible {
 
             // @property(nonatomic,readonly,getter=isVisible) BOOL visible;
-            [Export ("visible")]
+            [Export ("isVisible")]
             get {
                 if (IsDirectBinding) {
-                    return Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("visible"));
+                    return Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("isVisible"));
                 } else {
-                    return Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("visible"));
+                    return Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("isVisible"));
                 }
             }
         }
