@@ -89,11 +89,11 @@ namespace Draviniacs
 
 		const string selInitWithReuseIdentifier_ = "initWithReuseIdentifier:";
 		const string selTextField = "textField";
-		static readonly nint selInitWithReuseIdentifier_Handle = MonoTouch.ObjCRuntime.Selector.GetHandle ("initWithReuseIdentifier:");
-		static readonly nint selTextFieldHandle = MonoTouch.ObjCRuntime.Selector.GetHandle ("textField");
-		static readonly nint class_ptr = MonoTouch.ObjCRuntime.Class.GetHandle ("IGGridViewFilterCell");
+		static readonly IntPtr selInitWithReuseIdentifier_Handle = MonoTouch.ObjCRuntime.Selector.GetHandle ("initWithReuseIdentifier:");
+		static readonly IntPtr selTextFieldHandle = MonoTouch.ObjCRuntime.Selector.GetHandle ("textField");
+		static readonly IntPtr class_ptr = MonoTouch.ObjCRuntime.Class.GetHandle ("IGGridViewFilterCell");
 		#endregion // Constructors
-		public override nint ClassHandle 
+		public override IntPtr ClassHandle 
 		{
 			get { return class_ptr; }
 		}
