@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Linq;
@@ -17,6 +18,7 @@ namespace DaldeTec
 		INotifyCollectionChanged _collection;
 		ChartDataSourceOwner _ownerType;
 		object _owner;
+		List<INotifyPropertyChanged> _hooked = new List<INotifyPropertyChanged>();
 
 		public IEnumerable ItemsSource
 		{
@@ -57,6 +59,7 @@ namespace DaldeTec
 				foreach (INotifyPropertyChanged item in _itemsSource)
 				{
 					item.PropertyChanged += ChartDataSourceListener_PropertyChanged;
+					_hooked.Add(item);
 				}
 			}
 		}
@@ -70,12 +73,26 @@ namespace DaldeTec
 		{
 			// Old items are unhooked before new ones are hooked, so an item replaced by itself
 			// keeps exactly one handler.
+			if (e.Action == NotifyCollectionChangedAction.Reset)
+			{
+				foreach (INotifyPropertyChanged h in _hooked)
+				{
+					h.PropertyChanged -= ChartDataSourceListener_PropertyChanged;
+				}
+				_hooked.Clear();
+				foreach (INotifyPropertyChanged c in _itemsSource.OfType<INotifyPropertyChanged>())
+				{
+					c.PropertyChanged += ChartDataSourceListener_PropertyChanged;
+					_hooked.Add(c);
+				}
+			}
 			if (e.OldItems != null)
 				foreach (object i in e.OldItems)
 				{
 					if (i is INotifyPropertyChanged)
 					{
 						(i as INotifyPropertyChanged).PropertyChanged -= ChartDataSourceListener_PropertyChanged;
+						_hooked.Remove(i as INotifyPropertyChanged);
 					}
 				}
 			if (e.NewItems != null)
@@ -84,6 +101,7 @@ namespace DaldeTec
 					if (o is INotifyPropertyChanged)
 					{
 						(o as INotifyPropertyChanged).PropertyChanged += ChartDataSourceListener_PropertyChanged;
+						_hooked.Add(o as INotifyPropertyChanged);
 					}
 				}
 
