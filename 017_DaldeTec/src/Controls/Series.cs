@@ -85,7 +85,7 @@ namespace DaldeTec.Controls
 
 		public static readonly BindableProperty TransitionInEasingFunctionProperty = BindableProperty.Create(
             nameof(TransitionInEasingFunction), typeof(Easing), typeof(Series), null,
-            validateValue: (o, v) => { ((Series)o).MarkHasValue("TransitionEasingFunction"); return true; });
+            validateValue: (o, v) => { ((Series)o).MarkHasValue("TransitionInEasingFunction"); return true; });
 
 		public static readonly BindableProperty TooltipProperty = BindableProperty.Create(
 		nameof(ToolTip), typeof(DataTemplate), typeof(Series), null,
