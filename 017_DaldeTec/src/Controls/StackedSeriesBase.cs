@@ -14,6 +14,7 @@ namespace DaldeTec.Controls
         /// </summary>
         protected StackedSeriesBase() : base()
         {
+            Series = new StackedSeriesCollection();
         }
 
         #endregion // Constructor
@@ -59,8 +60,7 @@ namespace DaldeTec.Controls
         /// </summary>
         public StackedSeriesCollection Series
         {
-            // Null by default; no collection is created in the shown constructor, so callers must
-            // handle null.
+            // An empty collection is created in the constructor.
             get
             {
                 // A null stored value casts to a null collection without throwing.
