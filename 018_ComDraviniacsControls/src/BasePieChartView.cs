@@ -2713,6 +2713,7 @@ namespace Com.Draviniacs.Controls {
 				if (__h == null){
 					__h = new IOnPieChartFormatLabelListenerImplementor ();
 					ImplFormatLabel = __h;
+					SetOnFormatLabelListener (__h);
 				}
 				__h.Handler = value;
 			}
@@ -2739,6 +2740,7 @@ namespace Com.Draviniacs.Controls {
 				if (__h == null){
 					__h = new IOnPieChartFormatLabelListenerImplementor ();
 					ImplFormatLegendLabel = __h;
+					SetOnFormatLegendLabelListener (__h);
 				}
 				__h.Handler = value;
 			}
