@@ -275,6 +275,7 @@ namespace Com.Draviniacs.Controls {
 					// that, so later assignments only replace its Handler.
 					impl = new global::Com.Draviniacs.Controls.IOnStyleKeyResolvingListenerImplementor ();
 					ImplStyleKeyResolving = impl;
+					OnStyleKeyResolvingListener = impl;
 				}
 				impl.Handler = value;
 			}
