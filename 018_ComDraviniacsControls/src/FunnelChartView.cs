@@ -2898,6 +2898,7 @@ namespace Com.Draviniacs.Controls {
 				if (impl == null)
 					ImplFormatInnerLabel = impl = new global::Com.Draviniacs.Controls.IOnFunnelChartFormatInnerLabelListenerImplementor ();
 				impl.Handler = value;
+				SetOnFormatInnerLabelListener (impl);
 			}
 		}
 
@@ -2932,6 +2933,7 @@ namespace Com.Draviniacs.Controls {
 				if (impl == null)
 					ImplFormatOuterLabel = impl = new global::Com.Draviniacs.Controls.IOnFunnelChartFormatOuterLabelListenerImplementor ();
 				impl.Handler = value;
+				SetOnFormatOuterLabelListener (impl);
 			}
 		}
 
