@@ -183,6 +183,7 @@ namespace Com.Draviniacs.Controls
                 if (GetType() == ThresholdType)
                 {
                     JNIEnv.CallVoidMethod(Handle, id_setColumnAddingMainPhase_Lcom_draviniacs_controls_GridAnimationPhaseSettings_, __args);
+                    GC.KeepAlive(value);
                 }
                 else
                 {
