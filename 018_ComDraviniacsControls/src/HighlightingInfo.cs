@@ -463,8 +463,10 @@ namespace Com.Draviniacs.Controls
 				// the managed wrapper reachable while the call runs.
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
+				{
 					JNIEnv.CallVoidMethod  (Handle, id_setState_Lcom_draviniacs_controls_HighlightingState_, __args);
-				else {
+					GC.KeepAlive (value);
+				} else {
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setState", "(Lcom/draviniacs/controls/HighlightingState;)V"), __args);
 					// Keeps value reachable until the non-virtual call has returned, so its
 					// wrapper cannot be collected and its handle released while Java is still
