@@ -230,12 +230,13 @@ namespace Com.Draviniacs.Controls {
 					id_setBackingOutline_Lcom_draviniacs_graphics_Brush_ = JNIEnv.GetMethodID (class_ref, "setBackingOutline", "(Lcom/draviniacs/graphics/Brush;)V");
 				JValue* __args = stackalloc JValue [1];
 				// Building the JValue from a wrapper only reads its Handle, so the wrapper must
-				// stay reachable until the call completes. That is why the setter's subclass
-				// branch keeps value alive.
+				// stay reachable until the call completes. That is why both branches of the
+				// setter keep value alive.
 				__args [0] = new JValue (value);
-				if (GetType () == ThresholdType)
+				if (GetType () == ThresholdType) {
 					JNIEnv.CallVoidMethod  (Handle, id_setBackingOutline_Lcom_draviniacs_graphics_Brush_, __args);
-				else {
+					GC.KeepAlive (value);
+				} else {
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBackingOutline", "(Lcom/draviniacs/graphics/Brush;)V"), __args);
 					// KeepAlive keeps the managed Brush reachable until the nonvirtual call
 					// returns, so the collector cannot finalize it and release the Java reference
@@ -358,9 +359,10 @@ namespace Com.Draviniacs.Controls {
 					id_setBackingShape_Lcom_draviniacs_controls_RadialGaugeBackingShape_ = JNIEnv.GetMethodID (class_ref, "setBackingShape", "(Lcom/draviniacs/controls/RadialGaugeBackingShape;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
-				if (GetType () == ThresholdType)
+				if (GetType () == ThresholdType) {
 					JNIEnv.CallVoidMethod  (Handle, id_setBackingShape_Lcom_draviniacs_controls_RadialGaugeBackingShape_, __args);
-				else {
+					GC.KeepAlive (value);
+				} else {
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBackingShape", "(Lcom/draviniacs/controls/RadialGaugeBackingShape;)V"), __args);
 					// Same reason as for the outline setter: the shape wrapper must stay alive
 					// until the Java call has finished reading the reference held in __args.
