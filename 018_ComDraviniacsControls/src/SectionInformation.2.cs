@@ -9,7 +9,7 @@ namespace Com.Draviniacs.Controls
 	/// </summary>
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.draviniacs.controls']/interface[@name='SectionInformation']"
 	[Register("com/draviniacs/controls/SectionInformation", "", "Com.Draviniacs.Controls.ISectionInformationInvoker")]
-	public interface ISectionInformation : IJavaObject, IDisposable {
+	public partial interface ISectionInformation : IJavaObject, IDisposable {
 		
 		/// <summary>
 		/// Read-only key shared by every item grouped into this section; it comes back as a plain
