@@ -166,7 +166,7 @@ namespace Garrezo.Safety.Pages.Common
             {
                 await PushPage(page);
             }
-            else
+            else if (list[0] != page)
             {
                 foreach (Page p in list)
                 {
