@@ -19,9 +19,11 @@ namespace Garrezo.Safety.Views
         /// </summary>
         protected void OnBindingContextChanged(object sender, EventArgs e)
         {
-            // Wired in XAML only to the NumericXAxis. A null or
-            // non-SecurityBoardEventClassDetailOut BindingContext throws here or on the next line.
+            // Wired in XAML only to the NumericXAxis. A null BindingContext is skipped; a
+            // non-SecurityBoardEventClassDetailOut BindingContext throws on the cast below.
             var thisObject = (DaldeTec.Controls.NumericXAxis)sender;  
+            if (thisObject.BindingContext == null)
+                return;
             var context = (SecurityBoardEventClassDetailOut)thisObject.BindingContext;
 
             // este es el calculo para asignarle los intervalos al eje dependiendo de los datos que tenga
