@@ -17,7 +17,29 @@ namespace Garrezo.Safety.Views
 			returnType: typeof(int),
 			declaringType: typeof(TabbedContainerView),
 			defaultValue: 0,
-			defaultBindingMode: BindingMode.TwoWay);
+			defaultBindingMode: BindingMode.TwoWay,
+			propertyChanged: OnSelectedIndexChanged);
+
+		private static void OnSelectedIndexChanged(BindableObject bindable, object oldValue, object newValue)
+		{
+			var view = (TabbedContainerView)bindable;
+			int index = (int)newValue;
+			if (index < 0 || index >= view.Children.Count)
+			{
+				return;
+			}
+			var item = view.Children[index] as TabItem;
+			if (item == null)
+			{
+				return;
+			}
+			if (view._selectedItem != null)
+			{
+				view._selectedItem.SetSelected(false);
+			}
+			view._selectedItem = item;
+			item.SetSelected(true);
+		}
 
 		public int SelectedIndex {
 			get { return (int)GetValue(SelectedIndexProperty); }
@@ -61,6 +83,7 @@ namespace Garrezo.Safety.Views
 			}
 			_selectedItem = item;
 			_selectedItem.SetSelected(true);
+			SelectedIndex = Children.IndexOf(item);
 			// Listeners are notified only on tap, never for the tab picked by SelectedIndex at
 			// start.
 			_selectedItem.PerformAction();
