@@ -2,6 +2,7 @@ using System;
 using Android.App;
 using Android.Content;
 using Android.Support.V4.App;
+using Android.Util;
 using Gcm;
 using Garrezo.Safety.Logic;
 using WindowsAzure.Messaging;
@@ -50,8 +51,9 @@ namespace Garrezo.Safety.Droid
                 GarrezoSession.Instance.PushDeviceToken = registrationId;
                 MessagingCenter.Send<PushHandlerService>(this, Constants.MC_PUSH_DEVICE_REGISTERED);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Log.Error("PushHandlerService", "Hub registration failed: " + ex);
             }
         }
 
