@@ -45,9 +45,8 @@ namespace Garrezo.Safety.Logic.Helpers
         public static string LabelCountConverter(int count, long total)
         {
 
-            // Both operands are integers, so this is integer division and the fraction is lost
-            // before formatting, e.g. 10/4 gives "2".
-            var value = (total/count).ToString("0.##");
+            // The cast to double keeps the fraction, e.g. 5 of 100 gives "5"; a zero total shows "0".
+            var value = total != 0 ? (((double) count/total)*100).ToString("0.##") : "0";
 
             var resultValue = $"{count} {value}%";
 
