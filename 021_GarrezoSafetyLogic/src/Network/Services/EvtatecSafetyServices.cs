@@ -66,7 +66,7 @@ namespace Garrezo.Safety.Logic.Network.Services
                 throw new GenericServiceException("Ocorreu um erro ao aceitar os Termos.");
             }
 
-            return response != null;
+            return response != null && response.IsSuccessStatusCode;
         }
 
         public static async Task<IEnumerable<SecurityBoardTotalOut>> GetTotalKpis(int period, string pharmacycode)
