@@ -19,7 +19,7 @@ namespace Garrezo.Safety.Logic.Network.Services
 		/// <summary>
 		/// Returns the reply for one request, read from the local cache or fetched from the
 		/// network. With cacheTTL null the network is always tried first, and the cache serves only
-		/// as a fallback when the call throws.
+		/// as a fallback when the call throws or answers with an error status.
 		/// </summary>
 		private static async Task<TRes> ExecuteCachedRequest<TRes>(Func<Task<HttpResponseMessage>> serviceCallAction, string keyHash, bool pharmacyDepedency = true, TimeSpan? cacheTTL = null)
 		{
@@ -42,8 +42,11 @@ namespace Garrezo.Safety.Logic.Network.Services
 					var response = await serviceCallAction();
 					
 					responseText = await response.Content.ReadAsStringAsync();
+
+					if (!response.IsSuccessStatusCode)
+						return JsonConvert.DeserializeObject<TRes>(cachedContent?.Content ?? responseText);
 				
-					// The reply text is stored before it is parsed, with a new timestamp, so it
+					// A successful reply text is stored before it is parsed, with a new timestamp, so it
 					// replaces any earlier entry for the same key and pharmacy.
 					await CachedContentsDAO.Instance.InsertOrUpdate(new CachedContent
 					{
