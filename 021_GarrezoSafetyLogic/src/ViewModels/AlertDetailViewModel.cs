@@ -103,7 +103,7 @@ namespace Garrezo.Safety.Logic.ViewModels
             set { _thresholdKpis = value; OnPropertyChanged("ThresholdKpis"); }
         }
         /// <summary>
-        /// Passes null to the main constructor, which reads Threshold from it and so throws.
+        /// Passes null to the main constructor, which then leaves the threshold unset.
         /// </summary>
         public AlertDetailViewModel(): this(null)
         {
@@ -115,7 +115,7 @@ namespace Garrezo.Safety.Logic.ViewModels
             PageSubtitle = GarrezoSession.Instance.Pharmacy.Name.ToUpper();
             KpiEventType = eventType;
 
-            if (KpiEventType.Threshold != null)
+            if (KpiEventType != null && KpiEventType.Threshold != null)
             {
            
                 // Order matters: the active flag also creates the range, and min and max are then
