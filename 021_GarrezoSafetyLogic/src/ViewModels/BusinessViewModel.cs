@@ -367,8 +367,8 @@ namespace Garrezo.Safety.Logic.ViewModels
             // grouping.
             var valueKpisPages = valueKpis[0].ToList();
             var frequencyKpisPages = frequencyKpis[0].ToList();
-            var numberOfPacksKpisPages = numberOfPacksKpis[0].ToList();
-            var pvpKpisPages = pvpKpis[0].ToList();
+            var numberOfPacksKpisPages = numberOfPacksKpis.Count > 0 ? numberOfPacksKpis[0].ToList() : new List<KpiAggregateSumOut.KpiTimeSpaneOut>();
+            var pvpKpisPages = pvpKpis.Count > 0 ? pvpKpis[0].ToList() : new List<KpiAggregateSumOut.KpiTimeSpaneOut>();
 
             List<BusinessSummary> lastSummaries = new List<BusinessSummary>();
             int checkNull = 1;
