@@ -148,7 +148,7 @@ namespace Garrezo.Safety.Logic.ViewModels
                 else
                 {
                     // Only legacy per-group id lists exist; ids listed in them are set active, and
-                    // every other type stays active as built from the profile.
+                    // every other type is set inactive.
                     if (pharmacySettings?.BusinessContinuityEventTypeIds != null || pharmacySettings?.BusinessSecurityEventTypeIds != null || pharmacySettings?.UtilityEventTypeIds != null)
                     {
                         // Fallback to legacy event type settings
@@ -326,7 +326,7 @@ namespace Garrezo.Safety.Logic.ViewModels
         }
 
         /// <summary>
-        /// Only ids listed in these groups are set active; nothing is switched off here. Null
+        /// Only ids listed in these groups are set active; every other type is set inactive. Null
         /// arrays are skipped.
         /// </summary>
         protected void InitializeLegacyTypeSettings(Dictionary<int, PharmacyEventType> eventTypes, int[] activeBusinessContinuity, int[] activeBusinessSecurity, int[] activeUtilities)
@@ -348,13 +348,9 @@ namespace Garrezo.Safety.Logic.ViewModels
                 activeTypes.AddRange(activeUtilities);
             }
 
-            foreach (var id in activeTypes)
+            foreach (var type in eventTypes.Values)
             {
-                var type = eventTypes.ContainsKey(id) ? eventTypes[id] : null;
-                if (type != null)
-                {
-                    type.IsActive = true;
-                }
+                type.IsActive = activeTypes.Contains(type.Id);
             }
         }
 
