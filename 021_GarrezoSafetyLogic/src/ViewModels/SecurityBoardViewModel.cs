@@ -103,8 +103,8 @@ namespace Garrezo.Safety.Logic.ViewModels
 		{
 			// The overview loads once per view model; a non-empty list skips the request, so a
 			// later call with a different period keeps the first period's data. If ProcessKpis
-			// returned null, this line throws on the next call.
-			if ( TotalKpisList.Count( ) != 0 )
+			// returned null, the next call loads again.
+			if ( TotalKpisList != null && TotalKpisList.Count( ) != 0 )
 			{
 				return;
 			}
