@@ -121,11 +121,10 @@ namespace DaldeTec.Controls.Android
                         count = _owningRenderer.GetItemsCount(_mediator.Element);
                     }
 
-                    // Bounds allow s and e to equal count, so the check accepts one index beyond
-                    // the last item.
+                    // Bounds stop below count, so no index beyond the last item passes.
                     if (e < s || 
-                        s < 0 || s > count || 
-                        e < 0 || e > count || 
+                        s < 0 || s >= count || 
+                        e < 0 || e >= count || 
                         _owningRenderer == null)
                     {
                         return null;
@@ -139,9 +138,9 @@ namespace DaldeTec.Controls.Android
                     if (this.HasDateRange)
                     {
                         Java.Lang.Object[] items = _inner.P1.GetItems(s, e);
+                        result = new object[items.Length];
 
-                        // Fills by the native array's length, so if that differs from e - s + 1
-                        // the slots are left null or the write goes out of bounds.
+                        // One item is written for each native item.
                         for (int i = 0; i < items.Length; i++)
                         {
                             object externalItem = _owningRenderer.GetExternalItem(_mediator.Element, items[i]);
