@@ -69,8 +69,8 @@ namespace DaldeTec.Controls.Android
                     }
 
                     if (e < s ||
-                        s < 0 || s > count ||
-                        e < 0 || e > count ||
+                        s < 0 || s >= count ||
+                        e < 0 || e >= count ||
                         _owningRenderer == null)
                     {
                         return null;
@@ -84,6 +84,7 @@ namespace DaldeTec.Controls.Android
                     if (this.HasDateRange)
                     {
                         Java.Lang.Object[] items = _inner.P1.GetItems(s, e);
+                        result = new object[items.Length];
 
                         for (int i = 0; i < items.Length; i++)
                         {
