@@ -16,16 +16,15 @@ namespace DaldeTec.Controls.iOS
 
             var element = (NumericAxisBase)this.Element;
 
-            // Defaults are compared against CategoryDateTimeXAxis properties, not NumericAxisBase
-            // ones, so a value is pushed only when it differs from that default.
-            if (!element.MinimumValue.Equals(CategoryDateTimeXAxis.MinimumValueProperty.DefaultValue))
+            // Minimum and maximum are pushed only when explicitly set.
+            if (element.HasValue("MinimumValue"))
             {
                 // The double goes through float before nfloat, so precision is cut to float even
                 // on 64-bit devices; e.g. 0.1 arrives as 0.100000001490116.
                 this.ConcreteNumericAxisBase.Minimum = (nfloat)(float)element.MinimumValue;
             }
 
-            if (!element.MaximumValue.Equals(CategoryDateTimeXAxis.MaximumValueProperty.DefaultValue))
+            if (element.HasValue("MaximumValue"))
             {
                 this.ConcreteNumericAxisBase.Maximum = (nfloat)(float)element.MaximumValue;
             }
