@@ -62,6 +62,8 @@ namespace DaldeTec.Controls.iOS
                 ConcreteDataChart.Delegate = null;
                 ConcreteDataChart.Dispose();
                 ConcreteDataChart = null;
+                this._previousAxes.Clear();
+                this._previousSeries.Clear();
 
                 if (_seriesMediator != null)
                 {
