@@ -59,10 +59,10 @@ namespace DaldeTec.Controls.iOS
                 }
 
                 // Same union-of-frames measure as the item legend, clamped to the offered size; an
-                // item container with no subviews leaves the extremes inverted and yields a
-                // negative width.
-                result = new CoreGraphics.CGSize((float)Math.Min(size.Width, right - left),
-                    (float)Math.Min(size.Height, bottom - top));
+                // item container with no subviews keeps the base result.
+                if (itemControl.Subviews.Length > 0)
+                    result = new CoreGraphics.CGSize((float)Math.Min(size.Width, right - left),
+                        (float)Math.Min(size.Height, bottom - top));
             }
 
             return result;
