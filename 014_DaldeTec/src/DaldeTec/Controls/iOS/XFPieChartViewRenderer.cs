@@ -651,6 +651,7 @@ namespace DaldeTec.Controls.iOS
 		Action<IndexCollectionMediator, int> _onAdd;
 		IndexCollection _outer;
 		IGPieChartView _innerPie;
+		bool _destroyed;
 
 		public IndexCollectionMediator(IndexCollection outerCollection, IGPieChartView innerPie, Action<IndexCollectionMediator, int> onAdd, Action<IndexCollectionMediator,int> onRemove)
 		{
@@ -691,8 +692,9 @@ namespace DaldeTec.Controls.iOS
 
 		public void Destroy()
 		{
-			// Runs the remove callback for every current index before unsubscribing, so the chart
-			// is updated one last time from this collection.
+			// Runs the remove callback for every current index before unsubscribing; the set it
+			// reads is then empty, so the chart's indices from this collection are cleared.
+			_destroyed = true;
 			foreach( var i in _outer )
 			{
 				_onRemove( this, i );
@@ -703,6 +705,7 @@ namespace DaldeTec.Controls.iOS
 		internal NSIndexSet GetIndexSet()
 		{
 			NSMutableIndexSet set = new NSMutableIndexSet();
+			if( _destroyed ) return set;
 			foreach( var i in _outer )
 			{
 				// Indices are cast to uint, so they are expected to be zero or positive.
