@@ -161,13 +161,13 @@ namespace DaldeTec.Controls.iOS
                 {
                     if (((DaldeTec.PieChartBase)(base.Element)).OthersCategoryStyle.Fill != null)
                     {
-                        this.ConcretePieChart.SelectedBrush = DaldeTec.APIConverters.ConvertBrush(((DaldeTec.PieChartBase)(base.Element)).OthersCategoryStyle.Fill);
+                        this.ConcretePieChart.OthersCategoryBrush = DaldeTec.APIConverters.ConvertBrush(((DaldeTec.PieChartBase)(base.Element)).OthersCategoryStyle.Fill);
                     }
                     if (((DaldeTec.PieChartBase)(base.Element)).OthersCategoryStyle.Stroke != null)
                     {
-                        this.ConcretePieChart.SelectedOutline = DaldeTec.APIConverters.ConvertBrush(((DaldeTec.PieChartBase)(base.Element)).OthersCategoryStyle.Stroke);
+                        this.ConcretePieChart.OthersCategoryOutline = DaldeTec.APIConverters.ConvertBrush(((DaldeTec.PieChartBase)(base.Element)).OthersCategoryStyle.Stroke);
                     }
-                    this.ConcretePieChart.SelectedStrokeThickness = (Single)((DaldeTec.PieChartBase)(base.Element)).OthersCategoryStyle.StrokeThickness;
+                    this.ConcretePieChart.OthersCategoryStrokeThickness = (Single)((DaldeTec.PieChartBase)(base.Element)).OthersCategoryStyle.StrokeThickness;
                 }
 
                 if (((ViewBase)(base.Element)).HasValue("Font"))
