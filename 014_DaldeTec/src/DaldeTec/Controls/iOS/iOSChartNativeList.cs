@@ -1758,8 +1758,8 @@ namespace DaldeTec.Controls.iOS
         }
 
         /// <summary>
-        /// The date is always written here. With no dateTimes given, it is built from
-        /// Int64.MinValue milliseconds.
+        /// As in the series updates, Int64.MinValue means "keep the current date", so the date
+        /// is written only when dateTimes gives one.
         /// </summary>
         public void UpdateCategoryDateAxisItem(Axis axis, int startingIndex, string[] labels, long[] dateTimes)
         {
@@ -1775,7 +1775,10 @@ namespace DaldeTec.Controls.iOS
             }
             var item = this.dataSource.GetItem<IGCategoryDatePoint>((nuint)startingIndex);
             item.Label = label;
-            item.Date = this.ToNSDate(dateTime);
+            if (dateTime != Int64.MinValue)
+            {
+                item.Date = this.ToNSDate(dateTime);
+            }
 
             if (axis.SeriesViewer != null)
             {
