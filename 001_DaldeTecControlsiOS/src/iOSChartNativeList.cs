@@ -1384,7 +1384,10 @@ namespace DaldeTec.Controls.iOS
 
 				dataSource.Insert(p, startingIndex + i);
 				// update it.
-				((DirectDataSource)seriesDataSource).UpdateArray(ToArray());
+				if (seriesDataSource != null)
+				{
+					((DirectDataSource)seriesDataSource).UpdateArray(ToArray());
+				}
 				if (axis.SeriesViewer != null)
 				{
 					IGChartView v = (IGChartView)axis.SeriesViewer.ConcreteObject;
@@ -1413,7 +1416,10 @@ namespace DaldeTec.Controls.iOS
 				// each supplied label.
 				dataSource.RemoveObject(oldIndex);
 				// update it.
-				((DirectDataSource)seriesDataSource).UpdateArray(ToArray());
+				if (seriesDataSource != null)
+				{
+					((DirectDataSource)seriesDataSource).UpdateArray(ToArray());
+				}
 				if (axis.SeriesViewer != null)
 				{
 					IGChartView v = (IGChartView)axis.SeriesViewer.ConcreteObject;
@@ -1447,7 +1453,10 @@ namespace DaldeTec.Controls.iOS
 
 				dataSource.RemoveObject(oldIndex);
 				// update it.
-				((DirectDataSource)seriesDataSource).UpdateArray(ToArray());
+				if (seriesDataSource != null)
+				{
+					((DirectDataSource)seriesDataSource).UpdateArray(ToArray());
+				}
 				if (axis.SeriesViewer != null)
 				{
 					IGChartView v = (IGChartView)axis.SeriesViewer.ConcreteObject;
