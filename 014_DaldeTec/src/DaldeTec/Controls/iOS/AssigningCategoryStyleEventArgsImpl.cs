@@ -117,11 +117,11 @@ namespace DaldeTec.Controls.iOS
                             this._mediator.Element);
 					}
 
-					// The bound check uses s > itemsCount, so s or e equal to itemsCount passes
-					// this check.
+					// The bound check uses s >= itemsCount, so s or e equal to itemsCount is
+					// rejected.
 					if (e < s || 
-						s < 0 || s > itemsCount || 
-						e < 0 || e > itemsCount ||
+						s < 0 || s >= itemsCount || 
+						e < 0 || e >= itemsCount ||
 						this._owningRenderer == null)
 					{
 						return null;
