@@ -76,10 +76,10 @@ namespace DaldeTec.Controls.iOS
 						    this._mediator.Element);
 					}
 
-					// A bound equal to itemsCount passes this check.
+					// A bound equal to itemsCount is past the last item and is rejected.
 					if (e < s || 
-						s < 0 || s > itemsCount || 
-						e < 0 || e > itemsCount ||
+						s < 0 || s >= itemsCount || 
+						e < 0 || e >= itemsCount ||
 						this._owningRenderer == null)
 					{
 						return null;
