@@ -84,8 +84,8 @@ namespace DaldeTec.Controls.iOS
                         }
 
                         // Null is the only signal for a bad range: e before s, a negative index,
-                        // an index above the count, or no renderer.
-                        if (e < s || s < 0 || s > xHigh || e < 0 || e > xHigh || _owningRenderer == null)
+                        // an index at or above the count, or no renderer.
+                        if (e < s || s < 0 || s >= xHigh || e < 0 || e >= xHigh || _owningRenderer == null)
                         {
                             return null;
                         }
