@@ -118,22 +118,22 @@ namespace DaldeTec.Controls.iOS
             switch (propertyName)
             {
                 // AnchoredCategorySeries Properties
-                case AnchoredCategorySeries.TrendLineTypeProperty.PropertyName:
+                case string name when name == AnchoredCategorySeries.TrendLineTypeProperty.PropertyName:
                     {
                         this.ConcreteAnchoredCategorySeries.TrendLineType = acs.TrendLineType;
                         break;
                     }
-                case AnchoredCategorySeries.TrendLineBrushProperty.PropertyName:
+                case string name when name == AnchoredCategorySeries.TrendLineBrushProperty.PropertyName:
                     {
                         this.ConcreteAnchoredCategorySeries.TrendLineBrush = acs.TrendLineBrush.ConvertBrush();
                         break;
                     }
-                case AnchoredCategorySeries.TrendLineThicknessProperty.PropertyName:
+                case string name when name == AnchoredCategorySeries.TrendLineThicknessProperty.PropertyName:
                     {
                         this.ConcreteAnchoredCategorySeries.TrendLineThickness = (float)acs.TrendLineThickness;
                         break;
                     }
-                case AnchoredCategorySeries.TrendLinePeriodProperty.PropertyName:
+                case string name when name == AnchoredCategorySeries.TrendLinePeriodProperty.PropertyName:
                     {
                         this.ConcreteAnchoredCategorySeries.TrendLinePeriod = acs.TrendLinePeriod;
                         break;
