@@ -598,27 +598,27 @@ namespace DaldeTec.Controls.iOS
             switch (propertyName)
             {
                 // Series Properties
-                case Series.ResolutionProperty.PropertyName:
+                case string name when name == Series.ResolutionProperty.PropertyName:
                     {
                         this.ConcreteSeries.Resolution = (float)s.Resolution;
                         break;
                     }
-                case Series.BrushProperty.PropertyName:
+                case string name when name == Series.BrushProperty.PropertyName:
                     {
                         this.ConcreteSeries.Brush = s.Brush.ConvertBrush();
                         break;
                     }
-                case Series.OutlineProperty.PropertyName:
+                case string name when name == Series.OutlineProperty.PropertyName:
                     {
                         this.ConcreteSeries.Outline = s.Outline.ConvertBrush();
                         break;
                     }
-                case Series.ThicknessProperty.PropertyName:
+                case string name when name == Series.ThicknessProperty.PropertyName:
                     {
                         this.ConcreteSeries.Thickness = (float)s.Thickness;
                         break;
                     }
-                case Series.AreaFillOpacityProperty.PropertyName:
+                case string name when name == Series.AreaFillOpacityProperty.PropertyName:
                     {
                         this.ConcreteSeries.AreaFillOpacity = (float)s.AreaFillOpacity;
                         break;
