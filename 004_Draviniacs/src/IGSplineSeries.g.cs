@@ -77,7 +77,7 @@ namespace Draviniacs
 			NSString.ReleaseNative (snatIGSplineSeriesi_initWithKey_);
 		}
 
-		public override nint ClassHandle {
+		public override IntPtr ClassHandle {
 			get {
 				// Resolved once by name and shared by all instances.
 				return class_ptr;
