@@ -77,7 +77,7 @@ namespace Draviniacs
 			NSString.ReleaseNative (snatIGSplineAreaSeriesi_initWithKey_);
 		}
 
-		public override nint ClassHandle {
+		public override IntPtr ClassHandle {
 			get {
 				// Cached native class shared by all instances.
 				return class_ptr;
