@@ -89,7 +89,7 @@ namespace Draviniacs {
 			// Factory methods are class messages sent to class_ptr, not to an instance, so they
 			// need no managed object first; the returned pointer is wrapped or mapped to an
 			// existing managed peer.
-			return Runtime.GetNSObject<IGColumnWidth> (Messaging.IntPtr_objc_msgSend_float (class_ptr, selCreateWithFixedWidth_Handle, width));
+			return Runtime.GetNSObject<IGColumnWidth> (Messaging.IntPtr_objc_msgSend_int (class_ptr, selCreateWithFixedWidth_Handle, (int) width));
 		}
 	
 		[Export ("CreateWithFixedWidth:andMinWidth:")]
@@ -103,7 +103,7 @@ namespace Draviniacs {
 		[Export ("CreateWithPercentWidth:")]
 		public static IGColumnWidth CreatePercentColumnWidth (float val)
 		{
-			return Runtime.GetNSObject<IGColumnWidth> (Messaging.IntPtr_objc_msgSend_float (class_ptr, selCreateWithPercentWidth_Handle, val));
+			return Runtime.GetNSObject<IGColumnWidth> (Messaging.IntPtr_objc_msgSend_int (class_ptr, selCreateWithPercentWidth_Handle, (int) val));
 		}
 	
 		[Export ("CreateWithPercentWidth:andMinWidth:")]
