@@ -175,7 +175,7 @@ namespace Draviniacs {
 		const string selSetDurationDismiss_ = "setDurationDismiss:";
 		const string selSetDurationShow_ = "setDurationShow:";
 		const string selShowInViewWithAnimation_ = "showInView:withAnimation:";
-		const string selVisible = "visible";
+		const string selVisible = "isVisible";
 		
 		static readonly IntPtr selDelegateHandle = Selector.GetHandle ("delegate");
 		static readonly IntPtr selDismiss_Handle = Selector.GetHandle ("dismiss:");
@@ -187,7 +187,7 @@ namespace Draviniacs {
 		static readonly IntPtr selSetDurationDismiss_Handle = Selector.GetHandle ("setDurationDismiss:");
 		static readonly IntPtr selSetDurationShow_Handle = Selector.GetHandle ("setDurationShow:");
 		static readonly IntPtr selShowInViewWithAnimation_Handle = Selector.GetHandle ("showInView:withAnimation:");
-		static readonly IntPtr selVisibleHandle = Selector.GetHandle ("visible");
+		static readonly IntPtr selVisibleHandle = Selector.GetHandle ("isVisible");
 		static readonly IntPtr class_ptr = Class.GetHandle ("IGOverlayView");
 		
 		[Export ("init")]
@@ -361,7 +361,7 @@ namespace Draviniacs {
 		/// Read-only. Visibility changes only through Show and Dismiss on the native side.
 		/// </summary>
 		public virtual bool Visible {
-			[Export ("visible")]
+			[Export ("isVisible")]
 			get {
 				if (IsDirectBinding) {
 					return Messaging.bool_objc_msgSend (this.Handle, selVisibleHandle);
