@@ -306,8 +306,8 @@ namespace Com.Draviniacs.Controls {
 		}
 
 		/// <summary>
-		/// Sets the handler on an implementor but never assigns OnStyleKeyResolvingListener, so
-		/// setting this alone does not install a listener on the Java header.
+		/// Sets the handler on an implementor and, when the implementor is first made, installs it
+		/// as OnStyleKeyResolvingListener on the Java header.
 		/// </summary>
 		public global::Com.Draviniacs.Controls.StyleKeyResolvingHandler StyleKeyResolving {
 			get {
@@ -321,6 +321,7 @@ namespace Com.Draviniacs.Controls {
 				if (__h == null) {
 					__h = new global::Com.Draviniacs.Controls.IOnStyleKeyResolvingListenerImplementor ();
 					ImplStyleKeyResolving = __h;
+					OnStyleKeyResolvingListener = __h;
 				}
 				__h.Handler = value;
 			}
