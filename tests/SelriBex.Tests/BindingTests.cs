@@ -25,5 +25,17 @@ namespace SelriBex.Tests
             Assert.Equal("Sales", axis.Title);
             Assert.Same(stroke, axis.MajorStroke);
         }
+
+        [Fact]
+        public void StyleKeyHandlerAnswersTheJavaListener()
+        {
+            var column = new TemplateColumn();
+            var header = new TemplateHeader();
+            column.StyleKeyResolving = (key, item, index) => key + "Alternate";
+            header.StyleKeyResolving = (key, item, index) => key + "Bold";
+
+            Assert.Equal("RowAlternate", column.OnStyleKeyResolvingListener.ResolveStyleKey("Row", null, 1));
+            Assert.Equal("HeaderBold", header.OnStyleKeyResolvingListener.ResolveStyleKey("Header", null, 0));
+        }
     }
 }
