@@ -16,8 +16,8 @@ namespace DaldeTec.Controls.Android
   public sealed class XFBarcode128ViewRenderer : ViewRenderer<XFBarcode128, Code128BarcodeView>
   {
     /// <summary>
-    /// A single native view is created per renderer and reused for every element this renderer is
-    /// attached to.
+    /// A native view is created in the constructor and created again when one element replaces
+    /// another.
     /// </summary>
     private Code128BarcodeView ConcreteBarcode128 { get; set; }
 
@@ -36,6 +36,10 @@ namespace DaldeTec.Controls.Android
       // then.
       if (e.NewElement != null)
       {
+        if (e.OldElement != null)
+        {
+          ConcreteBarcode128 = new Code128BarcodeView(Xamarin.Forms.Forms.Context);
+        }
         // Settings are pushed before SetNativeControl so the native view already matches the
         // element when it is attached.
         ProcessElementChanged();
