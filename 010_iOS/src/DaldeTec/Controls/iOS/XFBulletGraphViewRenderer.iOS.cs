@@ -26,8 +26,8 @@ namespace DaldeTec.Controls.iOS
         #region Constructor
 
         /// <summary>
-        /// One native IGBulletGraphView is created per renderer and reused; it is handed to the
-        /// platform only once an element is attached.
+        /// One native IGBulletGraphView is created here and replaced whenever a previous element is
+        /// detached; it is handed to the platform only once an element is attached.
         /// </summary>
         public XFBulletGraphViewRenderer()
         {
@@ -62,6 +62,8 @@ namespace DaldeTec.Controls.iOS
                 {
                     _rangesMediator.Destroy();
                 }
+                this.ConcreteBulletGraph.RemoveFromSuperview();
+                this.ConcreteBulletGraph = new _Original();
             }
 
             #endregion
