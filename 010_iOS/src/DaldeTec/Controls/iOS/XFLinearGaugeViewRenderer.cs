@@ -406,8 +406,8 @@ namespace DaldeTec.Controls.iOS
         }
 
         /// <summary>
-        /// Created once in the constructor and reused across element changes, so settings from an
-        /// earlier element stay on it unless the new element overrides them.
+        /// Created in the constructor and created again when a previous element is detached, so
+        /// each new element starts from the native defaults.
         /// </summary>
         private global::Draviniacs.IGLinearGaugeView ConcreteLinearGauge { get; set; }
 
@@ -443,6 +443,8 @@ namespace DaldeTec.Controls.iOS
 
                 // set the native delegate to null
                 ConcreteLinearGauge.Delegate = null;
+                ConcreteLinearGauge.RemoveFromSuperview();
+                ConcreteLinearGauge = new global::Draviniacs.IGLinearGaugeView();
             }
 
             if (e.NewElement != null)
