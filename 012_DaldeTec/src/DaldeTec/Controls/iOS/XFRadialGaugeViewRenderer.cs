@@ -23,8 +23,8 @@ namespace DaldeTec.Controls.iOS
 	    private IGGaugeView ConcreteRadialGauge { get; set; }
 
 	    /// <summary>
-	    /// The native gauge is created here, not in OnElementChanged, so one instance outlives
-	    /// element swaps and is what SetNativeControl receives each time.
+	    /// The native gauge is created here and again when a previous element is detached, so each
+	    /// new element starts from the native defaults.
 	    /// </summary>
 	    public XFRadialGaugeViewRenderer()
 		{
@@ -58,6 +58,8 @@ namespace DaldeTec.Controls.iOS
 
 				// Unsubscribe
 				ConcreteRadialGauge.Delegate = null;
+				ConcreteRadialGauge.RemoveFromSuperview();
+				ConcreteRadialGauge = new IGGaugeView();
                 // Clearing the responder stops the detached element from routing point/value
                 // queries into this renderer.
                 e.OldElement.MethodResponder = null;
