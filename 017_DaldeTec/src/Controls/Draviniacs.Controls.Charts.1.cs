@@ -406,12 +406,11 @@ namespace DaldeTec.Controls
     }
 
     /// <summary>
-    /// The constructor is protected, so this type can only be created through a subclass, even
-    /// though it is not abstract.
+    /// Represents an area fragment in a stacked area chart.
     /// </summary>
     public class AreaFragment : global::DaldeTec.Controls.FragmentBase
     {
-        protected AreaFragment ()
+        public AreaFragment ()
         {
         }
     }
@@ -549,7 +548,7 @@ namespace DaldeTec.Controls
     /// </summary>
     public class BarFragment : global::DaldeTec.Controls.ColumnFragment
     {
-        protected BarFragment ()
+        public BarFragment ()
         {
         }
     }
