@@ -35,8 +35,7 @@ namespace DaldeTec.Controls
 		#region MethodRegion_00
 		public StackedSeriesCollection Series
 		{
-			// Returns null until a collection is assigned, since the property default is null and
-			// the setter is private; callers must check before enumerating.
+			// An empty collection is created in the constructor.
 			get
 			{
 				return (StackedSeriesCollection)GetValue(SeriesProperty);
@@ -53,7 +52,7 @@ namespace DaldeTec.Controls
         /// <summary>
         /// Protected so only derived series types are created.
         /// </summary>
-        protected StackedSeriesBase() {}
+        protected StackedSeriesBase() { Series = new StackedSeriesCollection(); }
 
         /// <summary>
         /// Gets or sets whether sub series should be automatically created when 1st item is added to items collection. Default is false. &gt;br/&gt;
