@@ -63,5 +63,20 @@ namespace DaldeTec.Controls.Android.Tests
 
             Assert.Equal("GS-0042", renderer.Control.Data);
         }
+
+        [Fact]
+        public void BarcodeRenderersDropTheOldElementsDataWhenAnotherReplacesIt()
+        {
+            var code128 = new XFBarcode128ViewRenderer();
+            var qr = new QRCodeBarcodeViewRenderer();
+
+            code128.SetElement(new XFBarcode128 { Data = "GS-0042" });
+            code128.SetElement(new XFBarcode128());
+            qr.SetElement(new QRCodeBarcode { Data = "GS-0042" });
+            qr.SetElement(new QRCodeBarcode());
+
+            Assert.Null(code128.Control.Data);
+            Assert.Null(qr.Control.Data);
+        }
     }
 }
