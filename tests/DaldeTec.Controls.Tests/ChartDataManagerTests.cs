@@ -127,5 +127,18 @@ namespace DaldeTec.Controls.Tests
 			Assert.Equal(2, chart.Assigned.Count);
 			Assert.Equal(2, first.Count);
 		}
+
+		[Fact]
+		public void ItemPropertyChange_AfterAClear_ReachesNoList()
+		{
+			var (sales, chart) = Attach();
+			Sale jan = sales[0];
+
+			sales.Clear();
+			jan.Value = 10;
+
+			Assert.Single(chart.Proxies[0].Calls);
+			Assert.Equal(new[] { "PopulateAnchoredCategory([], [], null)" }, chart.Proxies[1].Calls);
+		}
 	}
 }
