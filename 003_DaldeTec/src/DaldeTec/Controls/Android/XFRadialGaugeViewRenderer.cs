@@ -455,8 +455,8 @@ namespace DaldeTec.Controls.Android
 
 		public XFRadialGaugeViewRenderer() : base()
 		{
-			// One native view is created per renderer and kept across element changes. Each new
-			// element reconfigures this same instance rather than getting a fresh view.
+			// One native view is created here and again when a previous element is detached, so
+			// each new element starts from the native defaults.
 			this.ConcreteRadialGauge = new RadialGaugeView(Forms.Context);
 		}
 
@@ -483,6 +483,7 @@ namespace DaldeTec.Controls.Android
 				// Detach the responder so the old element no longer calls into this renderer's
 				// native view.
 				e.OldElement.MethodResponder = null;
+				this.ConcreteRadialGauge = new RadialGaugeView(Forms.Context);
 			}
 			if (e.NewElement != null)
 			{
