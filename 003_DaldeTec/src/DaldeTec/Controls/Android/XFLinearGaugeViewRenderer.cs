@@ -41,8 +41,9 @@ namespace DaldeTec.Controls.Android
 
 
             /// <summary>
-            /// The single native view this renderer owns. It is created once in the constructor and
-            /// handed to SetNativeControl each time a new element is attached.
+            /// The native view this renderer owns. It is created in the constructor and again when a
+            /// previous element is detached, and handed to SetNativeControl each time a new element
+            /// is attached.
             /// </summary>
             private Com.Draviniacs.Controls.LinearGaugeView ConcreteLinearGauge { get;set;}
 
@@ -83,6 +84,7 @@ namespace DaldeTec.Controls.Android
 
 
                         e.OldElement.MethodResponder = null;
+                        this.ConcreteLinearGauge = new Com.Draviniacs.Controls.LinearGaugeView(Forms.Context);
 
                 }
 
