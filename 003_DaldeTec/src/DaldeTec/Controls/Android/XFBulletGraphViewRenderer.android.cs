@@ -23,8 +23,9 @@ namespace DaldeTec.Controls.Android
         Com.Draviniacs.Controls.BulletGraphView ConcreteBulletGraph { get; set; }
         public XFBulletGraphViewRenderer() : base()
         {
-            // The native view is created once per renderer and only handed to SetNativeControl
-            // once an element is attached, so property writes made before that go straight to it.
+            // The native view is created here and again when a previous element is detached, and
+            // only handed to SetNativeControl once an element is attached, so property writes made
+            // before that go straight to it.
             ConcreteBulletGraph = new BulletGraphView(Forms.Context);
         }
         /// <summary>
@@ -42,6 +43,10 @@ namespace DaldeTec.Controls.Android
             if (e.OldElement != null && _rangesMediator != null)
             {
                 _rangesMediator.Destroy();
+            }
+            if (e.OldElement != null)
+            {
+                ConcreteBulletGraph = new BulletGraphView(Forms.Context);
             }
 
             if (e.NewElement != null)
