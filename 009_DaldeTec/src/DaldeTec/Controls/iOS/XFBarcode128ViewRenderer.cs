@@ -22,6 +22,11 @@ namespace DaldeTec.Controls.iOS
         {
             base.OnElementChanged(e);
             
+            if (e.OldElement != null)
+            {
+            	ConcreteBarcode128.RemoveFromSuperview();
+            	ConcreteBarcode128 = new Draviniacs.IGBarcodeView(IGBarcodeType.IGBarcodeTypeCode128);
+            }
             if (e.NewElement != null)
             {
             	// Pass data to the native view only when it differs from the property default, so
