@@ -15,14 +15,20 @@ namespace DaldeTec.Controls.iOS
         [Preserve]
         public XFBarcode128ViewRenderer()
         {
-            // One native view is built per renderer and reused for every element attached to it,
-            // so the barcode type is fixed at construction.
+            // One native view is built here and again when a previous element is detached; the
+            // barcode type is fixed at construction.
             this.ConcreteBarcode128 = new IGBarcodeView(IGBarcodeType.Code128);
         }
 
         protected override void OnElementChanged(ElementChangedEventArgs<XFBarcode128> e)
         {
             base.OnElementChanged(e);
+
+            if (e.OldElement != null)
+            {
+                this.ConcreteBarcode128.RemoveFromSuperview();
+                this.ConcreteBarcode128 = new IGBarcodeView(IGBarcodeType.Code128);
+            }
 
             if (e.NewElement != null)
             {
