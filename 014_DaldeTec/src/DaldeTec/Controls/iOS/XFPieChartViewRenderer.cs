@@ -673,6 +673,9 @@ namespace DaldeTec.Controls.iOS
 		{
 			// Set by DoItemTapped while it edits the collection itself.
 			if( SuspendNotifications ) return;
+			// A cleared collection lists no old items; the callbacks resend the whole set.
+			if( e.Action == NotifyCollectionChangedAction.Reset )
+				_onRemove( this, -1 );
 			if( e.OldItems != null )
 				foreach( var o in e.OldItems )
 				{
