@@ -849,6 +849,12 @@ namespace DaldeTec.Controls.iOS
 			// While suspended, changes are ignored completely and are not replayed later.
 			if (!this.SuspendNotifications)
 			{
+				// A cleared collection lists no old items; the callbacks resend the whole set.
+				if (e.Action == NotifyCollectionChangedAction.Reset)
+				{
+					_onRemove(this, -1);
+				}
+
 				if (e.OldItems != null)
 				{
 					// Removals are handled before additions, so a replace event ends with the new
