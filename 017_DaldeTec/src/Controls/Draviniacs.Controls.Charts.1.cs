@@ -499,11 +499,11 @@ namespace DaldeTec.Controls
     }
 
     /// <summary>
-    /// The constructor is protected, so instances come only from subclasses such as BarFragment.
+    /// Represents a column fragment in a stacked column chart.
     /// </summary>
     public class ColumnFragment : global::DaldeTec.Controls.FragmentBase
     {
-        protected ColumnFragment ()
+        public ColumnFragment ()
         {
         }
 
