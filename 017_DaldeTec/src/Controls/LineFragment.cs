@@ -7,8 +7,7 @@ using Xamarin.Forms;
 namespace DaldeTec.Controls
 {
     /// <summary>
-    /// The constructor is protected, so LineFragment is created only by derived types or from
-    /// inside the class.
+    /// Represents a line fragment in a stacked line chart.
     /// </summary>
     public class LineFragment : FragmentBase
     {
@@ -17,7 +16,7 @@ namespace DaldeTec.Controls
         /// <summary>
         /// Initializes a new instance of the <see cref="LineFragment"/> class.
         /// </summary>
-        protected LineFragment()
+        public LineFragment()
             : base()
         {
         }
