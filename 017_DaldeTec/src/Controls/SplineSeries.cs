@@ -68,10 +68,9 @@ namespace DaldeTec.Controls
     {
         #region Constructors
         /// <summary>
-        /// The constructor is protected although the class is not abstract, so only subclasses can
-        /// create instances.
+        /// Initializes a new instance of the <see cref="SplineAreaFragment"/> class.
         /// </summary>
-        protected SplineAreaFragment()
+        public SplineAreaFragment()
         {
         }
         #endregion
@@ -100,10 +99,9 @@ namespace DaldeTec.Controls
     {
         #region Constructors
         /// <summary>
-        /// The constructor is protected although the class is not abstract, so only subclasses can
-        /// create instances.
+        /// Initializes a new instance of the <see cref="SplineFragment"/> class.
         /// </summary>
-        protected SplineFragment()
+        public SplineFragment()
         {
         }
         #endregion
