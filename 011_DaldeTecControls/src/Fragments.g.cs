@@ -77,7 +77,7 @@ namespace DaldeTec.Controls
         /// <summary>
         /// Initializes a new instance of the ColumnFragment class.
         /// </summary>
-        protected ColumnFragment()
+        public ColumnFragment()
             : base()
         {
             // BEGIN Explicit BindableProperty default values
