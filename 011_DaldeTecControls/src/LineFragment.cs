@@ -8,7 +8,7 @@ namespace DaldeTec.Controls
         /// <summary>
         /// Initializes a new instance of the LineFragment class.
         /// </summary>
-        protected LineFragment()
+        public LineFragment()
         {
         }
     }
