@@ -12,7 +12,7 @@ namespace DaldeTec.Controls
 		/// <summary>
 		/// Initializes a new instance of the <see cref="SplineFragment" /> class.
 		/// </summary>
-		protected SplineFragment()
+		public SplineFragment()
 		{
 		}
 	}
