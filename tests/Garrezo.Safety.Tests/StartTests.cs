@@ -83,6 +83,22 @@ namespace Garrezo.Safety.Tests
         }
 
         [Fact]
+        public async Task PharmacyChoice_FromLegacySettings_LeavesTheUnlistedTypesOff()
+        {
+            lock (_app.Server.Store.Lock)
+                _app.Server.Store.Users["rita"].UserSettings = "[{\"ProfileId\":301,\"BusinessSecurityEventTypeIds\":\"[20,21,22,23,24,25,26]\"}]";
+
+            await Steps.LogInWithPharmacy("1001", "rita", "rita123");
+            var security = new SecurityViewModel();
+            Assert.True((await Outcome.Of(security, security.LoadData)).Success);
+
+            Assert.Equal(7, security.EventTypes.Count);
+            Assert.DoesNotContain(security.EventTypes, t => t.Id == 27);
+            lock (_app.Server.Store.Lock)
+                Assert.Contains("\"TypeId\":27,\"Order\":0,\"IsActive\":false", _app.Server.Store.Users["rita"].UserSettings);
+        }
+
+        [Fact]
         public async Task SideMenu_ShowsTheUserAndThePharmacy()
         {
             await Steps.LogInWithPharmacy();
