@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Forms.Platform.Android's renderer bases: a renderer is handed its element, makes its native control
-// and hears the element's property changes. ButtonRenderer, LabelRenderer, EntryRenderer and EditorRenderer as 020 derives from them.
+// and hears the element's property changes. ButtonRenderer, LabelRenderer, EntryRenderer and EditorRenderer as Garrezo.Safety.Droid derives from them.
 using System;
 using System.ComponentModel;
 using Android.Content;

@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Annotation.TargetApiAttribute; 020's renderers only import the Android.Annotation namespace.
+// Stand-in for Mono.Android's Android.Annotation.TargetApiAttribute; Garrezo.Safety.Droid's renderers only import the Android.Annotation namespace.
 namespace Android.Annotation
 {
     [System.AttributeUsage(System.AttributeTargets.All)]

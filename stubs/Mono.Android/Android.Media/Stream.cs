@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Media.Stream; 020's renderers only import the Android.Media namespace.
+// Stand-in for Mono.Android's Android.Media.Stream; Garrezo.Safety.Droid's renderers only import the Android.Media namespace.
 namespace Android.Media
 {
     public enum Stream

@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Text.InputTypes; 020's renderers only import the Android.Text namespace.
+// Stand-in for Mono.Android's Android.Text.InputTypes; Garrezo.Safety.Droid's renderers only import the Android.Text namespace.
 namespace Android.Text
 {
     [System.Flags]
