@@ -2,8 +2,8 @@
 
 namespace Garrezo.Safety.Droid
 {
-	// The fields of the generated Resource class that 020 reads and writes (the designer files hold only
-	// the static constructors): the styleable attribute arrays that Resource.3.Designer.cs fills in.
+	// The fields of the generated Resource class that the Android head reads and writes (the designer files hold only
+	// the static constructors): the styleable attribute arrays that Resource.Styleable.designer.cs fills in.
 	public partial class Resource
 	{
 		public partial class Styleable
