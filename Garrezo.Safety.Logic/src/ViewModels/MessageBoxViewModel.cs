@@ -232,7 +232,7 @@ namespace Garrezo.Safety.Logic.ViewModels
                         var messageEventLog = _readMessages.Where(i => i.MessageId == message.Id).FirstOrDefault();
                         var messageModel = new Message
                         {
-                            Operator = message.ArrayOperator?.Name,
+                            Operator = message.Operator?.Name,
                             Title = message.Title,
                             Body = message.Body,
                             Time = message.Time,

@@ -250,10 +250,10 @@ namespace Garrezo.Safety.Logic.Network.Models
             public ProfileMessage Profile { get; set; }
 
             /// <summary>
-            /// Single sender despite the name ArrayOperator.
+            /// Single sender.
             /// </summary>
             [JsonProperty("Operator")]
-            public Operator ArrayOperator { get; set; }
+            public Operator Operator { get; set; }
 
         }
 
@@ -347,10 +347,10 @@ namespace Garrezo.Safety.Logic.Network.Models
     public class HolidaysOut : BaseResponseOut
     {
         /// <summary>
-        /// Named WorkDays but holds holidays; the JSON maps it from "value".
+        /// The JSON maps it from "value".
         /// </summary>
         [JsonProperty("value")]
-        public IList<HolidayOut> WorkDays { get; set; }
+        public IList<HolidayOut> Holidays { get; set; }
 
         public class HolidayOut
         {
