@@ -109,17 +109,17 @@ namespace Garrezo.Safety.Logic.ViewModels
             if (pharmacyEvents == null || pharmacyEvents.Count == 0)
                 return;
 
-            // Ids 51 and 50 are the point-of-sale and total-sales types. Each 51 value is replaced
-            // in memory by its ratio to the 50 value of the same calendar day; a day with no total
-            // keeps its raw value.
-            foreach (var postVenda in pharmacyEvents.Where(x => x.EventTypeId == 51))
+            // Ids 51 and 50 are the PVP and number-of-packs types. Each 51 value is replaced
+            // in memory by its ratio to the 50 value of the same calendar day; a day with no pack
+            // count keeps its raw value.
+            foreach (var pvpKpi in pharmacyEvents.Where(x => x.EventTypeId == 51))
             {
-                var totalVenda = pharmacyEvents.FirstOrDefault(x => x.EventTypeId == 50 && x.OccurredOn.Date == postVenda.OccurredOn.Date);
+                var numberOfPacksKpi = pharmacyEvents.FirstOrDefault(x => x.EventTypeId == 50 && x.OccurredOn.Date == pvpKpi.OccurredOn.Date);
 
-                if (totalVenda == null)
+                if (numberOfPacksKpi == null)
                     continue;
 
-                postVenda.Value = KpisHelper.CalcPvpRatio(postVenda.Value, totalVenda.Value);
+                pvpKpi.Value = KpisHelper.CalcPvpRatio(pvpKpi.Value, numberOfPacksKpi.Value);
             }
 
             // Each type gets its events newest first. Only types that have a threshold add one to

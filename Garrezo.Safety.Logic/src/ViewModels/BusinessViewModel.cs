@@ -403,7 +403,7 @@ namespace Garrezo.Safety.Logic.ViewModels
             for (var i = 1; i < valueKpis.Count; i++)
             {
                 var yearlyValues = valueKpis[i].ToList();
-                var yearlyValues2 = frequencyKpis[i].ToList();
+                var yearlyFrequencies = frequencyKpis[i].ToList();
                 List<BusinessSummary> newLastSummaries = new List<BusinessSummary>();
 
                 for (var j = 0; j < yearlyValues.Count; j++)
@@ -426,7 +426,7 @@ namespace Garrezo.Safety.Logic.ViewModels
 
                     // Value and frequency entries are paired by position j inside the same year.
                     // Both lists must therefore hold the same periods in the same order.
-                    var yearlyKpi = ParseKpiSumOut(yearlyValues[j], yearlyValues2[j], dateFormatter, null, null, checkNull, last);
+                    var yearlyKpi = ParseKpiSumOut(yearlyValues[j], yearlyFrequencies[j], dateFormatter, null, null, checkNull, last);
 
                     // Only periods that have a matching period a year earlier are returned. A
                     // period without one is still kept as the base for the following year.
@@ -499,14 +499,14 @@ namespace Garrezo.Safety.Logic.ViewModels
                     if (monthlySummary.StartDate.Year == DateTime.Now.Year)
                     {
                         //needed in order to do the monthly calculations
-                        var output2 = Task.Run(async () => await GarrezoServices.GetMonthlyKpiSum()).Result;
+                        var monthlyOutput = Task.Run(async () => await GarrezoServices.GetMonthlyKpiSum()).Result;
 
-                        if (output2.Error != null)
+                        if (monthlyOutput.Error != null)
                         {
-                            throw new GenericServiceException(output2.Error.Message);
+                            throw new GenericServiceException(monthlyOutput.Error.Message);
                         }
 
-                        if (output2.Results != null && output2.Results.Count() != 0)
+                        if (monthlyOutput.Results != null && monthlyOutput.Results.Count() != 0)
                         {
                             if (DateTime.Now.Month == 1)
                             {
@@ -516,14 +516,14 @@ namespace Garrezo.Safety.Logic.ViewModels
                             }
                             else
                             {
-                                var quantitySold = output2.Results.Where(x => ((x.Start.Date.Month >= 1) && (x.Start.Date.Month < DateTime.Now.Month) && x.Kpi == 50 && (x.Start.Date.Year == DateTime.Now.Year))).Sum(x => x.Value);
-                                var quantitySoldPVP = output2.Results.Where(x => ((x.Start.Date.Month >= 1) && (x.Start.Date.Month < DateTime.Now.Month) && x.Kpi == 51 && (x.Start.Date.Year == DateTime.Now.Year))).Sum(x => x.Value);
-                                var quantitySoldLastYearPVP = output2.Results.Where(x => ((x.Start.Date.Month >= 1) && (x.Start.Date.Month < DateTime.Now.Month) && x.Kpi == 51 && (x.Start.Date.Year == (DateTime.Now.AddYears(-1)).Year))).Sum(x => x.Value);
-                                var quantitySoldLastYear = output2.Results.Where(x => ((x.Start.Date.Month >= 1) && (x.Start.Date.Month < DateTime.Now.Month) && x.Kpi == 50 && (x.Start.Date.Year == (DateTime.Now.AddYears(-1)).Year))).Sum(x => x.Value);
+                                var quantitySold = monthlyOutput.Results.Where(x => ((x.Start.Date.Month >= 1) && (x.Start.Date.Month < DateTime.Now.Month) && x.Kpi == 50 && (x.Start.Date.Year == DateTime.Now.Year))).Sum(x => x.Value);
+                                var quantitySoldPVP = monthlyOutput.Results.Where(x => ((x.Start.Date.Month >= 1) && (x.Start.Date.Month < DateTime.Now.Month) && x.Kpi == 51 && (x.Start.Date.Year == DateTime.Now.Year))).Sum(x => x.Value);
+                                var quantitySoldLastYearPVP = monthlyOutput.Results.Where(x => ((x.Start.Date.Month >= 1) && (x.Start.Date.Month < DateTime.Now.Month) && x.Kpi == 51 && (x.Start.Date.Year == (DateTime.Now.AddYears(-1)).Year))).Sum(x => x.Value);
+                                var quantitySoldLastYear = monthlyOutput.Results.Where(x => ((x.Start.Date.Month >= 1) && (x.Start.Date.Month < DateTime.Now.Month) && x.Kpi == 50 && (x.Start.Date.Year == (DateTime.Now.AddYears(-1)).Year))).Sum(x => x.Value);
                                 // Counts the distinct current-year months that have pack data.
                                 // Dividing by this turns the pack total into a monthly average.
                                 // For example, 1200 packs over 4 months gives 300.
-                                var numberdays = (output2.Results.Where(x => ((x.Start.Date.Month >= 1) && (x.Start.Date.Month < DateTime.Now.Month) && x.Kpi == 50 && (x.Start.Date.Year == DateTime.Now.Year)))).Select(x => x.Start.Date.Month).Distinct().Count();
+                                var numberOfMonths = (monthlyOutput.Results.Where(x => ((x.Start.Date.Month >= 1) && (x.Start.Date.Month < DateTime.Now.Month) && x.Kpi == 50 && (x.Start.Date.Year == DateTime.Now.Year)))).Select(x => x.Start.Date.Month).Distinct().Count();
 
                                 if ((quantitySoldLastYear != 0) || (quantitySold != 0) || (quantitySoldLastYearPVP != 0) || (quantitySoldPVP != 0))
                                 {
@@ -531,7 +531,7 @@ namespace Garrezo.Safety.Logic.ViewModels
                                     monthlySummary.NumberOfPacksDifference = numberDifference;
                                     // Yields the average packs per month, matching the division by
                                     // 12 applied to past full years.
-                                    monthlySummary.NumberOfPacks = quantitySold / numberdays;
+                                    monthlySummary.NumberOfPacks = quantitySold / numberOfMonths;
                                     var newPVP = quantitySoldPVP / quantitySold;
                                     var differencePVP = KpisHelper.CalcPercentualDifference(quantitySoldLastYearPVP / quantitySoldLastYear, newPVP);
                                     var lastSummaryPVP = pvpSummaries.SingleOrDefault(x => x.StartDate.Year == DateTime.Now.Year);

@@ -650,13 +650,13 @@ namespace Garrezo.Safety.Logic.Network.Services
 			// makes 8 + 2 × 4 = 16 spans.
 			while ((thisYearStart = thisYearStart.AddYears(-1)) >= minYearIntervals)
 			{
-				// Despite its name, this holds the last day of the year, 31 December.
-				var monthEnd = thisYearStart.AddYears(1).AddDays(-1);
+				// The last day of the year, 31 December.
+				var yearEnd = thisYearStart.AddYears(1).AddDays(-1);
 
-				request.Requests.Add(new Models.KpiAggregateSumIn.KpiTimeSpanIn { Kpi = 1, Start = thisYearStart, End = monthEnd });
-				request.Requests.Add(new Models.KpiAggregateSumIn.KpiTimeSpanIn { Kpi = 3, Start = thisYearStart, End = monthEnd });
-				request.Requests.Add(new Models.KpiAggregateSumIn.KpiTimeSpanIn { Kpi = 50, Start = thisYearStart, End = monthEnd });
-				request.Requests.Add(new Models.KpiAggregateSumIn.KpiTimeSpanIn { Kpi = 51, Start = thisYearStart, End = monthEnd });
+				request.Requests.Add(new Models.KpiAggregateSumIn.KpiTimeSpanIn { Kpi = 1, Start = thisYearStart, End = yearEnd });
+				request.Requests.Add(new Models.KpiAggregateSumIn.KpiTimeSpanIn { Kpi = 3, Start = thisYearStart, End = yearEnd });
+				request.Requests.Add(new Models.KpiAggregateSumIn.KpiTimeSpanIn { Kpi = 50, Start = thisYearStart, End = yearEnd });
+				request.Requests.Add(new Models.KpiAggregateSumIn.KpiTimeSpanIn { Kpi = 51, Start = thisYearStart, End = yearEnd });
 			}
 
 			Func<Task<HttpResponseMessage>> requestCall = async () =>
