@@ -7,11 +7,7 @@ namespace Garrezo.Safety.Logic.ViewModels
     {
         #region Constructor
 
-        /// <summary>
-        /// The cast on null picks the base constructor overload that takes an Operator, so no
-        /// operator filter is passed.
-        /// </summary>
-        public UtilitiesViewModel() : base(AppResources.UtilitiesPageTitle, Constants.CT_SAFETY_GROUP_UTILITIES, (Operator)null)
+        public UtilitiesViewModel() : base(AppResources.UtilitiesPageTitle, Constants.CT_SAFETY_GROUP_UTILITIES, null)
         {
         }
 

@@ -28,7 +28,7 @@ namespace Garrezo.Safety.Pages
             // settings.
             if (!_initialized)
             {
-                ((EventTypeListViewModel)ViewModel).LoadData();
+                ViewModel.LoadData();
                 _initialized = true;
             }
             else

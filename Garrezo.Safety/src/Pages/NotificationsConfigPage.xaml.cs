@@ -24,7 +24,7 @@ namespace Garrezo.Safety.Pages
       // Sync the two sub-rows with the current flag before subscribing, since a change made while
       // the page was hidden raised no event here.
       this.UpdateToggleState();
-      ((INotifyable) this.ViewModel).PropertyChanged += new PropertyChangedEventHandler(this.OnPropertyChanged);
+      this.ViewModel.PropertyChanged += new PropertyChangedEventHandler(this.OnPropertyChanged);
     }
 
     protected override void OnDisappearing()
@@ -32,7 +32,7 @@ namespace Garrezo.Safety.Pages
       // Unsubscribing here pairs with OnAppearing; without it, each reappearance would add another
       // handler.
       base.OnDisappearing();
-      ((INotifyable) this.ViewModel).PropertyChanged -= new PropertyChangedEventHandler(this.OnPropertyChanged);
+      this.ViewModel.PropertyChanged -= new PropertyChangedEventHandler(this.OnPropertyChanged);
     }
 
     private void OnEnableNotificationsClicked(object sender, EventArgs e)
@@ -51,7 +51,6 @@ namespace Garrezo.Safety.Pages
 
     private void OnEventsClicked(object sender, EventArgs e)
     {
-      TappedEventArgs tappedEventArgs = (TappedEventArgs) e;
       if (!(sender as View).IsEnabled)
         return;
       this.ViewModel.ToggleEventNotifications();

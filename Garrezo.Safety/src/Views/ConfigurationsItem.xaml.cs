@@ -67,7 +67,7 @@ namespace Garrezo.Safety.Views
             base.OnPropertyChanged(propertyName);
 
             if (propertyName == MenuIconProperty.PropertyName)
-                ImageIcon.Source = (ImageSource)MenuIcon;
+                ImageIcon.Source = MenuIcon;
 
             else if (propertyName == MenuNameProperty.PropertyName)
                 LabelName.Text = MenuName;

@@ -50,7 +50,7 @@ namespace Garrezo.Safety.Views
             base.OnPropertyChanged(propertyName);
 
             if (propertyName == MenuIconProperty.PropertyName)
-                ImageIcon.Source = (ImageSource)MenuIcon;
+                ImageIcon.Source = MenuIcon;
             else if (propertyName == MenuNameProperty.PropertyName)
                 LabelName.Text = MenuName;
             else if (propertyName == IsActiveProperty.PropertyName)

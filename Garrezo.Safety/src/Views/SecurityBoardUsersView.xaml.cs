@@ -10,7 +10,7 @@ namespace Garrezo.Safety.Views
 		/// <summary>
 		/// One-way bindable property with a null default and no validation or coercion callbacks.
 		/// </summary>
-		public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create("ItemsSource", typeof(IEnumerable), typeof(SecurityBoardUsersView), null, BindingMode.OneWay, (BindableProperty.ValidateValueDelegate)null, (BindableProperty.BindingPropertyChangedDelegate)null, (BindableProperty.BindingPropertyChangingDelegate)null, (BindableProperty.CoerceValueDelegate)null, (BindableProperty.CreateDefaultValueDelegate)null);
+		public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create("ItemsSource", typeof(IEnumerable), typeof(SecurityBoardUsersView), null, BindingMode.OneWay, null, null, null, null, null);
 		public IEnumerable ItemsSource
 		{
 		    get
@@ -19,7 +19,7 @@ namespace Garrezo.Safety.Views
 		    }
 		    set
 		    {
-		        base.SetValue(SecurityBoardUsersView.ItemsSourceProperty, (object) value);
+		        base.SetValue(SecurityBoardUsersView.ItemsSourceProperty, value);
 		    }
 		}
 	

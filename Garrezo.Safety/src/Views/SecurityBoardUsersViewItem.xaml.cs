@@ -29,7 +29,7 @@ namespace Garrezo.Safety.Views
             // Colours each column from its first data item's Color hex string; the cast assumes
             // ClassTotals items are SecurityBoardEventClassOut, and needs
             // IsCustomCategoryStyleAllowed set in XAML.
-            args.Fill = new DaldeTec.SolidColorBrush(Color.FromHex((((object[])args.GetItems(args.StartIndex, args.EndIndex)).First() as SecurityBoardEventClassOut).Color));
+            args.Fill = new DaldeTec.SolidColorBrush(Color.FromHex((args.GetItems(args.StartIndex, args.EndIndex).First() as SecurityBoardEventClassOut).Color));
         }
 	}
 }
