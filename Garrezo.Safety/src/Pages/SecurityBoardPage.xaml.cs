@@ -5,6 +5,7 @@ using Garrezo.Safety.Pages.Common;
 using Garrezo.Safety.Logic.ViewModels;
 using Garrezo.Safety.Views;
 using Garrezo.Safety.Logic;
+using Garrezo.Safety.Logic.ConstantsAndEnums;
 
 namespace Garrezo.Safety.Pages
 {
@@ -37,7 +38,7 @@ namespace Garrezo.Safety.Pages
             AlarmView.IsVisible = false;
 			HistoryView.IsVisible = false;
  
-            ViewModel.LoadOverViewView(1);
+            ViewModel.LoadOverViewView((int)ApiEnums.currentMonth);
         }
         
         private void OnUsersViewClicked(object sender, EventArgs e)
@@ -57,7 +58,7 @@ namespace Garrezo.Safety.Pages
             UsersView.IsVisible = false;
             AlarmView.IsVisible = false;
 
-			ViewModel.LoadHistoryView(2);
+			ViewModel.LoadHistoryView((int)ApiEnums.pastMonths);
         }
         
         private void OnAlarmClicked(object sender, EventArgs e)

@@ -180,7 +180,7 @@ namespace Garrezo.Safety.Logic.Network.Services
 
 			// A 204 reply has no body to parse, so null is returned. Callers must treat null as
 			// success without content.
-			if ((int)response.StatusCode == 204) //No content
+			if (response.StatusCode == System.Net.HttpStatusCode.NoContent)
 				return null;
 			
 			var responseOut = JsonConvert.DeserializeObject<BaseResponseOut>((await response.Content.ReadAsStringAsync()));
