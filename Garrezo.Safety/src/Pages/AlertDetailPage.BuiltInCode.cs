@@ -395,11 +395,10 @@ namespace Garrezo.Safety.Pages
             // The editor that raised the event becomes the view model's new threshold; its members
             // are resolved at run time.
             ViewModel.NewThreshold = (dynamic)sender;
-            var item = ChartView;
             // The threshold band and its axis are taken out before the value axis changes and
             // added back after it, so they return last, on top of the rescaled yAxis.
-            item.RemoveChild(ThresholdRangeSeries);
-            item.RemoveChild(ThresholdXAxis);
+            ChartView.RemoveChild(ThresholdRangeSeries);
+            ChartView.RemoveChild(ThresholdXAxis);
 
             // An empty bound falls back to the indicator's hidden threshold, so the conversions
             // below always receive a number.
@@ -413,7 +412,7 @@ namespace Garrezo.Safety.Pages
                 ViewModel.NewThreshold.MaxValue = ViewModel.KpiEventType.HiddenMaxThreshold.ToString();
             }
 
-            item.RemoveChild(yAxis);
+            ChartView.RemoveChild(yAxis);
             // A bound equal to the indicator's own range keeps that exact range. Any other bound
             // widens the axis slightly.
             if (Convert.ToDecimal(ViewModel.NewThreshold.MinValue) != ViewModel.KpiEventType.MinValueRange)
@@ -434,7 +433,7 @@ namespace Garrezo.Safety.Pages
             {
                 yAxis.MaximumValue = Convert.ToDouble(ViewModel.KpiEventType.MaxValueRange);
             }
-            item.AddChild(yAxis, Axis.StyleProperty, null);
+            ChartView.AddChild(yAxis, Axis.StyleProperty, null);
 
             ChartView.AddChild(ThresholdXAxis, Axis.StyleProperty, null);
             ChartView.AddChild(ThresholdRangeSeries, Axis.StyleProperty, null);
@@ -448,9 +447,9 @@ namespace Garrezo.Safety.Pages
 
         void ChartValuesFormatter(Axis sender, AxisFormatLabelEventArgs e)
         {
-            var axisNumericLabelExtent = sender as NumericYAxis;
+            var numericYAxis = sender as NumericYAxis;
             var labelValue = string.Empty;
-            if (axisNumericLabelExtent != null)
+            if (numericYAxis != null)
             {
                 // Labels on a numeric y axis always get the unit. Other axes get it only when the
                 // unit is "%".
