@@ -196,9 +196,8 @@ namespace Garrezo.Safety.Logic.ViewModels
                     SelectedPharmacy.IsSelected = false;
                     GarrezoSession.Instance.ClearSelectedPharmacy();
                 }
-                var safetyPharmacy = new SafetyPharmacy();
                 // Get safety subscriptions
-                safetyPharmacy = await EvtatecSafetyServices.GetPharmacy(pharmacy.Code);
+                var safetyPharmacy = await EvtatecSafetyServices.GetPharmacy(pharmacy.Code);
                 pharmacy.IsSelected = true;
                 pharmacy.HasSecurityBoardSubscription = safetyPharmacy.SecurityBoardSubscription;
                 pharmacy.HasBusinessSecurityBoardSubscription = safetyPharmacy.BusinessSecurityBoardSubscription;
