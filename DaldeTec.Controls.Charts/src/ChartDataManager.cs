@@ -256,7 +256,9 @@ namespace DaldeTec
             double[] lowValues;
             double[] openValues;
             double[] closeValues;
-            double[] bubbleValues;
+            double[] volumeValues;
+            double[] fillValues;
+            double[] radiusValues;
 
             string[] categoryValues;
             long[] timeValues = null;
@@ -295,8 +297,8 @@ namespace DaldeTec
                                 timeValues = new long[list.Count];
                             }
 
-                            long catValue = DataSourceValueHelper.ToMilliseconds(DataSourceValueHelper.ToDateValue(this._seriesFastReflectionHelpers[2].GetPropertyValue(list[j])));
-                            timeValues[j] = catValue;
+                            long timeValue = DataSourceValueHelper.ToMilliseconds(DataSourceValueHelper.ToDateValue(this._seriesFastReflectionHelpers[2].GetPropertyValue(list[j])));
+                            timeValues[j] = timeValue;
                         }
                     }
 
@@ -326,8 +328,8 @@ namespace DaldeTec
                 case ChartSeriesDataType.Bubble:
                     xValues = new double[list.Count];
                     yValues = new double[list.Count];
-                    xValues2 = new double[list.Count];
-                    bubbleValues = new double[list.Count];
+                    fillValues = new double[list.Count];
+                    radiusValues = new double[list.Count];
 
                     for (int j = 0; j < list.Count; j++)
                     {
@@ -347,14 +349,14 @@ namespace DaldeTec
 
                         if (populatedPaths[2])
                         {
-                            double x2Value = DataSourceValueHelper.ToDouble(this._seriesFastReflectionHelpers[2].GetPropertyValue(list[j]));
-                            xValues2[j] = x2Value;
+                            double fillValue = DataSourceValueHelper.ToDouble(this._seriesFastReflectionHelpers[2].GetPropertyValue(list[j]));
+                            fillValues[j] = fillValue;
                         }
 
                         if (populatedPaths[3])
                         {
-                            double bubbleValue = DataSourceValueHelper.ToDouble(this._seriesFastReflectionHelpers[3].GetPropertyValue(list[j]));
-                            bubbleValues[j] = bubbleValue;
+                            double radiusValue = DataSourceValueHelper.ToDouble(this._seriesFastReflectionHelpers[3].GetPropertyValue(list[j]));
+                            radiusValues[j] = radiusValue;
                         }
                     }
 
@@ -368,43 +370,43 @@ namespace DaldeTec
                     }
                     if (!populatedPaths[2])
                     {
-                        xValues2 = null;
+                        fillValues = null;
                     }
                     if (!populatedPaths[3])
                     {
-                        bubbleValues = null;
+                        radiusValues = null;
                     }
 
-                    // The order is fixed at x, y, x2, bubble, matching the four casts in
+                    // The order is fixed at x, y, fill, radius, matching the four casts in
                     // PopulateBubble and in the Bubble update, add and remove calls.
-                    valueArrays = new List<System.Array>() { xValues, yValues, xValues2, bubbleValues };
+                    valueArrays = new List<System.Array>() { xValues, yValues, fillValues, radiusValues };
                     break;
                 case ChartSeriesDataType.Financial:
+                    openValues = new double[list.Count];
                     highValues = new double[list.Count];
                     lowValues = new double[list.Count];
-                    openValues = new double[list.Count];
                     closeValues = new double[list.Count];
-                    yValues = new double[list.Count];
+                    volumeValues = new double[list.Count];
                     categoryValues = new string[list.Count];
 
                     for(int j = 0; j < list.Count; j++)
                     {
                         if (populatedPaths[0])
                         {
-                            double highValue = DataSourceValueHelper.ToDouble(this._seriesFastReflectionHelpers[0].GetPropertyValue(list[j]));
-                            highValues[j] = highValue;
+                            double openValue = DataSourceValueHelper.ToDouble(this._seriesFastReflectionHelpers[0].GetPropertyValue(list[j]));
+                            openValues[j] = openValue;
                         }
 
                         if (populatedPaths[1])
                         {
-                            double xValue = DataSourceValueHelper.ToDouble(this._seriesFastReflectionHelpers[1].GetPropertyValue(list[j]));
-                            lowValues[j] = xValue;
+                            double highValue = DataSourceValueHelper.ToDouble(this._seriesFastReflectionHelpers[1].GetPropertyValue(list[j]));
+                            highValues[j] = highValue;
                         }
 
                         if (populatedPaths[2])
                         {
-                            double openValue = DataSourceValueHelper.ToDouble(this._seriesFastReflectionHelpers[2].GetPropertyValue(list[j]));
-                            openValues[j] = openValue;
+                            double lowValue = DataSourceValueHelper.ToDouble(this._seriesFastReflectionHelpers[2].GetPropertyValue(list[j]));
+                            lowValues[j] = lowValue;
                         }
 
                         if (populatedPaths[3])
@@ -415,8 +417,8 @@ namespace DaldeTec
 
                         if (populatedPaths[4])
                         {
-                            double yValue = DataSourceValueHelper.ToDouble(this._seriesFastReflectionHelpers[4].GetPropertyValue(list[j]));
-                            yValues[j] = yValue;
+                            double volumeValue = DataSourceValueHelper.ToDouble(this._seriesFastReflectionHelpers[4].GetPropertyValue(list[j]));
+                            volumeValues[j] = volumeValue;
                         }
 
                         // Only the category and time paths are length-checked. Paths 0 to 4 are
@@ -435,22 +437,22 @@ namespace DaldeTec
                                 timeValues = new long[list.Count];
                             }
 
-                            long catValue = DataSourceValueHelper.ToMilliseconds(DataSourceValueHelper.ToDateValue(this._seriesFastReflectionHelpers[6].GetPropertyValue(list[j])));
-                            timeValues[j] = catValue;
+                            long timeValue = DataSourceValueHelper.ToMilliseconds(DataSourceValueHelper.ToDateValue(this._seriesFastReflectionHelpers[6].GetPropertyValue(list[j])));
+                            timeValues[j] = timeValue;
                         }
                     }
 
                     if (!populatedPaths[0])
                     {
-                        highValues = null;
+                        openValues = null;
                     }
                     if (!populatedPaths[1])
                     {
-                        lowValues = null;
+                        highValues = null;
                     }
                     if (!populatedPaths[2])
                     {
-                        openValues = null;
+                        lowValues = null;
                     }
                     if (!populatedPaths[3])
                     {
@@ -458,7 +460,7 @@ namespace DaldeTec
                     }
                     if (!populatedPaths[4])
                     {
-                        yValues = null;
+                        volumeValues = null;
                     }
                     if (populatedPaths.Length <= 5 || !populatedPaths[5])
                     {
@@ -469,10 +471,10 @@ namespace DaldeTec
                         timeValues = null;
                     }
 
-                    // The order is high, low, open, close, y, category, time. Slots 5 and 6 may be
+                    // The order is open, high, low, close, volume, category, time. Slots 5 and 6 may be
                     // null when those optional paths are missing, but they are always present in
                     // the list, so indexing up to 6 never goes out of range.
-                    valueArrays = new List<System.Array>() { highValues, lowValues, openValues, closeValues, yValues, categoryValues, timeValues };
+                    valueArrays = new List<System.Array>() { openValues, highValues, lowValues, closeValues, volumeValues, categoryValues, timeValues };
                     break;
                 case ChartSeriesDataType.HorizontalRangeCategory:
                     xValues = new double[list.Count];
@@ -506,8 +508,8 @@ namespace DaldeTec
                                 timeValues = new long[list.Count];
                             }
 
-                            long catValue = DataSourceValueHelper.ToMilliseconds(DataSourceValueHelper.ToDateValue(this._seriesFastReflectionHelpers[3].GetPropertyValue(list[j])));
-                            timeValues[j] = catValue;
+                            long timeValue = DataSourceValueHelper.ToMilliseconds(DataSourceValueHelper.ToDateValue(this._seriesFastReflectionHelpers[3].GetPropertyValue(list[j])));
+                            timeValues[j] = timeValue;
                         }
                     }
 
@@ -890,20 +892,20 @@ namespace DaldeTec
             return -1;
         }
 
-        private void AxisDataSourceItemChanged(IChartAxisManager chartSeriesManager, System.Collections.IEnumerable itemsSource, object item)
+        private void AxisDataSourceItemChanged(IChartAxisManager chartAxisManager, System.Collections.IEnumerable itemsSource, object item)
         {
             int index = this.GetIndex(itemsSource, item);
 
-            INativeListProxy listProxy = this._axisDataSources[chartSeriesManager.Axis];
-            List<System.Array> valueArrays = this.PopulateAxisListProxyIList(chartSeriesManager, new List<object>() { item }, listProxy);
+            INativeListProxy listProxy = this._axisDataSources[chartAxisManager.Axis];
+            List<System.Array> valueArrays = this.PopulateAxisListProxyIList(chartAxisManager, new List<object>() { item }, listProxy);
 
-            switch (chartSeriesManager.DataType)
+            switch (chartAxisManager.DataType)
             {
                 case ChartAxisDataType.Category:
-                    listProxy.UpdateCategoryAxisItem(chartSeriesManager.Axis, index, (string[])valueArrays[0]);
+                    listProxy.UpdateCategoryAxisItem(chartAxisManager.Axis, index, (string[])valueArrays[0]);
                     break;
                 case ChartAxisDataType.CategoryDateTimeX:
-                    listProxy.UpdateCategoryDateAxisItem(chartSeriesManager.Axis, index, (string[])valueArrays[0], (long[])valueArrays[1]);
+                    listProxy.UpdateCategoryDateAxisItem(chartAxisManager.Axis, index, (string[])valueArrays[0], (long[])valueArrays[1]);
                     break;
             }
         }
