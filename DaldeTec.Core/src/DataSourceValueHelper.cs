@@ -9,8 +9,6 @@ namespace DaldeTec
 	/// </summary>
 	public static class DataSourceValueHelper
 	{
-		private static readonly DateTime UnixEpoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-
 		/// <summary>
 		/// Numbers convert as they are and a string is parsed with the invariant culture. Null, and
 		/// anything that can't be read as a number, gives NaN, which the charts treat as unknown.
@@ -112,11 +110,11 @@ namespace DaldeTec
 		{
 			if (value == DateTime.MinValue || value == DateTime.MaxValue)
 			{
-				return (long)(DateTime.SpecifyKind(value, DateTimeKind.Utc) - UnixEpoch).TotalMilliseconds;
+				return (long)(DateTime.SpecifyKind(value, DateTimeKind.Utc) - DateTime.UnixEpoch).TotalMilliseconds;
 			}
 
 			DateTime utc = value.Kind == DateTimeKind.Utc ? value : value.ToUniversalTime();
-			return (long)(utc - UnixEpoch).TotalMilliseconds;
+			return (long)(utc - DateTime.UnixEpoch).TotalMilliseconds;
 		}
 	}
 }
