@@ -299,10 +299,10 @@ namespace DaldeTec.Controls.Android
 				return null;
 
 			if ( value is double )
-				return (double)(double)value;
+				return (double)value;
 
 			if ( value is float )
-				return (float)(float)value;
+				return (float)value;
 
 			if ( value is long )
 				return (long)value;

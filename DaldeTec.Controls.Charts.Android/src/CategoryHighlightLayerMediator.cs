@@ -39,8 +39,7 @@ namespace DaldeTec.Controls.Android
 					this.ConcreteCategoryHighlightLayer.TargetAxis = null;
 				else
 				{
-					var axis = model.TargetAxis;
-					((Axis)axis).DoOrDeferConcreteSet((c) =>
+					model.TargetAxis.DoOrDeferConcreteSet((c) =>
 					{
 						// The deferred instance is cast to a native category axis, so the target
 						// must be a category axis.
@@ -69,8 +68,7 @@ namespace DaldeTec.Controls.Android
                         this.ConcreteCategoryHighlightLayer.TargetAxis = null;
                     else
                     {
-						var axis = model.TargetAxis;
-                        ((Axis)axis).DoOrDeferConcreteSet((c) =>
+                        model.TargetAxis.DoOrDeferConcreteSet((c) =>
                         {
                             this.ConcreteCategoryHighlightLayer.TargetAxis = (Com.Draviniacs.Controls.CategoryAxisBase)c;
                         });

@@ -93,7 +93,7 @@ namespace DaldeTec.Controls.Android
                 // native chart, so native and shared index order must stay the same.
                 _axesMediator = new CollectionMediator<global::DaldeTec.Controls.Axis, global::Com.Draviniacs.Controls.Axis>(
                     Element.Axes, 
-                    item => CreateAxisMediator((global::DaldeTec.Controls.Axis)item),
+                    item => CreateAxisMediator(item),
                     mediator =>
                                  {
                                      // The removal callback detaches the axis from the data
@@ -110,7 +110,7 @@ namespace DaldeTec.Controls.Android
                 // the native series order aligned with Element.Series.
                 _seriesMediator = new CollectionMediator<global::DaldeTec.Controls.Series, global::Com.Draviniacs.Controls.Series>(
                      Element.Series, 
-                     item => CreateSeriesMediator((global::DaldeTec.Controls.Series)item),
+                     item => CreateSeriesMediator(item),
                     mediator =>
                                {
                                    // The series is removed from the data manager before its
@@ -337,9 +337,8 @@ namespace DaldeTec.Controls.Android
             mediator.ConcreteAxis = (Com.Draviniacs.Controls.Axis)concreteObj;
             axis.ConcreteObject = concreteObj;
 
-            // The mediator acts as the axis's method responder, so every AxisMediator subclass
-            // must implement IChartAxisMethodResponder or this cast throws.
-            axis.MethodResponder = (IChartAxisMethodResponder)mediator;
+            // The mediator acts as the axis's method responder.
+            axis.MethodResponder = mediator;
 
             // Crossing axes are re-linked for every axis on each creation, because the new axis
             // may be the crossing target of one already present. DoOrDeferConcreteSet runs the

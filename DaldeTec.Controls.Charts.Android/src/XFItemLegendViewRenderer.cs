@@ -32,7 +32,7 @@ namespace DaldeTec.Controls.Android
 
             if (e.NewElement != null)
             {
-                 ((LegendBase)this.Element).ConcreteObject = this.ConcreteItemLegend;
+                 this.Element.ConcreteObject = this.ConcreteItemLegend;
 
                 this.ProcessElementChanged();
                 this.SetNativeControl( this.ConcreteItemLegend );

@@ -33,7 +33,7 @@ namespace DaldeTec.Controls.Android
 
             if (e.NewElement != null)
             {
-                ((LegendBase)e.NewElement).ConcreteObject = this.ConcreteLegend;
+                e.NewElement.ConcreteObject = this.ConcreteLegend;
                 
                 this.ProcessElementChanged();
                 this.SetNativeControl( this.ConcreteLegend );
