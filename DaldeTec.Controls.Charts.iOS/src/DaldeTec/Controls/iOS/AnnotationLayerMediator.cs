@@ -38,7 +38,7 @@ namespace DaldeTec.Controls.iOS
             if (element.HasValue("CursorPosition"))
             {
                 // The Forms point is converted to CGPoint for the native layer.
-                this.ConcreteAnnotationLayer.CursorPosition = (CGPoint)APIConverters.ConvertPoint(element.CursorPosition);
+                this.ConcreteAnnotationLayer.CursorPosition = APIConverters.ConvertPoint(element.CursorPosition);
             }
 
             if (element.HasValue("IsDefaultCrosshairDisabled"))
@@ -61,7 +61,7 @@ namespace DaldeTec.Controls.iOS
                     this.ConcreteAnnotationLayer.UseLegend = element.UseLegend;
                     break;
                 case "CursorPosition":
-                    this.ConcreteAnnotationLayer.CursorPosition = (CGPoint)APIConverters.ConvertPoint(element.CursorPosition);
+                    this.ConcreteAnnotationLayer.CursorPosition = APIConverters.ConvertPoint(element.CursorPosition);
                     break;
                 case "IsDefaultCrosshairDisabled":
                     this.ConcreteAnnotationLayer.IsDefaultCrosshairDisabled = element.IsDefaultCrosshairDisabled;

@@ -311,12 +311,12 @@ namespace DaldeTec.Controls.iOS
                 this.ConcreteAxis.LabelBrush = APIConverters.ConvertBrush(this.Element.LabelTextColor);
             }
 
-            if ((AxisLabelsLocation)this.Element.LabelLocation != (AxisLabelsLocation)Axis.LabelLocationProperty.DefaultValue)
+            if (this.Element.LabelLocation != (AxisLabelsLocation)Axis.LabelLocationProperty.DefaultValue)
             {
                 this.ConcreteAxis.LabelsLocation = (Draviniacs.IGAxisLabelsLocation)this.Element.LabelLocation;
             }
 
-            if ((bool)this.Element.LabelsVisible != (bool)Axis.LabelsVisibleProperty.DefaultValue)
+            if (this.Element.LabelsVisible != (bool)Axis.LabelsVisibleProperty.DefaultValue)
             {
                 this.ConcreteAxis.LabelsVisible = this.Element.LabelsVisible;
             }

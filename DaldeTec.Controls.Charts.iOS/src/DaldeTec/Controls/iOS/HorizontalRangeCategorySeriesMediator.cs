@@ -32,7 +32,7 @@ namespace DaldeTec.Controls.iOS
 			{
 				// Fired only when at least one path differs from its default, so an unconfigured
 				// series does not trigger a rebuild.
-				this.DataManager.SeriesMemberPathChanged((Series)el);
+				this.DataManager.SeriesMemberPathChanged(el);
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace DaldeTec.Controls.iOS
 				case "HighMemberPath":
 				case "LowMemberPath":
 				{
-					this.DataManager.SeriesMemberPathChanged((Series)el);
+					this.DataManager.SeriesMemberPathChanged(el);
 					break;
 				}
 			}

@@ -40,7 +40,7 @@ namespace DaldeTec.Controls.iOS
             {
                 if (inst.XAxis == null)
                 {
-                    ConcreteVerticalAnchoredCategorySeries.XAxis = (IGNumericXAxis)null;
+                    ConcreteVerticalAnchoredCategorySeries.XAxis = null;
                 }
 				else
                 {
@@ -51,7 +51,7 @@ namespace DaldeTec.Controls.iOS
             {
                 if (inst.YAxis == null)
                 {
-                    ConcreteVerticalAnchoredCategorySeries.YAxis = (IGCategoryYAxis)null;
+                    ConcreteVerticalAnchoredCategorySeries.YAxis = null;
                 } 
 				else
                 {
