@@ -92,7 +92,7 @@ namespace DaldeTec.Controls.Android
                 {
                     // The responder is set before any native configuration. Queries made by the
                     // element from now on are served by this renderer.
-                    e.NewElement.MethodResponder = (ILinearGaugeMethodResponder)this;
+                    e.NewElement.MethodResponder = this;
 
 
 

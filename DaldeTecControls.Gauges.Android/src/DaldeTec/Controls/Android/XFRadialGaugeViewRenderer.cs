@@ -549,10 +549,8 @@ namespace DaldeTec.Controls.Android
 			{
 				this._rangesMediator.Destroy();
 			}
-			// Ranges must implement IList of the shared range type. Any other collection makes
-			// this cast throw an InvalidCastException.
 			this._rangesMediator = new CollectionMediator<DaldeTec.Controls.RadialGaugeRange, Com.Draviniacs.Controls.RadialGaugeRange>
-			((System.Collections.Generic.IList<DaldeTec.Controls.RadialGaugeRange>)this.Element.Ranges,
+			(this.Element.Ranges,
 				r => { return CreateRangeMediator(r); },
 				m => { ((RadialGaugeRangeMediator)m).Destroy(); },
 				r => { this.ConcreteRadialGauge.AddRange(r); },
