@@ -578,7 +578,7 @@ namespace DaldeTec.Controls.Android
                         _grid.Children.Add(_view);
                         // Parenting the grid to the chart element lets the template resolve
                         // inherited resources and styles.
-                        _grid.Parent = ((Xamarin.Forms.Platform.Android.VisualElementRenderer<XFDataChart>)_owningRenderer).Element;
+                        _grid.Parent = _owningRenderer.Element;
                         IVisualElementRenderer renderer = RendererFactory.GetRenderer(_grid);
                         renderer.SetElement(_grid);
                         _renderer = renderer;
