@@ -548,14 +548,14 @@ namespace DaldeTec.Controls.iOS
             }
 
             // A null family falls back to Helvetica.
-            string t_fontFamily = "Helvetica";
+            string family = "Helvetica";
             if (fontFamily != null)
             {
-                t_fontFamily = fontFamily;
+                family = fontFamily;
             }
 
 
-            var font = global::Xamarin.Forms.Font.OfSize(t_fontFamily, size).WithAttributes(this.Element.FontAttributes);
+            var font = global::Xamarin.Forms.Font.OfSize(family, size).WithAttributes(this.Element.FontAttributes);
             var uiFont = font.ToUIFont();
             // If the requested family cannot be turned into a UIFont, the method retries once with
             // Helvetica. The explicit Helvetica call stops the recursion there, even if Helvetica
@@ -642,18 +642,14 @@ namespace DaldeTec.Controls.iOS
         {
             // The point is converted to the native point type; the result is a scale value, not a
             // position.
-            double retVal = this.ConcreteLinearGauge.ValueForPoint(APIConverters.ConvertPoint(point));
-
-            return retVal;
+            return this.ConcreteLinearGauge.ValueForPoint(APIConverters.ConvertPoint(point));
         }
 
         // get whether or not the given point hits on the needle or not
         public bool NeedleContainsPoint(global::Xamarin.Forms.Point point)
         {
             // Reports whether the native needle covers the converted point.
-            bool retVal = this.ConcreteLinearGauge.NeedleAtPoint(APIConverters.ConvertPoint(point));
-
-            return retVal;
+            return this.ConcreteLinearGauge.NeedleAtPoint(APIConverters.ConvertPoint(point));
         }
     }
 }
