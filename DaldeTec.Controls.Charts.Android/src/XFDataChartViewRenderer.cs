@@ -467,9 +467,7 @@ namespace DaldeTec.Controls.Android
                 throw new NotImplementedException("Chart is not ready to respond to visual data requests");
             }
 
-            string data = ConcreteDataChart.ExportSerializedAndNormalizedVisualData();
-
-            return data;
+            return ConcreteDataChart.ExportSerializedAndNormalizedVisualData();
         }
 
         /// <summary>

@@ -565,8 +565,7 @@ namespace DaldeTec.Controls.Android
 			// Object initializers assign left to right, so ConcreteRadialGaugeRange must come
 			// before Element. The Element setter subscribes to the range and pushes its values
 			// onto the native range right away.
-			var mediator = new RadialGaugeRangeMediator() { ConcreteRadialGaugeRange = new Com.Draviniacs.Controls.RadialGaugeRange(), Element = range };
-			return mediator;
+			return new RadialGaugeRangeMediator() { ConcreteRadialGaugeRange = new Com.Draviniacs.Controls.RadialGaugeRange(), Element = range };
 		}
 
 		protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
