@@ -100,8 +100,7 @@ namespace DaldeTec.Controls.iOS
             {
                 try
                 {
-                    double converted = Convert.ToDouble(value);
-                    return converted;
+                    return Convert.ToDouble(value);
                 }
                 catch { }
             }
@@ -262,8 +261,7 @@ namespace DaldeTec.Controls.iOS
 
         NSObject ToObjectValue(Object value)
         {
-            var nsValue = NSObject.FromObject(value);
-            return nsValue;
+            return NSObject.FromObject(value);
         }
 
 

@@ -433,8 +433,7 @@ namespace DaldeTec.Controls.iOS
         }
         ChartDataContext GetDataContext (Series series, NSObject item)
         {
-            var data = new ChartDataContext(new ChartDataContextWrapper(item, series, this.OwningRenderer));
-            return data;
+            return new ChartDataContext(new ChartDataContextWrapper(item, series, this.OwningRenderer));
         }
 
         /// <summary>
@@ -454,8 +453,7 @@ namespace DaldeTec.Controls.iOS
                 Selector getResolvedSeriesRef = new Selector("getResolvedSeriesRef");
                 var rt = XFMessaging.intptr_objc_msgSend(s.Handle, getResolvedSeriesRef.Handle);
                 Selector getCategoryWidth = new Selector("getCategoryWidth");
-                var r2 = XFMessaging.Double_objc_msgSend(rt, getCategoryWidth.Handle);
-                return r2;
+                return XFMessaging.Double_objc_msgSend(rt, getCategoryWidth.Handle);
             }
             return 0;
         }
@@ -475,8 +473,7 @@ namespace DaldeTec.Controls.iOS
                 Selector getResolvedSeriesRef = new Selector("getResolvedSeriesRef");
                 var rt = XFMessaging.intptr_objc_msgSend(s.Handle, getResolvedSeriesRef.Handle);
                 Selector getOffsetValue = new Selector("getOffsetValue");
-                var r2 = XFMessaging.Double_objc_msgSend(rt, getOffsetValue.Handle);
-                return r2;
+                return XFMessaging.Double_objc_msgSend(rt, getOffsetValue.Handle);
             }
             return 0;
         }
@@ -662,8 +659,7 @@ namespace DaldeTec.Controls.iOS
                 {
                     if (this._internalItem is IGDataPoint)
                     {
-                        string label = ((IGDataPoint)this._internalItem).Label;
-                        return label;
+                        return ((IGDataPoint)this._internalItem).Label;
                     }
                     return null;
                 }

@@ -917,9 +917,7 @@ namespace DaldeTec.Controls.iOS
             get
             {
                 CGRect rect = this.ConcreteDataChart.PlotAreaRect;
-                Rectangle viewportRect = new Rectangle(rect.Left, rect.Top, rect.Width, rect.Height);
-
-                return viewportRect;
+                return new Rectangle(rect.Left, rect.Top, rect.Width, rect.Height);
             }
         }
 
@@ -1078,8 +1076,7 @@ namespace DaldeTec.Controls.iOS
             // exist in the native library.
             NSObject chartContainer = this.ConcreteDataChart.ValueForKey(new NSString("_chartContainer"));
             Selector sel = new Selector("getDataChart");
-            IntPtr chartPointer = XFMessaging.intptr_objc_msgSend(chartContainer.Handle, sel.Handle);
-            return chartPointer;
+            return XFMessaging.intptr_objc_msgSend(chartContainer.Handle, sel.Handle);
         }
 
 

@@ -471,8 +471,7 @@ namespace DaldeTec.Controls.iOS
 		{
             // This copies the current contents into a managed array. Later changes to _data are
             // not seen until ToArray is called again.
-            var data = NSArray.ArrayFromHandle<NSObject>(_data.Handle);
-			return data;
+            return NSArray.ArrayFromHandle<NSObject>(_data.Handle);
 		}
 
 		public void AssignDataSource ()

@@ -41,8 +41,7 @@ namespace DaldeTec.Controls.iOS
         /// </summary>
         private NSObject[] ToArray()
         {
-            var array = NSArray.ArrayFromHandle<NSObject>(this.dataSource.Handle);
-            return array;
+            return NSArray.ArrayFromHandle<NSObject>(this.dataSource.Handle);
         }
 
         #region Public Methods
