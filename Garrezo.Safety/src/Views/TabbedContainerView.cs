@@ -76,17 +76,11 @@ namespace Garrezo.Safety.Views
 				return;
 			}
 
-			// Clears the previous highlight first so only one tab looks selected.
-			if (_selectedItem != null)
-			{
-				_selectedItem.SetSelected(false);
-			}
-			_selectedItem = item;
-			_selectedItem.SetSelected(true);
+			// OnSelectedIndexChanged moves the highlight, so only one tab looks selected.
 			SelectedIndex = Children.IndexOf(item);
 			// Listeners are notified only on tap, never for the tab picked by SelectedIndex at
 			// start.
-			_selectedItem.PerformAction();
+			item.PerformAction();
 		}
 
 		protected void AddTabItem(TabItem newItem)
