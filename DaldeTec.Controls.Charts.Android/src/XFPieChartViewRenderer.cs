@@ -651,17 +651,7 @@ namespace DaldeTec.Controls.Android
             {
                 _onAdd(x);
             }
-            _snapshot = CopyOuter();
-        }
-
-        private List<int> CopyOuter()
-        {
-            List<int> copy = new List<int>();
-            foreach (int x in _outer)
-            {
-                copy.Add(x);
-            }
-            return copy;
+            _snapshot = new List<int>(_outer);
         }
 
         /// <summary>
@@ -673,7 +663,7 @@ namespace DaldeTec.Controls.Android
         {
             if(SuspendNotifications)
             {
-                _snapshot = CopyOuter();
+                _snapshot = new List<int>(_outer);
                 return;
             }
             if(e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Reset)
@@ -701,7 +691,7 @@ namespace DaldeTec.Controls.Android
                     _onAdd(x);
                 }
             }
-            _snapshot = CopyOuter();
+            _snapshot = new List<int>(_outer);
         }
 
         /// <summary>
