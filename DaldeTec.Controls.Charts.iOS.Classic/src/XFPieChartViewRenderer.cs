@@ -167,7 +167,10 @@ namespace DaldeTec.Controls.iOS
                     {
                         this.ConcretePieChart.OthersCategoryOutline = DaldeTec.APIConverters.ConvertBrush(((DaldeTec.PieChartBase)(base.Element)).OthersCategoryStyle.Stroke);
                     }
-                    this.ConcretePieChart.OthersCategoryStrokeThickness = (Single)((DaldeTec.PieChartBase)(base.Element)).OthersCategoryStyle.StrokeThickness;
+                    if (!double.IsNaN(((DaldeTec.PieChartBase)(base.Element)).OthersCategoryStyle.StrokeThickness))
+                    {
+                        this.ConcretePieChart.OthersCategoryStrokeThickness = (Single)((DaldeTec.PieChartBase)(base.Element)).OthersCategoryStyle.StrokeThickness;
+                    }
                 }
 
                 if (((ViewBase)(base.Element)).HasValue("Font"))

@@ -177,7 +177,10 @@ namespace DaldeTec.Controls.iOS
 					{
 						ConcretePieChart.OthersCategoryOutline = APIConverters.ConvertBrush( Element.OthersCategoryStyle.Stroke );
 					}
-					ConcretePieChart.OthersCategoryStrokeThickness = (float)Element.OthersCategoryStyle.StrokeThickness;
+					if( ! Double.IsNaN( Element.OthersCategoryStyle.StrokeThickness ) )
+					{
+						ConcretePieChart.OthersCategoryStrokeThickness = (float)Element.OthersCategoryStyle.StrokeThickness;
+					}
 				}
 
                 if (Element.HasValue("Font"))
