@@ -88,7 +88,8 @@ namespace Garrezo.Safety.Logic.ViewModels
 			}
 			catch( Exception )
 			{
-				// do nothing
+				// A failed count request reaches LoadData, which shows its own message.
+				throw;
 			}
 
 			/*
@@ -101,7 +102,7 @@ namespace Garrezo.Safety.Logic.ViewModels
 			foreach( Network.Models.OperatorsOut.OperatorOut op in response.Operators )
 			{
 				// Only operators with at least one event are shown, matching the comment above;
-				// none when the count request failed above.
+				// none when the count reply holds no counts.
 				if( operatorEventCounts?.Where( ec => ec.OperatorId == op.Id && ec.Count > 0 ).Count() > 0 )
 				{
 					operators.Add( new Models.Operator( )
