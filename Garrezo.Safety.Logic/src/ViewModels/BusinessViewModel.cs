@@ -202,7 +202,7 @@ namespace Garrezo.Safety.Logic.ViewModels
 
                 // The period label is formatted with this pattern. The same label is later used as
                 // the key that joins value, pack and PVP summaries.
-                MonthlySummary = ParseKpiAggregateSumOut(response, "MMMM yyyy");
+                MonthlySummary = await ParseKpiAggregateSumOut(response, "MMMM yyyy");
 
                 await OnLoadSuccess?.Invoke();
             }
@@ -230,7 +230,7 @@ namespace Garrezo.Safety.Logic.ViewModels
                     throw new GenericServiceException(response.Error.Message);
                 }
 
-                YearlySummary = ParseKpiAggregateSumOut(response, "yyyy");
+                YearlySummary = await ParseKpiAggregateSumOut(response, "yyyy");
 
                 await OnLoadSuccess?.Invoke();
             }
@@ -338,7 +338,7 @@ namespace Garrezo.Safety.Logic.ViewModels
             }
         }
 
-        public IList<BusinessSummary> ParseKpiAggregateSumOut(KpiAggregateSumOut output, string dateFormatter)
+        public async Task<IList<BusinessSummary>> ParseKpiAggregateSumOut(KpiAggregateSumOut output, string dateFormatter)
         {
             // Returning null leaves the summary property null, so the next Load call asks the
             // server again.
@@ -499,7 +499,7 @@ namespace Garrezo.Safety.Logic.ViewModels
                     if (monthlySummary.StartDate.Year == DateTime.Now.Year)
                     {
                         //needed in order to do the monthly calculations
-                        var monthlyOutput = Task.Run(async () => await GarrezoServices.GetMonthlyKpiSum()).Result;
+                        var monthlyOutput = await GarrezoServices.GetMonthlyKpiSum();
 
                         if (monthlyOutput.Error != null)
                         {
